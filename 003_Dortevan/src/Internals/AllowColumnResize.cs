@@ -1,0 +1,10 @@
+namespace Dortevan.Internals;
+
+using System.Runtime.InteropServices;
+
+[TypeLibType(TypeLibTypeFlags.FHidden)]
+public enum AllowColumnResize
+{
+	gtAllowColumnResizeOff,
+	gtAllowColumnResizeOn
+}

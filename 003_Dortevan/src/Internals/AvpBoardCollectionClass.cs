@@ -1,0 +1,34 @@
+namespace Dortevan.Internals;
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
+[Guid("252A01AA-3BC5-11D4-B4C6-006033010100")]
+[ComImport]
+public class AvpBoardCollectionClass : IAvpBoardCollection, AvpBoardCollection, System.Collections.IEnumerable
+{
+	[DispId(-4)]
+	[TypeLibFunc(TypeLibFuncFlags.FRestricted)]
+	[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalTypeRef = typeof(System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler))]
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern System.Collections.IEnumerator GetEnumerator();
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1002)]
+	public virtual extern void Add([In][MarshalAs(UnmanagedType.IDispatch)] object pDisp);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1003)]
+	public virtual extern void Remove([In][MarshalAs(UnmanagedType.Struct)] object Index);
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1004)]
+	public virtual extern void Clear();
+
+	[MethodImpl(MethodImplOptions.InternalCall)]
+	[DispId(1006)]
+	public virtual extern void Insert([In][MarshalAs(UnmanagedType.IDispatch)] object pDisp, [In] int insertAt = -1);
+}

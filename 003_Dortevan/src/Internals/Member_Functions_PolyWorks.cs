@@ -1,0 +1,4 @@
+using VBA = stdole;
+namespace Dortevan.Internals
+{
+}

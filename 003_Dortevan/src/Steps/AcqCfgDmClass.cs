@@ -1,0 +1,132 @@
+namespace Dortevan.Steps
+{
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Dortevan.Internals;
+
+    [
+        ComImport,
+        Guid("9E8CBBBC-C9A3-45A3-9A1C-BE8F7E40D2B9"),
+        TypeLibType(TypeLibTypeFlags.FCanCreate),
+        ClassInterface(ClassInterfaceType.None),
+        ComSourceInterfaces(typeof(_IAvpComponentEvents))
+    ]
+    public class AcqCfgDmClass : IAcqCfgDm, AcqCfgDm, _IAvpComponentEvents_Event, IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        public virtual extern object this[[In, MarshalAs(UnmanagedType.Struct)] object varIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(501)]
+        public virtual extern void Add(
+            [In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing,
+            [In, Optional] int Index,
+            [In, Optional, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(503)]
+        public virtual extern void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In, MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940425)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In, MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940426)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom(
+            [In, MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj,
+            [In] int extraData,
+            [In] int findInAllChildren = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940436)]
+        public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940437)]
+        public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940438)]
+        public virtual extern void DoHook([In] int op, [In, MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005957)]
+        public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005957)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005961)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find(
+            [In, MarshalAs(UnmanagedType.BStr)] string name,
+            [In] EnumAvpFindOption option,
+            EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005964)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005965)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005966)]
+        public virtual extern int RegenIsComplete();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005967)]
+        public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005967)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005969)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+    }
+}

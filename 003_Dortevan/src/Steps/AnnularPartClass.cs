@@ -1,0 +1,178 @@
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dortevan.Steps
+{
+	[Guid("FBED7D2F-E4E8-49E1-A321-F09BA5F04B3D")]
+	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
+	[ClassInterface(ClassInterfaceType.None)]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComImport]
+	public class AnnularPartClass : IAnnularPart, AnnularPart, _IAvpComponentEvents_Event, IEnumerable
+	{
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(8805)]
+		public virtual extern void CopyTimeStampFrom([In][MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[DispId(-4)]
+		public virtual extern IEnumerator GetEnumerator();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		[SpecialName]
+		public virtual extern object get_Item([In][MarshalAs(UnmanagedType.Struct)] object varIndex);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(501)]
+		public virtual extern void Add([In][MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In][Optional] int Index, [In][Optional][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption addOption);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(502)]
+		public virtual extern void Remove([In] int Index);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(503)]
+		public virtual extern void Clear();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(506)]
+		public virtual extern void FireEvent_DataChanged();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(507)]
+		public virtual extern void FireEvent_PreExecute();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(508)]
+		public virtual extern void FireEvent_PostExecute();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(509)]
+		public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In][MarshalAs(UnmanagedType.Struct)] ref object param);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1610940425)]
+		public virtual extern IComposite FindParent([In][MarshalAs(UnmanagedType.BStr)] string stepType);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610940426)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IAvpCollection FindCustom([In][MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In][Optional][DefaultParameterValue(1)] int findInAllChildren);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610940436)]
+		public virtual extern void RegisterHook([In] int op, [In][MarshalAs(UnmanagedType.Interface)] Hook pHook);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610940437)]
+		public virtual extern void UnregisterHook([In] int op, [In][MarshalAs(UnmanagedType.Interface)] Hook pHook);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1610940438)]
+		public virtual extern void DoHook([In] int op, [In][MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005955)]
+		[SpecialName]
+		public virtual extern IDatum get_Datum([In][MarshalAs(UnmanagedType.BStr)] string symName);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005956)]
+		[SpecialName]
+		public virtual extern IAvpCollection get_DatumList([In] EnumAvpDatumCategory cat);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005969)]
+		public virtual extern IStep AddStep([In][MarshalAs(UnmanagedType.Struct)] object stepOrType, [In][Optional][DefaultParameterValue(EnumAvpStepCategory.S_POSTPROC)] EnumAvpStepCategory whichCategory, [In][Optional][MarshalAs(UnmanagedType.Interface)] IStep relative, [In][Optional][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005970)]
+		public virtual extern void RemoveStep([In] int Index, [In][Optional][DefaultParameterValue(1)] int delChildStep);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005971)]
+		public virtual extern int MoveStep([In][MarshalAs(UnmanagedType.Interface)] IStep stepSrc, [In][MarshalAs(UnmanagedType.Interface)] IStep stepDst, [In][Optional][DefaultParameterValue(1)] int insertBefore);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005972)]
+		public virtual extern int CanBeContainedBy([In][MarshalAs(UnmanagedType.Interface)] IStep Step);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005973)]
+		public virtual extern int CanContain([In][MarshalAs(UnmanagedType.Interface)] IStep Step);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005974)]
+		public virtual extern IStep Cut([In] int nIndex);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005975)]
+		public virtual extern IComposite Find([In][MarshalAs(UnmanagedType.BStr)] string nameOrType, [In] EnumAvpFindOption option, [In][Optional][DefaultParameterValue(EnumAvpStepCategory.S_ALL)] EnumAvpStepCategory whichCategory);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005976)]
+		public virtual extern IAvpCollection FindByType([In][MarshalAs(UnmanagedType.BStr)] string stepType, [In][Optional][DefaultParameterValue(1)] int findInAllChildren);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005977)]
+		public virtual extern IAvpCollection GetChildList([In] EnumAvpStepCategory cat);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005978)]
+		public virtual extern int ChildCount([In] EnumAvpStepCategory Category);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005979)]
+		public virtual extern IStep FirstChild([In] EnumAvpStepCategory Category);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005980)]
+		public virtual extern void ApplyChanges([In][Optional][DefaultParameterValue(true)] bool doingPaste);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005981)]
+		public virtual extern void EnableTiming([In][Optional][DefaultParameterValue(0)] int includeChildren, [In][Optional][DefaultParameterValue(EnumAvpStepCategory.S_ALL)] EnumAvpStepCategory cat, [In][Optional][DefaultParameterValue(1)] int TagForUpload);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005982)]
+		public virtual extern void DisableTiming([In][Optional][DefaultParameterValue(0)] int includeChildren, [In][Optional][DefaultParameterValue(1)] int deleteTimerDm);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005983)]
+		public virtual extern void ResetTimingCounters([In][Optional][DefaultParameterValue(1)] int includeChildren);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005984)]
+		public virtual extern int IsTimingEnabled();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005985)]
+		public virtual extern int Run();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005986)]
+		public virtual extern int RunStart([In] int numIterations);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005987)]
+		public virtual extern int RunStop();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005988)]
+		public virtual extern int Train();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005990)]
+		public virtual extern int TagForUpload([In][MarshalAs(UnmanagedType.BStr)] string datumName, [In][Optional][DefaultParameterValue(1)] int bAdd);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)]
+		[DispId(1611005992)]
+		public virtual extern byte[] BinDataGet();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005993)]
+		public virtual extern void BinDataSet([In][Out][MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] ref byte[] byteArray);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(1611005994)]
+		public virtual extern IDatum AddDatum([In][MarshalAs(UnmanagedType.Struct)] object datumOrType, [In][Optional][DefaultParameterValue(EnumAvpDatumCategory.D_WORKSHEET)] EnumAvpDatumCategory whichCategory, [In][Optional][MarshalAs(UnmanagedType.Interface)] IDatum relative, [In][Optional][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005995)]
+		public virtual extern void RemoveDatum([In][MarshalAs(UnmanagedType.Struct)] object Index);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005998)]
+		public virtual extern int RunWithPreRun([In][MarshalAs(UnmanagedType.Interface)] IDatum pChangedDatum);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611005999)]
+		public virtual extern void UIAction_Apply([In][MarshalAs(UnmanagedType.Interface)] IDatum pChangedDatum);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611006002)]
+		public virtual extern int Untrain();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611006003)]
+		public virtual extern bool TryStart([In] bool bDoAcquire, [In] bool bUseTriggers);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611006004)]
+		public virtual extern int TryStop();
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(1611006006)]
+		public virtual extern int Draw();
+	}
+}

@@ -1,0 +1,78 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("7A6D6B73-00DC-11D2-8942-006097C3ED04")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
+    public class CompositeClass : IComposite, Composite, _IAvpComponentEvents_Event, IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In] [MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In] [MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(501)]
+        public virtual extern void Add([In] [MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In] [Optional] int Index, [In] [Optional] [ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption addOption);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(503)]
+        public virtual extern void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In] [MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940425)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In] [MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940426)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In] [MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940436)]
+        public virtual extern void RegisterHook([In] int op, [In] [MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940437)]
+        public virtual extern void UnregisterHook([In] int op, [In] [MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940438)]
+        public virtual extern void DoHook([In] int op, [In] [MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+    }
+}

@@ -1,0 +1,117 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using Dortevan.Internals;
+
+namespace Dortevan.Steps.DMR;
+
+[ComImport]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[Guid("10763ED6-0393-4B98-A56C-FFDD47F55357")]
+[ComSourceInterfaces("Dortevan.Steps.DMR._IAvpComponentEvents\0")]
+[ClassInterface(ClassInterfaceType.None)]
+public class Gs1ResultsDmClass : IGs1ResultsDm, Gs1ResultsDm, _IAvpComponentEvents_Event, IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(8805)]
+    public virtual extern void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface)][In] IAvpTimeStamp pVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(-4)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public virtual extern IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object get_Item([MarshalAs(UnmanagedType.Struct)][In] object varIndex);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(501)]
+    public virtual extern void Add([MarshalAs(UnmanagedType.IDispatch)][In] object AvpThing, [In][Optional] int Index, [In][Optional][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(502)]
+    public virtual extern void Remove([In] int Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(503)]
+    public virtual extern void Clear();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(506)]
+    public virtual extern void FireEvent_DataChanged();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(507)]
+    public virtual extern void FireEvent_PreExecute();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(508)]
+    public virtual extern void FireEvent_PostExecute();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(509)]
+    public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [MarshalAs(UnmanagedType.Struct)][In] ref object param);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610940425)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IComposite FindParent([MarshalAs(UnmanagedType.BStr)][In] string stepType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610940426)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IAvpCollection FindCustom([MarshalAs(UnmanagedType.Interface)][In] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610940436)]
+    public virtual extern void RegisterHook([In] int op, [MarshalAs(UnmanagedType.Interface)][In] Hook pHook);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610940437)]
+    public virtual extern void UnregisterHook([In] int op, [MarshalAs(UnmanagedType.Interface)][In] Hook pHook);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1610940438)]
+    public virtual extern void DoHook([In] int op, [MarshalAs(UnmanagedType.IDispatch)][In] object pObjParam);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005957)]
+    public virtual extern void set_Reference([In][Optional] int followRefLinks, [MarshalAs(UnmanagedType.Interface)][In] IDatum ppVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005957)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IDatum get_Reference([In][Optional] int followRefLinks);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005961)]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IDatum Find([MarshalAs(UnmanagedType.BStr)][In] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005964)]
+    public virtual extern void Regen([In] int bDoPicture = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005965)]
+    public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005966)]
+    public virtual extern int RegenIsComplete();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005967)]
+    public virtual extern void set_ValueEx([MarshalAs(UnmanagedType.Struct)][In] object param, [MarshalAs(UnmanagedType.Struct)][In] object pVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005967)]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object get_ValueEx([MarshalAs(UnmanagedType.Struct)][In] object param);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(1611005969)]
+    public virtual extern int TagForUpload([In] int bAdd = 1);
+}

@@ -1,0 +1,62 @@
+namespace Dortevan.Steps
+{
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    using Dortevan.Internals;
+
+    [ComImport, Guid("8D868AA5-F4C9-11D1-893C-006097C3ED04"), ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\x0000"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
+    public class DatumClass : IDatum, Datum, _IAvpComponentEvents_Event, IEnumerable
+    {
+        // Methods
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)] [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+        [DispId(0), SpecialName, MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([MarshalAs(UnmanagedType.Struct), In] object varIndex);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1f5)]
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [Optional, In] int Index, [Optional, In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+        [DispId(0x1f6), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([In] int Index);
+        [DispId(0x1f7), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Clear();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1fa)]
+        public virtual extern void FireEvent_DataChanged();
+        [DispId(0x1fb), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_PreExecute();
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x1fc)]
+        public virtual extern void FireEvent_PostExecute();
+        [DispId(0x1fd), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [MarshalAs(UnmanagedType.Struct), In] ref object param);
+        [DispId(0x60050009), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([MarshalAs(UnmanagedType.BStr), In] string stepType);
+        [DispId(0x6005000a), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([MarshalAs(UnmanagedType.Interface), In] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60050014)]
+        public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+        [DispId(0x60050015), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+        [DispId(0x60050016), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DoHook([In] int op, [MarshalAs(UnmanagedType.IDispatch), In] object pObjParam);
+        [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60060005)]
+        public virtual extern void set_Reference([Optional, In] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+        [DispId(0x60060005), MethodImpl(MethodImplOptions.InternalCall), SpecialName] [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060009)] [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find([In, MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+        [DispId(0x6006000c), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+        [DispId(0x6006000d), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+        [DispId(0x6006000e), MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int RegenIsComplete();
+        [SpecialName, MethodImpl(MethodImplOptions.InternalCall), DispId(0x6006000f)]
+        public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+        [SpecialName, DispId(0x6006000f), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+        [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060011)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+    }
+}

@@ -1,0 +1,126 @@
+namespace Dortevan.Steps;
+
+
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Collections;
+using Dortevan.Internals;
+
+
+[ComImport]
+[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+[ClassInterface(ClassInterfaceType.None)]
+[Guid("CAFC34B0-D59E-11D2-9A54-00A0C9561608")]
+[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
+public class FileSpecDmClass : FileSpecDm, IFileSpecDm, _IAvpComponentEvents_Event, IEnumerable
+{
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(8805)]
+    public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(-4)]
+    [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+    public virtual extern IEnumerator GetEnumerator();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(0)]
+    [return: MarshalAs(UnmanagedType.IDispatch)]
+    public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(501)]
+    public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In, Optional] int Index, [In, Optional, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(502)]
+    public virtual extern void Remove([In] int Index);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(503)]
+    public virtual extern void Clear();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(506)]
+    public virtual extern void FireEvent_DataChanged();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(507)]
+    public virtual extern void FireEvent_PreExecute();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(508)]
+    public virtual extern void FireEvent_PostExecute();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(509)]
+    public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In, MarshalAs(UnmanagedType.Struct)] ref object param);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60050009))]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IComposite FindParent([In, MarshalAs(UnmanagedType.BStr)] string stepType);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x6005000a))]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IAvpCollection FindCustom([In, MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60050014))]
+    public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60050015))]
+    public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60050016))]
+    public virtual extern void DoHook([In] int op, [In, MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(unchecked(0x60060005))]
+    public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(unchecked(0x60060005))]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60060009))]
+    [return: MarshalAs(UnmanagedType.Interface)]
+    public virtual extern IDatum Find([In, MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x6006000c))]
+    public virtual extern void Regen([In] int bDoPicture = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x6006000d))]
+    public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x6006000e))]
+    public virtual extern int RegenIsComplete();
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(unchecked(0x6006000f))]
+    public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [SpecialName]
+    [DispId(unchecked(0x6006000f))]
+    [return: MarshalAs(UnmanagedType.Struct)]
+    public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+
+    [MethodImpl(MethodImplOptions.InternalCall)]
+    [DispId(unchecked(0x60060011))]
+    public virtual extern int TagForUpload([In] int bAdd = 1);
+}

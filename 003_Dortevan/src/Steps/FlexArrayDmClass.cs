@@ -1,0 +1,142 @@
+namespace Dortevan.Steps
+{
+    using Dortevan.Internals;
+    using System;
+    using System.Collections;
+    using System.Runtime.CompilerServices;
+    using System.Runtime.InteropServices;
+    
+    
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces(typeof(_IAvpComponentEvents))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("8414D180-E0B8-11d3-BB0E-00A0C95EA139")]
+    [ComImport()]
+    public class FlexArrayDmClass : IFlexArrayDm, FlexArrayDm, _IAvpComponentEvents_Event, IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalCookie="", MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, Cus" +
+            "tomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(0)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(501)]
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In, Optional] int Index, [In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption"), Optional] EAvpCAddOption addOption);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(503)]
+        public virtual extern void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In, MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050009)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In, MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6005000A)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In, MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050014)]
+        public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050015)]
+        public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60050016)]
+        public virtual extern void DoHook([In] int op, [In, MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60060005)]
+        [SpecialName]
+        public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60060005)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60060009)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find([In, MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6006000C)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x6006000D)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+        [DispId(0x6006000E)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int RegenIsComplete();
+
+        [DispId(0x6006000F)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [DispId(0x6006000F)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+
+        [DispId(0x60060011)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60070000)]
+        public virtual extern void AddVar([In, MarshalAs(UnmanagedType.Interface)] IDatum pDm, [In] int makeCopy = 0);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60070001)]
+        public virtual extern void SetSize([In] int size);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60070002)]
+        public virtual extern void RemovePage([In] int page);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(0x60070003)]
+        public virtual extern void RemoveVar([In] int var);
+    }
+}

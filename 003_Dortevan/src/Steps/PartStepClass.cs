@@ -1,0 +1,232 @@
+namespace Dortevan.Steps
+{
+    #pragma warning disable 1591
+
+    using System;
+    using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
+    using System.Runtime;
+    using System.Collections;
+    using System.ComponentModel;
+    using Dortevan;
+    using Dortevan.Steps;
+    using Dortevan.Internals;
+
+    [ComImport]
+    [ClassInterface(ClassInterfaceType.None)]
+    [Guid("82E4FDB2-D39C-11D0-BFC4-00A024562DEC")]
+    [ComSourceInterfaces(typeof(Dortevan.Steps._IAvpComponentEvents))]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class PartStepClass : IStep, PartStep, _IAvpComponentEvents_Event, System.Collections.IEnumerable
+    {
+
+        [DispId(8805)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void CopyTimeStampFrom([In] [MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);
+
+        [DispId(-4)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern System.Collections.IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In] [MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+        [DispId(501)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Add([In] [MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In] [Optional] int Index, [In] [Optional] [ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption addOption);
+
+        [DispId(502)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Remove([In] int Index);
+
+        [DispId(503)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void Clear();
+
+        [DispId(506)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [DispId(507)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [DispId(508)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [DispId(509)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In] [MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [DispId(1610940425)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In] [MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [DispId(1610940426)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In] [MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+        [DispId(1610940436)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RegisterHook([In] int op, [In] [MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [DispId(1610940437)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UnregisterHook([In] int op, [In] [MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [DispId(1610940438)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DoHook([In] int op, [In] [MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+        [DispId(1611005955)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Datum([In] [MarshalAs(UnmanagedType.BStr)] string symName);
+
+        [DispId(1611005956)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection get_DatumList([In] EnumAvpDatumCategory cat);
+
+        [DispId(1611005969)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IStep AddStep([In] [MarshalAs(UnmanagedType.Struct)] object stepOrType, [In] [Optional] [DefaultParameterValue(EnumAvpStepCategory.S_POSTPROC)] EnumAvpStepCategory whichCategory, [In] [Optional] [MarshalAs(UnmanagedType.Interface)] IStep relative, [In] [Optional] [ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+
+        [DispId(1611005970)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveStep([In] int Index, [In] int delChildStep = 1);
+
+        [DispId(1611005971)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int MoveStep([In] [MarshalAs(UnmanagedType.Interface)] IStep stepSrc, [In] [MarshalAs(UnmanagedType.Interface)] IStep stepDst, [In] int insertBefore = 1);
+
+        [DispId(1611005972)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int CanBeContainedBy([In] [MarshalAs(UnmanagedType.Interface)] IStep Step);
+
+        [DispId(1611005973)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int CanContain([In] [MarshalAs(UnmanagedType.Interface)] IStep Step);
+
+        [DispId(1611005974)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IStep Cut([In] int nIndex);
+
+        [DispId(1611005975)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite Find([In] [MarshalAs(UnmanagedType.BStr)] string nameOrType, [In] EnumAvpFindOption option, [In] EnumAvpStepCategory whichCategory = EnumAvpStepCategory.S_ALL);
+
+        [DispId(1611005976)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindByType([In] [MarshalAs(UnmanagedType.BStr)] string stepType, [In] int findInAllChildren = 1);
+
+        [DispId(1611005977)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection GetChildList([In] EnumAvpStepCategory cat);
+
+        [DispId(1611005978)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int ChildCount([In] EnumAvpStepCategory Category);
+
+        [DispId(1611005979)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IStep FirstChild([In] EnumAvpStepCategory Category);
+
+        [DispId(1611005980)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ApplyChanges([In] bool doingPaste = true);
+
+        [DispId(1611005981)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void EnableTiming([In] int includeChildren = 0, [In] EnumAvpStepCategory cat = EnumAvpStepCategory.S_ALL, [In] int TagForUpload = 1);
+
+        [DispId(1611005982)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void DisableTiming([In] int includeChildren = 0, [In] int deleteTimerDm = 1);
+
+        [DispId(1611005983)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void ResetTimingCounters([In] int includeChildren = 1);
+
+        [DispId(1611005984)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int IsTimingEnabled();
+
+        [DispId(1611005985)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int Run();
+
+        [DispId(1611005986)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int RunStart([In] int numIterations);
+
+        [DispId(1611005987)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int RunStop();
+
+        [DispId(1611005988)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int Train();
+
+        [DispId(1611005990)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int TagForUpload([In] [MarshalAs(UnmanagedType.BStr)] string datumName, [In] int bAdd = 1);
+
+        [DispId(1611005992)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)]
+        public virtual extern byte[] BinDataGet();
+
+        [DispId(1611005993)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void BinDataSet([In] [Out] [MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] ref byte[] byteArray);
+
+        [DispId(1611005994)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum AddDatum([In] [MarshalAs(UnmanagedType.Struct)] object datumOrType, [In] [Optional] [DefaultParameterValue(EnumAvpDatumCategory.D_WORKSHEET)] EnumAvpDatumCategory whichCategory, [In] [Optional] [MarshalAs(UnmanagedType.Interface)] IDatum relative, [In] [Optional] [ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+
+        [DispId(1611005995)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RemoveDatum([In] [MarshalAs(UnmanagedType.Struct)] object Index);
+
+        [DispId(1611005998)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int RunWithPreRun([In] [MarshalAs(UnmanagedType.Interface)] IDatum pChangedDatum);
+
+        [DispId(1611005999)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void UIAction_Apply([In] [MarshalAs(UnmanagedType.Interface)] IDatum pChangedDatum);
+
+        [DispId(1611006002)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int Untrain();
+
+        [DispId(1611006003)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern bool TryStart([In] bool bDoAcquire, [In] bool bUseTriggers);
+
+        [DispId(1611006004)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int TryStop();
+
+        [DispId(1611006006)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern int Draw();
+    }
+}

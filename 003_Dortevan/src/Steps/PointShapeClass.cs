@@ -1,0 +1,95 @@
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Collections;
+using Dortevan.Internals;
+
+namespace Dortevan.Steps {
+    [Guid("0BF34341-EA66-11D0-B50A-587F07C10000")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComImport]
+    public class PointShapeClass : IPointShape, PointShape, _IAvpComponentEvents_Event, IEnumerable {
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In][MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [DispId(0)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In][MarshalAs(UnmanagedType.Struct)] object varIndex);
+        [DispId(501)]
+        public virtual extern void Add([MarshalAs(UnmanagedType.IDispatch), In] object AvpThing, [Optional, In] int Index, [Optional, In][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+        [DispId(503)]
+        public virtual extern void Clear();
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In][MarshalAs(UnmanagedType.Struct)] ref object param);
+        [DispId(1610940425)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In][MarshalAs(UnmanagedType.BStr)] string stepType);
+        [DispId(1610940426)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In][MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+        [DispId(1610940436)]
+        public virtual extern void RegisterHook([In] int op, [In][MarshalAs(UnmanagedType.Interface)] Hook pHook);
+        [DispId(1610940437)]
+        public virtual extern void UnregisterHook([In] int op, [In][MarshalAs(UnmanagedType.Interface)] Hook pHook);
+        [DispId(1610940438)]
+        public virtual extern void DoHook([In] int op, [MarshalAs(UnmanagedType.IDispatch), In] object pObjParam);
+
+        [DispId(1611005957)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void set_Reference([In][Optional] int followRefLinks, [In][MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+        [return: MarshalAs(UnmanagedType.Interface)]
+        [DispId(1611005957)]
+        public virtual extern IDatum get_Reference([In][Optional] int followRefLinks);
+        [DispId(1611005961)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find([In][MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+        [DispId(1611005964)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+        [DispId(1611005965)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+        [DispId(1611005966)]
+        public virtual extern int RegenIsComplete();
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        [DispId(1611005967)]
+        public virtual extern void set_ValueEx([In][MarshalAs(UnmanagedType.Struct)] object param, [In][MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [DispId(1611005967)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In][MarshalAs(UnmanagedType.Struct)] object param);
+        [DispId(1611005969)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+        [DispId(1611071488)]
+        public virtual extern void GetCenterPos(out double xRet, out double yRet);
+        [DispId(1611071489)]
+        public virtual extern void SetCenterPos([In] double xIn, [In] double yIn);
+        [DispId(1611071490)]
+        public virtual extern void GetAngle(out double AngleRet);
+        [DispId(1611071491)]
+        public virtual extern void SetAngle([In] double AngleIn);
+        [DispId(1611071494)]
+        public virtual extern int PreMove();
+        [DispId(1611071495)]
+        public virtual extern int PostMove([In] int flags = 0);
+        [DispId(1611071496)]
+        public virtual extern int PreDrag();
+        [DispId(1611071497)]
+        public virtual extern int PostDrag([In] int flags = 0);
+    }
+}

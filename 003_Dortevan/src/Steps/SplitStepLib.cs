@@ -1,0 +1,254 @@
+using System;
+using System.Collections.Generic;
+using System.Collections;
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+using Dortevan.Internals;
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [Guid("54F8D2A8-95FA-11D0-AA2E-0020AF63DBFE")]
+    [ComSourceInterfaces(typeof(_IAvpComponentEvents))]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class IntDmClass : IIntDm, IntDm, _IAvpComponentEvents_Event, IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName, DispId(0)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(501)]
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In, Optional] int Index, [Optional, In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(503)]
+        public virtual extern void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In, MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940425)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In, MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940426)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In, MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940436)]
+        public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940437)]
+        public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940438)]
+        public virtual extern void DoHook([In] int op, [In, MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005957)]
+        public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005957)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005961)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find([In, MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005964)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005965)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005966)]
+        public virtual extern int RegenIsComplete();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005967)]
+        public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005967)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005969)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611071488)]
+        public virtual extern int GetMinValue();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611071489)]
+        public virtual extern int GetMaxValue();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611071490)]
+        public virtual extern int GetDefaultValue();
+    }
+}
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [ComSourceInterfaces(typeof(_IAvpComponentEvents))]
+    [Guid("04195110-0A53-11D2-A327-0060089198B0")]
+    [ClassInterface(ClassInterfaceType.None)]
+    [TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class IntListDmClass : IIntListDm, IntListDm, _IAvpComponentEvents_Event, IEnumerable
+    {
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(8805)]
+        public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(-4)]
+        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+        public virtual extern IEnumerator GetEnumerator();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName, DispId(0)]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(501)]
+        public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object AvpThing, [In, Optional] int Index, [Optional, In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(502)]
+        public virtual extern void Remove([In] int Index);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(503)]
+        public virtual extern void Clear();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(506)]
+        public virtual extern void FireEvent_DataChanged();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(507)]
+        public virtual extern void FireEvent_PreExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(508)]
+        public virtual extern void FireEvent_PostExecute();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(509)]
+        public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In, MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940425)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IComposite FindParent([In, MarshalAs(UnmanagedType.BStr)] string stepType);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940426)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IAvpCollection FindCustom([In, MarshalAs(UnmanagedType.Interface)] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940436)]
+        public virtual extern void RegisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940437)]
+        public virtual extern void UnregisterHook([In] int op, [In, MarshalAs(UnmanagedType.Interface)] Hook pHook);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1610940438)]
+        public virtual extern void DoHook([In] int op, [In, MarshalAs(UnmanagedType.IDispatch)] object pObjParam);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005957)]
+        public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005957)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005961)]
+        [return: MarshalAs(UnmanagedType.Interface)]
+        public virtual extern IDatum Find([In, MarshalAs(UnmanagedType.BStr)] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005964)]
+        public virtual extern void Regen([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005965)]
+        public virtual extern void RegenStart([In] int bDoPicture = 1);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005966)]
+        public virtual extern int RegenIsComplete();
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005967)]
+        public virtual extern void set_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param, [In, MarshalAs(UnmanagedType.Struct)] object pVal);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [SpecialName]
+        [DispId(1611005967)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object get_ValueEx([In, MarshalAs(UnmanagedType.Struct)] object param);
+
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        [DispId(1611005969)]
+        public virtual extern int TagForUpload([In] int bAdd = 1);
+    }
+}

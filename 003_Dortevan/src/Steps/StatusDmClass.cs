@@ -1,0 +1,105 @@
+using System;
+using System.Collections.Generic;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Collections;
+using Dortevan.Internals;
+using MSXML2;
+using VBA;
+
+namespace Dortevan.Steps
+{
+	[ComImport]
+	[TypeLibType(TypeLibTypeFlags.FCanCreate)]
+	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
+	[Guid("0E5D0C2B-4E7A-11D0-AA2E-0020AF63DBFE")]
+	[ClassInterface(ClassInterfaceType.None)]
+	public class StatusDmClass : IStatusDm, StatusDm, _IAvpComponentEvents_Event, IEnumerable
+	{
+		// Methods
+		[DispId(8805)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface)][In] IAvpTimeStamp pVal);
+		[DispId(0)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.IDispatch)]
+		public virtual extern object get_Item([MarshalAs(UnmanagedType.Struct)][In] object varIndex);
+		[DispId(501)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Add([MarshalAs(UnmanagedType.IDispatch)][In] object AvpThing, [In][Optional] int Index, [In][Optional][ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption addOption);
+		[DispId(502)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Remove([In] int Index);
+		[DispId(503)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Clear();
+		[DispId(506)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FireEvent_DataChanged();
+		[DispId(507)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FireEvent_PreExecute();
+		[DispId(508)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FireEvent_PostExecute();
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[DispId(0x60050009)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern IComposite FindParent([MarshalAs(UnmanagedType.BStr)][In] string stepType);
+		[DispId(0x6005000a)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern IAvpCollection FindCustom([MarshalAs(UnmanagedType.Interface)][In] IQualifyComposite callbackObj, [In] int extraData, [In] int findInAllChildren = 1);
+		[DispId(0x60050014)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void RegisterHook([In] int op, [MarshalAs(UnmanagedType.Interface)][In] Hook pHook);
+		[DispId(0x60050015)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void UnregisterHook([In] int op, [MarshalAs(UnmanagedType.Interface)][In] Hook pHook);
+		[DispId(0x60050016)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void DoHook([In] int op, [MarshalAs(UnmanagedType.IDispatch)][In] object pObjParam);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60060009)]
+		[return: MarshalAs(UnmanagedType.Interface)]
+		public virtual extern IDatum Find([MarshalAs(UnmanagedType.BStr)][In] string name, [In] EnumAvpFindOption option, EnumAvpDatumCategory whichCategory = EnumAvpDatumCategory.D_ALL);
+		[DispId(0x6006000c)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void Regen([In] int bDoPicture = 1);
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x6006000d)]
+		public virtual extern void RegenStart([In] int bDoPicture = 1);
+		[DispId(0x6006000e)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int RegenIsComplete();
+		[DispId(0x6006000f)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_ValueEx([MarshalAs(UnmanagedType.Struct)][In] object param, [MarshalAs(UnmanagedType.Struct)][In] object pVal);
+		[DispId(0x6006000f)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[return: MarshalAs(UnmanagedType.Struct)]
+		public virtual extern object get_ValueEx([MarshalAs(UnmanagedType.Struct)][In] object param);
+		[DispId(0x60060011)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int TagForUpload([In] int bAdd = 1);
+
+		[return: MarshalAs(UnmanagedType.Interface)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		[DispId(0x60060005)]
+		public virtual extern IDatum get_Reference([In][Optional] int followRefLinks);
+		[DispId(0x60060005)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void set_Reference([In][Optional] int followRefLinks, [MarshalAs(UnmanagedType.Interface)][In] IDatum ppVal);
+		[DispId(0x60070000)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern int GetEditorType();
+		[DispId(-4)]
+		[return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern IEnumerator GetEnumerator();
+		
+		[DispId(509)]
+		[MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [MarshalAs(UnmanagedType.Struct)][In] ref object param);
+	}
+}
