@@ -138,6 +138,11 @@ namespace Dortevan.Steps
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1611071488)]
 		public virtual extern EnumDmEditorType GetEditorType();
+
+        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
+        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
+        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 	public enum EnumDmEditorType
 	{
@@ -282,5 +287,10 @@ namespace Dortevan.Steps
 		[DispId(1611071490)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string Compile();
+
+        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
+        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
+        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

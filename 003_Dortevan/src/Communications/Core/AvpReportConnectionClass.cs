@@ -32,5 +32,7 @@ namespace Dortevan.Communications.Core
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x11)]
         public virtual extern void LogStop();
+
+        public virtual extern event _IAvpReportConnectionEvents_OnNewReportEventHandler OnNewReport;
     }
 }

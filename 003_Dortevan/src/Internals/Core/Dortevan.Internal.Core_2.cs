@@ -13,5 +13,11 @@ namespace Dortevan.Internals.Core
         public virtual extern void RefreshViewport();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Render([In, MarshalAs(UnmanagedType.Interface)] MiRenderContext context);
+
+        public virtual extern event __VsDataViewport_RenderEventHandler Render;
+        public virtual extern event __VsDataViewport_MouseDownEventHandler MouseDown;
+        public virtual extern event __VsDataViewport_MouseUpEventHandler MouseUp;
+        public virtual extern event __VsDataViewport_MouseMoveEventHandler MouseMove;
+        public virtual extern event __VsDataViewport_ClickEventHandler Click;
     }
 }

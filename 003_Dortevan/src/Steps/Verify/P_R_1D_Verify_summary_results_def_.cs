@@ -148,6 +148,11 @@ namespace Dortevan.Steps.Verify {
         public virtual extern void FireEvent_ObjectNotify(
                     [InAttribute()] int notifyCode, 
                     [InAttribute(), MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
+        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
+        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
     
     [ComImportAttribute()]
@@ -293,5 +298,10 @@ namespace Dortevan.Steps.Verify {
         public virtual extern void FireEvent_ObjectNotify(
                     [InAttribute()] int notifyCode, 
                     [InAttribute(), MarshalAs(UnmanagedType.Struct)] ref object param);
+
+        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
+        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
+        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
+        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Communications.Core
+{
+    [ComImport]
+    [Guid("None")]
+    [CoClass(typeof(AvpReportConnectionClass))]
+    public interface AvpReportConnection : IAvpReportConnection, _IAvpReportConnectionEvents_Event
+    {
+    }
+}

@@ -1,0 +1,14 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Devices
+{
+    [ComImport]
+    [Guid("None")]
+    [CoClass(typeof(LangTransClass))]
+    public interface LangTrans : ILangTrans
+    {
+    }
+}

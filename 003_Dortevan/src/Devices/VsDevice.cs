@@ -1,0 +1,15 @@
+using System.Collections.Generic;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Devices
+{
+    [ComImport]
+    [Guid("None")]
+    [CoClass(typeof(VsDeviceClass))]
+    public interface VsDevice : IVsDevice, _IVsDeviceEvents_Event
+    {
+    }
+}

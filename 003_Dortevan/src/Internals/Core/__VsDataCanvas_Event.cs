@@ -1,0 +1,15 @@
+using System.CodeDom.Compiler;
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Internals.Core
+{
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface __VsDataCanvas_Event
+    {
+        event __VsDataCanvas_RenderOverlayEventHandler RenderOverlay;
+    }
+}

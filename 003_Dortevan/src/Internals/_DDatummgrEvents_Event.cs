@@ -1,0 +1,14 @@
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Internals
+{
+    [ComEventInterface(typeof(_DDatummgrEvents), typeof(_DDatummgrEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _DDatummgrEvents_Event
+    {
+        event _DDatummgrEvents_OnApplyEventHandler OnApply;
+        event _DDatummgrEvents_DatumGotFocusEventHandler DatumGotFocus;
+    }
+}

@@ -1,0 +1,16 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Internals
+{
+    [ComEventInterface(typeof(_IAvpEngineEvents), typeof(_IAvpEngineEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IAvpEngineEvents_Event
+    {
+        event _IAvpEngineEvents_OnCycleEventHandler OnCycle;
+        event _IAvpEngineEvents_OnStateChangingEventHandler OnStateChanging;
+        event _IAvpEngineEvents_OnStateChangedEventHandler OnStateChanged;
+    }
+}

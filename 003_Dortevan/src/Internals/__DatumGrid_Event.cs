@@ -1,0 +1,27 @@
+using Dortevan.Steps;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices.ComTypes;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Internals
+{
+    [ComVisible(false)]
+    public delegate void __DatumGrid_DatumChangedEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref IDatum d);
+
+    [ComVisible(false)]
+    public delegate void __DatumGrid_OnDatumEditorShownEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref IDatum d);
+
+    [ComVisible(false)]
+    public delegate void __DatumGrid_OnDatumEditorClosedEventHandler([In][Out][MarshalAs(UnmanagedType.Interface)] ref IDatum d);
+
+    [ComEventInterface(typeof(__DatumGrid), typeof(__DatumGrid_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface __DatumGrid_Event
+    {
+        event __DatumGrid_DatumChangedEventHandler DatumChanged;
+        event __DatumGrid_OnDatumEditorShownEventHandler OnDatumEditorShown;
+        event __DatumGrid_OnDatumEditorClosedEventHandler OnDatumEditorClosed;
+    }
+}

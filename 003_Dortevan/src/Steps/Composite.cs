@@ -1,0 +1,14 @@
+using System.Collections;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [Guid("CB76063F-E3F2-11D3-B49F-006097C3ED04")]
+    [CoClass(typeof(CompositeClass))]
+    public interface Composite : IComposite, _IAvpComponentEvents_Event
+    {
+    }
+}

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [Guid("8414D183-E0B8-11D3-BB0E-00A0C95EA139")]
+    [CoClass(typeof(FlexArrayStepClass))]
+    public interface FlexArrayStep : IFlexArrayStep, _IAvpComponentEvents_Event
+    {
+    }
+}

@@ -1,0 +1,17 @@
+using Dortevan.Internals;
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Steps.OCR
+{
+    [ComEventInterface(typeof(_IAvpComponentEvents), typeof(_IAvpComponentEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IAvpComponentEvents_Event
+    {
+        event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
+        event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
+        event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
+        event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
+    }
+}

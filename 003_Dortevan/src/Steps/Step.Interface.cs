@@ -1,0 +1,12 @@
+using System.Runtime.InteropServices;
+using System;
+
+namespace Dortevan.Steps
+{
+    [ComImport]
+    [Guid("CB760643-E3F2-11D3-B49F-006097C3ED04")]
+    [CoClass(typeof(StepClass))]
+    public interface Step : IStep, _IAvpComponentEvents_Event
+    {
+    }
+}
