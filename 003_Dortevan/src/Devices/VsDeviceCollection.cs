@@ -7,7 +7,7 @@ using System;
 namespace Dortevan.Devices
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("BDC55BFD-8CF5-44F7-88DD-A3AF28EEBB2C")]
     [CoClass(typeof(VsDeviceCollectionClass))]
     public interface VsDeviceCollection : IVsDeviceCollection
     {

@@ -3,7 +3,7 @@ using System;
 
 namespace Dortevan.Devices
 {
-    [ComImport, Guid("None"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("44C20C33-9FAA-4688-AAA9-107876E7025D"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface _IVsEvLogEvents
     {
     }

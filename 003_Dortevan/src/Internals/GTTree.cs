@@ -5,7 +5,7 @@ using System;
 namespace Dortevan.Internals
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("3294EE23-3C6C-11D0-BADF-00201802BB87")]
     [CoClass(typeof(GTTreeClass))]
     public interface GTTree : _DGTTree, _DGTTreeEvents_Event
     {

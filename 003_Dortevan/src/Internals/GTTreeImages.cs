@@ -6,7 +6,7 @@ using System;
 namespace Dortevan.Internals
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("3294EE40-3C6C-11D0-BADF-00201802BB87")]
     [CoClass(typeof(GTTreeImagesClass))]
     public interface GTTreeImages : _DListImages
     {

@@ -6,7 +6,7 @@ using System;
 namespace Dortevan.Internals
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("510D7616-CE17-4316-A180-13CB571A804F")]
     [CoClass(typeof(IOInfoClass))]
     public interface IOInfo : _IOInfo
     {

@@ -56,7 +56,7 @@ namespace Dortevan.Internals
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809352)]
-        public virtual extern void OnTransition([In] Dortevan.Communications.Core.__MIDL___MIDL_itf_AvpIOLib_0000_0000_0001 ioTypeIn, [In] int ioPointIn, [In] int NewValue);
+        public virtual extern void OnTransition([In] Dortevan.Communications.Core.AvpIOType ioTypeIn, [In] int ioPointIn, [In] int NewValue);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809353)]

@@ -5,7 +5,7 @@ using System;
 namespace Dortevan.Internals
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("C711C695-F56B-434B-99AA-F9AFBF85B835")]
     [CoClass(typeof(ResizerClientClass))]
     public interface ResizerClient : _ResizerClient
     {

@@ -5,7 +5,7 @@ using System;
 namespace Dortevan.Internals
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("4CC3F624-3A6B-4CEE-A8DF-9840ACFF4C11")]
     [CoClass(typeof(SkinClass))]
     public interface Skin : _Skin
     {

@@ -29,7 +29,7 @@ namespace Dortevan.Internals {
         int GetTrigRate(ref int Index);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809352)]
-        void OnTransition(Dortevan.Communications.Core.__MIDL___MIDL_itf_AvpIOLib_0000_0000_0001 ioTypeIn, int ioPointIn, int NewValue);
+        void OnTransition(Dortevan.Communications.Core.AvpIOType ioTypeIn, int ioPointIn, int NewValue);
         
         [System.Runtime.InteropServices.DispIdAttribute(1610809353)]
         bool IsButtonOn(ref int Index);

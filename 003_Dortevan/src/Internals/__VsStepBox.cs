@@ -4,7 +4,7 @@ using System;
 
 namespace Dortevan.Internals
 {
-    [ComImport, Guid("None"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("7C2A39A4-C4B3-4361-A478-043C7B75EBD5"), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType(TypeLibTypeFlags.FDispatchable)]
     public interface __VsStepBox
     {
         [DispId(1)]

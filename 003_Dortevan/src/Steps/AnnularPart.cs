@@ -7,7 +7,7 @@ using System;
 namespace Dortevan.Steps
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("CCB16996-1D27-4AFC-A991-34D9F5DA96C2")]
     [CoClass(typeof(AnnularPartClass))]
     public interface AnnularPart : IAnnularPart, _IAvpComponentEvents_Event
     {

@@ -46,18 +46,18 @@ namespace Dortevan.Steps
 			ref byte[] byteArray);
 		
 		/// <summary>Method CanBeContainedBy</summary>
-		/// <param name="Step">A Dortevan.Internals.IStep value.</param>
+		/// <param name="Step">A Dortevan.Steps.IStep value.</param>
 		/// <returns>An Int32.</returns>
 		[DispId(1611005972)]
 		public virtual extern int CanBeContainedBy([In, MarshalAs(UnmanagedType.Interface)]
-												   Dortevan.Internals.IStep Step);
+												   Dortevan.Steps.IStep Step);
 		
 		/// <summary>Method CanContain</summary>
-		/// <param name="Step">A Dortevan.Internals.IStep value.</param>
+		/// <param name="Step">A Dortevan.Steps.IStep value.</param>
 		/// <returns>An Int32.</returns>
 		[DispId(1611005973)]
 		public virtual extern int CanContain([In, MarshalAs(UnmanagedType.Interface)]
-											 Dortevan.Internals.IStep Step);
+											 Dortevan.Steps.IStep Step);
 		
 		/// <summary>Method Add</summary>
 		/// <param name="AvpThing">An Object.</param>
@@ -164,13 +164,13 @@ namespace Dortevan.Steps
 		public virtual extern IStep Cut([In] int nIndex);
 		
 		/// <summary>Method MoveStep</summary>
-		/// <param name="stepSrc">A Dortevan.Internals.IStep value.</param>
+		/// <param name="stepSrc">A Dortevan.Steps.IStep value.</param>
 		/// <param name="stepDst">An IStep value.</param>
 		/// <param name="insertBefore">An Int32.</param>
 		/// <returns>An Int32.</returns>
 		[DispId(1611005971)]
 		public virtual extern int MoveStep([In, MarshalAs(UnmanagedType.Interface)]
-										   Dortevan.Internals.IStep stepSrc, 
+										   Dortevan.Steps.IStep stepSrc, 
 										   [In, MarshalAs(UnmanagedType.Interface)]
 										   IStep stepDst, 
 										   [In, Optional, DefaultParameterValue(1)]

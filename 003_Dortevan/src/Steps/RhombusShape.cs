@@ -4,7 +4,7 @@ using System;
 namespace Dortevan.Steps
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("609CB590-0D19-11D2-894D-006097C3ED04")]
     [CoClass(typeof(RhombusShapeClass))]
     public interface RhombusShape : IRhombusShape, _IAvpComponentEvents_Event
     {

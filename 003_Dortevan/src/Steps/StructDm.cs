@@ -5,7 +5,7 @@ using System;
 namespace Dortevan.Steps
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("EAB46FF2-0AF8-55E1-ACEA-DE17666FDE22")]
     [CoClass(typeof(StructDmClass))]
     public interface StructDm : IStructDm, _IAvpComponentEvents_Event
     {

@@ -154,7 +154,7 @@ namespace Dortevan.Steps
         public virtual extern IComposite FindParent([In][MarshalAs(UnmanagedType.BStr)] string stepType);
 
         /// <summary>
-        /// Searches the object tree below this step, to see if any of its sub-tree objects meet a custom criteria as specified in the <see cref="Dortevan.Internals.IQualifyComposite"/> class.
+        /// Searches the object tree below this step, to see if any of its sub-tree objects meet a custom criteria as specified in the <see cref="Dortevan.Steps.IQualifyComposite"/> class.
         /// </summary>
         /// <param name="callbackObj">An object that qualifies an <see cref="Dortevan.Internals.IAvpComposite"/> object.</param>
         /// <param name="extraData">Any arbitrary value that the qualifier object may require.</param>
@@ -363,7 +363,7 @@ namespace Dortevan.Steps
         /// Steps can be hierarchical in nature, i.e. they can have children. This function searches the tree below the object this method is called on.
         /// </summary>
         /// <param name="stepType">A step, dataset or worksheet setup type.</param>
-        /// <param name="findInAllChildren">If true, performs a recursive descent into child steps of lower-level <see cref="Dortevan.Internals.IComposite"/> objects.</param>
+        /// <param name="findInAllChildren">If true, performs a recursive descent into child steps of lower-level <see cref="Dortevan.Steps.IComposite"/> objects.</param>
         /// <returns>A collection of child steps that match the search criteria.</returns>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1611005976)]

@@ -5,7 +5,7 @@ using System;
 namespace Dortevan.Communications.Core
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("314951E4-EC95-42DF-9B84-6E0CC3E5DEDA")]
     [CoClass(typeof(AvpReportConnectionClass))]
     public interface AvpReportConnection : IAvpReportConnection, _IAvpReportConnectionEvents_Event
     {

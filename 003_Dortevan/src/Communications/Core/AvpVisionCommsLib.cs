@@ -29,7 +29,7 @@ namespace Dortevan.Communications.Core
         ADDIN_COUNT_REJECTED = 0x40,
     }
 
-    public enum __MIDL___MIDL_itf_AvpIOLib_0000_0000_0001
+    public enum AvpIOType
     {
         AVPIOTYPE_ALL = 0,
         AVPIOTYPE_PHYSICAL = 1,

@@ -54,20 +54,20 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940425)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IComposite FindParent([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType);
+    public virtual extern Dortevan.Steps.IComposite FindParent([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940426)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection FindCustom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IQualifyComposite callbackObj, [System.Runtime.InteropServices.In()] int extraData, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
+    public virtual extern Dortevan.Internals.IAvpCollection FindCustom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IQualifyComposite callbackObj, [System.Runtime.InteropServices.In()] int extraData, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940436)]
-    public virtual extern void RegisterHook([System.Runtime.InteropServices.In()] int op, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.Hook pHook);
+    public virtual extern void RegisterHook([System.Runtime.InteropServices.In()] int op, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.Hook pHook);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940437)]
-    public virtual extern void UnregisterHook([System.Runtime.InteropServices.In()] int op, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.Hook pHook);
+    public virtual extern void UnregisterHook([System.Runtime.InteropServices.In()] int op, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.Hook pHook);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940438)]
@@ -77,18 +77,18 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     [System.Runtime.InteropServices.DispId(1611005955)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IDatum get_Datum([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string symName);
+    public virtual extern Dortevan.Steps.IDatum get_Datum([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string symName);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     [System.Runtime.InteropServices.DispId(1611005956)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection get_DatumList([System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpDatumCategory cat);
+    public virtual extern Dortevan.Internals.IAvpCollection get_DatumList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpDatumCategory cat);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005969)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IStep AddStep([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object stepOrType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(Dortevan.Steps.OCV.EnumAvpStepCategory.S_POSTPROC)] Dortevan.Steps.OCV.EnumAvpStepCategory whichCategory, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IStep relative, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+    public virtual extern Dortevan.Steps.IStep AddStep([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object stepOrType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(Dortevan.Steps.EnumAvpStepCategory.S_POSTPROC)] Dortevan.Steps.EnumAvpStepCategory whichCategory, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IStep relative, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005970)]
@@ -96,25 +96,25 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005971)]
-    public virtual extern int MoveStep([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IStep stepSrc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IStep stepDst, [System.Runtime.InteropServices.In()] int insertBefore = 1);
+    public virtual extern int MoveStep([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IStep stepSrc, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IStep stepDst, [System.Runtime.InteropServices.In()] int insertBefore = 1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005972)]
-    public virtual extern int CanBeContainedBy([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IStep Step);
+    public virtual extern int CanBeContainedBy([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IStep Step);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005973)]
-    public virtual extern int CanContain([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IStep Step);
+    public virtual extern int CanContain([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IStep Step);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005974)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IStep Cut([System.Runtime.InteropServices.In()] int nIndex);
+    public virtual extern Dortevan.Steps.IStep Cut([System.Runtime.InteropServices.In()] int nIndex);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005975)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IComposite Find([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string nameOrType, [System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpFindOption option, [System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpStepCategory whichCategory = Dortevan.Steps.OCV.EnumAvpStepCategory.S_ALL);
+    public virtual extern Dortevan.Steps.IComposite Find([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string nameOrType, [System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpFindOption option, [System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory whichCategory = Dortevan.Steps.EnumAvpStepCategory.S_ALL);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005976)]
@@ -124,16 +124,16 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005977)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection GetChildList([System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpStepCategory cat);
+    public virtual extern Dortevan.Internals.IAvpCollection GetChildList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory cat);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005978)]
-    public virtual extern int ChildCount([System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpStepCategory Category);
+    public virtual extern int ChildCount([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory Category);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005979)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IStep FirstChild([System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpStepCategory Category);
+    public virtual extern Dortevan.Steps.IStep FirstChild([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory Category);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005980)]
@@ -141,7 +141,7 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005981)]
-    public virtual extern void EnableTiming([System.Runtime.InteropServices.In()] int includeChildren = 0, [System.Runtime.InteropServices.In()] Dortevan.Steps.OCV.EnumAvpStepCategory cat = Dortevan.Steps.OCV.EnumAvpStepCategory.S_ALL, [System.Runtime.InteropServices.In()] int TagForUpload = 1);
+    public virtual extern void EnableTiming([System.Runtime.InteropServices.In()] int includeChildren = 0, [System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory cat = Dortevan.Steps.EnumAvpStepCategory.S_ALL, [System.Runtime.InteropServices.In()] int TagForUpload = 1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005982)]
@@ -187,7 +187,7 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005994)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Steps.OCV.IDatum AddDatum([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object datumOrType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(Dortevan.Steps.OCV.EnumAvpDatumCategory.D_WORKSHEET)] Dortevan.Steps.OCV.EnumAvpDatumCategory whichCategory, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IDatum relative, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
+    public virtual extern Dortevan.Steps.IDatum AddDatum([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object datumOrType, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.DefaultParameterValue(Dortevan.Steps.EnumAvpDatumCategory.D_WORKSHEET)] Dortevan.Steps.EnumAvpDatumCategory whichCategory, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IDatum relative, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.Optional()] [System.Runtime.InteropServices.ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] Dortevan.Internals.EAvpCAddOption option);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005995)]
@@ -195,11 +195,11 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005998)]
-    public virtual extern int RunWithPreRun([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IDatum pChangedDatum);
+    public virtual extern int RunWithPreRun([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IDatum pChangedDatum);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005999)]
-    public virtual extern void UIAction_Apply([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.OCV.IDatum pChangedDatum);
+    public virtual extern void UIAction_Apply([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IDatum pChangedDatum);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611006002)]

@@ -57,20 +57,20 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60050009)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IComposite FindParent([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType);
+        public virtual extern global::Dortevan.Steps.IComposite FindParent([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6005000a)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection FindCustom([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IQualifyComposite callbackObj, [global::System.Runtime.InteropServices.In] int extraData, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
+        public virtual extern global::Dortevan.Internals.IAvpCollection FindCustom([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IQualifyComposite callbackObj, [global::System.Runtime.InteropServices.In] int extraData, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60050014)]
-        public virtual extern void RegisterHook([global::System.Runtime.InteropServices.In] int op, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.Hook pHook);
+        public virtual extern void RegisterHook([global::System.Runtime.InteropServices.In] int op, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.Hook pHook);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60050015)]
-        public virtual extern void UnregisterHook([global::System.Runtime.InteropServices.In] int op, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.Hook pHook);
+        public virtual extern void UnregisterHook([global::System.Runtime.InteropServices.In] int op, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.Hook pHook);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60050016)]
@@ -80,18 +80,18 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060003)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IDatum get_Datum([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string symName);
+        public virtual extern global::Dortevan.Steps.IDatum get_Datum([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string symName);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060004)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection get_DatumList([global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpDatumCategory cat);
+        public virtual extern global::Dortevan.Internals.IAvpCollection get_DatumList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpDatumCategory cat);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060011)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IStep AddStep([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object stepOrType, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(global::Dortevan.Internals.EnumAvpStepCategory.S_POSTPROC)] global::Dortevan.Internals.EnumAvpStepCategory whichCategory, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IStep relative, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.ComAliasNameAttribute("AVPRUNTIMELib.EAvpCAddOption")] global::Dortevan.Internals.EAvpCAddOption option);
+        public virtual extern global::Dortevan.Steps.IStep AddStep([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object stepOrType, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(global::Dortevan.Steps.EnumAvpStepCategory.S_POSTPROC)] global::Dortevan.Steps.EnumAvpStepCategory whichCategory, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IStep relative, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.ComAliasNameAttribute("AVPRUNTIMELib.EAvpCAddOption")] global::Dortevan.Internals.EAvpCAddOption option);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060012)]
@@ -99,25 +99,25 @@ namespace Dortevan.Steps.OCV
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060013)]
-        public virtual extern int MoveStep([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IStep stepSrc, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IStep stepDst, [global::System.Runtime.InteropServices.In] int insertBefore = 1);
+        public virtual extern int MoveStep([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IStep stepSrc, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IStep stepDst, [global::System.Runtime.InteropServices.In] int insertBefore = 1);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060014)]
-        public virtual extern int CanBeContainedBy([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IStep Step);
+        public virtual extern int CanBeContainedBy([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IStep Step);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060015)]
-        public virtual extern int CanContain([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IStep Step);
+        public virtual extern int CanContain([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IStep Step);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060016)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IStep Cut([global::System.Runtime.InteropServices.In] int nIndex);
+        public virtual extern global::Dortevan.Steps.IStep Cut([global::System.Runtime.InteropServices.In] int nIndex);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060017)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IComposite Find([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string nameOrType, [global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpFindOption option, [global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpStepCategory whichCategory = global::Dortevan.Internals.EnumAvpStepCategory.S_ALL);
+        public virtual extern global::Dortevan.Steps.IComposite Find([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string nameOrType, [global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpFindOption option, [global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory whichCategory = global::Dortevan.Steps.EnumAvpStepCategory.S_ALL);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060018)]
@@ -127,16 +127,16 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060019)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection GetChildList([global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpStepCategory cat);
+        public virtual extern global::Dortevan.Internals.IAvpCollection GetChildList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory cat);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001a)]
-        public virtual extern int ChildCount([global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpStepCategory Category);
+        public virtual extern int ChildCount([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory Category);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001b)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IStep FirstChild([global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpStepCategory Category);
+        public virtual extern global::Dortevan.Steps.IStep FirstChild([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory Category);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001c)]
@@ -144,7 +144,7 @@ namespace Dortevan.Steps.OCV
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001d)]
-        public virtual extern void EnableTiming([global::System.Runtime.InteropServices.In] int includeChildren = 0, [global::System.Runtime.InteropServices.In] global::Dortevan.Internals.EnumAvpStepCategory cat = global::Dortevan.Internals.EnumAvpStepCategory.S_ALL, [global::System.Runtime.InteropServices.In] int TagForUpload = 1);
+        public virtual extern void EnableTiming([global::System.Runtime.InteropServices.In] int includeChildren = 0, [global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory cat = global::Dortevan.Steps.EnumAvpStepCategory.S_ALL, [global::System.Runtime.InteropServices.In] int TagForUpload = 1);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001e)]
@@ -190,7 +190,7 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006002a)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IDatum AddDatum([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object datumOrType, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(global::Dortevan.Internals.EnumAvpDatumCategory.D_WORKSHEET)] global::Dortevan.Internals.EnumAvpDatumCategory whichCategory, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IDatum relative, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.ComAliasNameAttribute("AVPRUNTIMELib.EAvpCAddOption")] global::Dortevan.Internals.EAvpCAddOption option);
+        public virtual extern global::Dortevan.Steps.IDatum AddDatum([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Struct)] object datumOrType, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.DefaultParameterValueAttribute(global::Dortevan.Steps.EnumAvpDatumCategory.D_WORKSHEET)] global::Dortevan.Steps.EnumAvpDatumCategory whichCategory, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IDatum relative, [global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.OptionalAttribute, global::System.Runtime.InteropServices.ComAliasNameAttribute("AVPRUNTIMELib.EAvpCAddOption")] global::Dortevan.Internals.EAvpCAddOption option);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006002b)]
@@ -198,11 +198,11 @@ namespace Dortevan.Steps.OCV
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006002e)]
-        public virtual extern int RunWithPreRun([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IDatum pChangedDatum);
+        public virtual extern int RunWithPreRun([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IDatum pChangedDatum);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006002f)]
-        public virtual extern void UIAction_Apply([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Internals.IDatum pChangedDatum);
+        public virtual extern void UIAction_Apply([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IDatum pChangedDatum);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060032)]

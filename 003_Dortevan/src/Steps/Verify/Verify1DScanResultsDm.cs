@@ -6,7 +6,7 @@ using System;
 namespace Dortevan.Steps.Verify
 {
     [ComImport]
-    [Guid("None")]
+    [Guid("54DF12DE-3D27-4E4C-BF30-065435B7E828")]
     [CoClass(typeof(Verify1DScanResultsDmClass))]
     public interface Verify1DScanResultsDm : IVerify1DScanResultsDm, _IAvpComponentEvents_Event
     {
