@@ -54,9 +54,9 @@ namespace Dortevan.Internals
         ISchemaStringCollection namespaces { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5b2)][return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// Tells how content matched by the wildcard is processed, mapped onto the
-        /// SCHEMAPROCESSCONTENTS enum.
+        /// _SCHEMAPROCESSCONTENTS enum.
         /// </summary>
         [DispId(0x5b7), ComAliasName("Dortevan.Internals.SCHEMAPROCESSCONTENTS")]
-        SCHEMAPROCESSCONTENTS processContents { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5b7)][return: ComAliasName("Dortevan.Internals.SCHEMAPROCESSCONTENTS")] get; }
+        _SCHEMAPROCESSCONTENTS processContents { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x5b7)][return: ComAliasName("Dortevan.Internals.SCHEMAPROCESSCONTENTS")] get; }
     }
 }

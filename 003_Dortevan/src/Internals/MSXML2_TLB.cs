@@ -101,12 +101,12 @@ namespace Dortevan.Internals
         bool waitForResponse([In, Optional, MarshalAs(UnmanagedType.Struct)] object timeoutInSeconds);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x11)]
         [return: MarshalAs(UnmanagedType.Struct)]
-        object getOption([In, ComAliasName("Dortevan.Internals.SERVERXMLHTTP_OPTION")] SERVERXMLHTTP_OPTION option);
+        object getOption([In, ComAliasName("Dortevan.Internals.SERVERXMLHTTP_OPTION")] _SERVERXMLHTTP_OPTION option);
         /// <summary>
         /// Pairs with getOption; value is boxed into a VARIANT, so its runtime type must suit the
         /// chosen option.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x12)]
-        void setOption([In, ComAliasName("Dortevan.Internals.SERVERXMLHTTP_OPTION")] SERVERXMLHTTP_OPTION option, [In, MarshalAs(UnmanagedType.Struct)] object value);
+        void setOption([In, ComAliasName("Dortevan.Internals.SERVERXMLHTTP_OPTION")] _SERVERXMLHTTP_OPTION option, [In, MarshalAs(UnmanagedType.Struct)] object value);
     }
 }

@@ -124,5 +124,6 @@ namespace Dortevan.Internals
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+        event _IVSReportTransportEvents_OnNewReportEventHandler _IVSReportTransportEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }
     }
 }

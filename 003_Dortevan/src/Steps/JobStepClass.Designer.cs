@@ -65,9 +65,9 @@ namespace Dortevan.Steps
         public virtual extern IStep AddStep([In, MarshalAs(UnmanagedType.Struct)] object stepOrType, [Optional, DefaultParameterValue(EnumAvpStepCategory.S_POSTPROC), In] EnumAvpStepCategory whichCategory, [Optional, MarshalAs(UnmanagedType.Interface), In] IStep relative, [Optional, In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption option);
         [DispId(1611005970), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void RemoveStep([In] int Index, [Optional, DefaultParameterValue(1), In] int delChildStep);
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005971)] [return: MarshalAs(UnmanagedType.Int32)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005971)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int MoveStep([MarshalAs(UnmanagedType.Interface), In] IStep stepSrc, [In, MarshalAs(UnmanagedType.Interface)] IStep stepDst, [Optional, DefaultParameterValue(1), In] int insertBefore);
-        [DispId(1611005972), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Int32)]
+        [DispId(1611005972), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int CanBeContainedBy([MarshalAs(UnmanagedType.Interface), In] IStep Step);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005973)]
         public virtual extern int CanContain([MarshalAs(UnmanagedType.Interface), In] IStep Step);
@@ -87,17 +87,17 @@ namespace Dortevan.Steps
         public virtual extern void ApplyChanges([In, Optional, DefaultParameterValue(true)] bool doingPaste);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005983)]
         public virtual extern void ResetTimingCounters([Optional, DefaultParameterValue(1), In] int includeChildren);
-        [DispId(1611005985), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Int32)]
+        [DispId(1611005985), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int Run();
-        [DispId(1611005986), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Int32)]
+        [DispId(1611005986), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int RunStart([In] int numIterations);
-        [DispId(1611005987)] [return: MarshalAs(UnmanagedType.Int32)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1611005987)] [return: MarshalAs(UnmanagedType.I4)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int RunStop();
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005988)] [return: MarshalAs(UnmanagedType.Int32)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005988)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int Train();
-        [DispId(1611006002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Int32)]
+        [DispId(1611006002), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int Untrain();
-        [DispId(1611005990)] [return: MarshalAs(UnmanagedType.Int32)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1611005990)] [return: MarshalAs(UnmanagedType.I4)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int TagForUpload([MarshalAs(UnmanagedType.BStr), In] string datumName, [Optional, DefaultParameterValue(1), In] int bAdd);
         [DispId(1611005993), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void BinDataSet([MarshalAs(UnmanagedType.SafeArray, SafeArraySubType=VarEnum.VT_UI1), In, Out] ref byte[] byteArray);
@@ -105,11 +105,11 @@ namespace Dortevan.Steps
         public virtual extern IDatum AddDatum([In, MarshalAs(UnmanagedType.Struct)] object datumOrType, [In, Optional, DefaultParameterValue(EnumAvpDatumCategory.D_WORKSHEET)] EnumAvpDatumCategory whichCategory, [MarshalAs(UnmanagedType.Interface), Optional, In] IDatum relative, [Optional, In, ComAliasName("AVPRUNTIMELib.EAvpCAddOption")] EAvpCAddOption option);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611005995)]
         public virtual extern void RemoveDatum([In, MarshalAs(UnmanagedType.Struct)] object Index);
-        [DispId(1611005998)] [return: MarshalAs(UnmanagedType.Int32)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        [DispId(1611005998)] [return: MarshalAs(UnmanagedType.I4)] [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern int RunWithPreRun([MarshalAs(UnmanagedType.Interface), In] IDatum pChangedDatum);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611006003)]
         public virtual extern bool TryStart([In] bool bDoAcquire, [In] bool bUseTriggers);
-        [DispId(1611006004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Int32)]
+        [DispId(1611006004), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.I4)]
         public virtual extern int TryStop();
         [DispId(1611071488), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CreateSystems();

@@ -106,5 +106,6 @@ namespace Dortevan.Steps
         {
         }
 
+        event _IInspectionResultsDmEvents_OnNewDataEventHandler _IInspectionResultsDmEvents_Event.OnNewData { add { add_OnNewData(value); } remove { remove_OnNewData(value); } }
     }
 }

@@ -132,5 +132,6 @@ namespace Dortevan.Communications.Core
             this.Finalize();
             GC.SuppressFinalize(this);
         }
+        event _IAvpReportConnectionEvents_OnNewReportEventHandler _IAvpReportConnectionEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }
     }
 }

@@ -3,6 +3,7 @@ namespace Dortevan.Steps.OCV
     using System;
     using System.Collections;
     using System.Runtime.InteropServices;
+    using System.Runtime.CompilerServices;
     using Dortevan.Internals;
 
     /// <summary>
