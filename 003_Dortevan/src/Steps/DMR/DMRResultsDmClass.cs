@@ -6,6 +6,7 @@ namespace Dortevan.Steps.DMR
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     [ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate), ComSourceInterfaces("Dortevan.Steps.DMR._IAvpComponentEvents\0"), Guid("E380E977-B77E-11D1-BA2B-00A0C95EA139")]
     public class DMRResultsDmClass : IDMRResultsDm, DMRResultsDm, _IAvpComponentEvents_Event, IEnumerable

@@ -7,6 +7,7 @@ namespace Dortevan.Steps.DMR
     using System.Runtime.InteropServices;
     using System.Runtime.InteropServices.CustomMarshalers;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8F2045FB-8E9F-11D1-B9F5-00A0C95EA139"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     public class DMRStepClass : IDMRStep, DMRStep, _IAvpComponentEvents_Event, IEnumerable

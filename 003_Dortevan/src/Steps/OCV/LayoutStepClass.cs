@@ -4,6 +4,7 @@ namespace Dortevan.Steps.OCV {
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
     
     
     [ComImport()]

@@ -5,6 +5,7 @@ namespace Dortevan.Steps.OCV
     using System.Runtime.InteropServices;
     using System.Runtime.CompilerServices;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     /// <summary>
     /// OCVFontFolderClass

@@ -4,6 +4,7 @@ namespace Dortevan.Steps.OCV
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual), Guid("87468D60-0D3D-11D2-894D-006097C3ED04")]
     public interface IOCVFontlessTool : IStep

@@ -7,6 +7,7 @@ namespace Dortevan.Steps.OCV
     using System.Runtime.InteropServices.CustomMarshalers;
     using Dortevan;
     using Dortevan.Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     [ComImport, TypeLibType(TypeLibTypeFlags.FDispatchable), InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("1C93C4ED-E86A-11D3-B6C4-444553540000")]
     public interface _IAvpComponentEvents
