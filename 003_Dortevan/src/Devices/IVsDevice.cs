@@ -7,7 +7,7 @@ namespace Dortevan.Devices {
   [System.Runtime.InteropServices.ComImportAttribute()]
   [System.Runtime.InteropServices.GuidAttribute("FFAD7035-37A9-4163-ADE8-F196C4A586FA")]
   [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
-  public interface IVsDevice : Dortevan.IFileXferClient {
+  public interface IVsDevice : Dortevan.Devices.IFileXferClient {
     
     [System.Runtime.InteropServices.DispIdAttribute(0x60020000)]
     [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)(64))]

@@ -75,11 +75,6 @@ namespace Dortevan.Internals
     {
     }
 
-    [ComImport, Guid("DBAB9008-0EAC-53F9-A3F7-F000E832A690"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
-    public interface VsFileInfo
-    {
-    }
-
     [ComImport, Guid("A375758B-3384-5B36-A121-20E520BBBC87"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface VsDataEvent
     {

@@ -141,7 +141,7 @@ namespace Dortevan.Internals
 
 		[System.Runtime.InteropServices.DispId(1610809345)]
 		[return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-		IStep DoInsertDialog([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStep stepSelected, [System.Runtime.InteropServices.In] Dortevan.Steps.StepInsertOption where = Dortevan.Steps.StepInsertOption.INSERT_INTO_AT_END);
+		IStep DoInsertDialog([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IStep stepSelected, [System.Runtime.InteropServices.In] Dortevan.Internals.StepInsertOption where = Dortevan.Internals.StepInsertOption.INSERT_INTO_AT_END);
 
 		[System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
 		[System.Runtime.CompilerServices.SpecialName]

@@ -12,7 +12,7 @@ namespace Dortevan.Internals
 		[DispId(7)]
 		void CreateSystem(
 						[MarshalAs(UnmanagedType.BStr), In] string systemName, 
-						[MarshalAs(UnmanagedType.Interface), In] Dortevan.AvpBoard boardObj);
+						[MarshalAs(UnmanagedType.Interface), In] Dortevan.Internals.AvpBoard boardObj);
 
 		[DispId(8)]
 		void ProgramControlSet(

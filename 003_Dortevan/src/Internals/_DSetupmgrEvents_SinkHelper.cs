@@ -8,7 +8,7 @@ namespace Dortevan.Internals
     /// _DSetupmgrEvents interface it implements.
     /// </summary>
     [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FHidden), System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
-    public sealed class _DSetupmgrEvents_SinkHelper : Dortevan._DSetupmgrEvents
+    public sealed class _DSetupmgrEvents_SinkHelper : Dortevan.Internals._DSetupmgrEvents
     {
         
         /// <summary>
@@ -16,61 +16,61 @@ namespace Dortevan.Internals
         /// registers a handler, and since delegates are multicast, combining several handlers into
         /// one field makes each of them run, in order, on every call.
         /// </summary>
-        public Dortevan._DSetupmgrEvents_TryoutStartEventEventHandler m_TryoutStartEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_TryoutStartEventEventHandler m_TryoutStartEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_TryoutPauseEventEventHandler m_TryoutPauseEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_TryoutPauseEventEventHandler m_TryoutPauseEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_TryoutStopEventEventHandler m_TryoutStopEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_TryoutStopEventEventHandler m_TryoutStopEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_ItemSelectedEventEventHandler m_ItemSelectedEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ItemSelectedEventEventHandler m_ItemSelectedEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_UpdateItemEventEventHandler m_UpdateItemEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_UpdateItemEventEventHandler m_UpdateItemEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_WizardDoneEventEventHandler m_WizardDoneEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_WizardDoneEventEventHandler m_WizardDoneEventDelegate;
         
         /// <summary>
         /// Unlike the argument-free events above, the tool events from here on carry an int
         /// argument, handed to the handler exactly as received.
         /// </summary>
-        public Dortevan._DSetupmgrEvents_ToolTrainedEventHandler m_ToolTrainedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ToolTrainedEventHandler m_ToolTrainedDelegate;
         
-        public Dortevan._DSetupmgrEvents_ToolMovedEventHandler m_ToolMovedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ToolMovedEventHandler m_ToolMovedDelegate;
         
-        public Dortevan._DSetupmgrEvents_KeyDownEventHandler m_KeyDownDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_KeyDownEventHandler m_KeyDownDelegate;
         
-        public Dortevan._DSetupmgrEvents_KeyPressEventHandler m_KeyPressDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_KeyPressEventHandler m_KeyPressDelegate;
         
-        public Dortevan._DSetupmgrEvents_KeyUpEventHandler m_KeyUpDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_KeyUpEventHandler m_KeyUpDelegate;
         
-        public Dortevan._DSetupmgrEvents_ShapeSelectedEventEventHandler m_ShapeSelectedEventDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ShapeSelectedEventEventHandler m_ShapeSelectedEventDelegate;
         
-        public Dortevan._DSetupmgrEvents_ToolToBeDeletedEventHandler m_ToolToBeDeletedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ToolToBeDeletedEventHandler m_ToolToBeDeletedDelegate;
         
-        public Dortevan._DSetupmgrEvents_MouseDownEventHandler m_MouseDownDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_MouseDownEventHandler m_MouseDownDelegate;
         
-        public Dortevan._DSetupmgrEvents_MouseUpEventHandler m_MouseUpDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_MouseUpEventHandler m_MouseUpDelegate;
         
-        public Dortevan._DSetupmgrEvents_MouseMoveEventHandler m_MouseMoveDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_MouseMoveEventHandler m_MouseMoveDelegate;
         
-        public Dortevan._DSetupmgrEvents_DatumsChangedEventHandler m_DatumsChangedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_DatumsChangedEventHandler m_DatumsChangedDelegate;
         
-        public Dortevan._DSetupmgrEvents_TryoutFlagsChangedEventHandler m_TryoutFlagsChangedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_TryoutFlagsChangedEventHandler m_TryoutFlagsChangedDelegate;
         
-        public Dortevan._DSetupmgrEvents_LiveModeChangedEventHandler m_LiveModeChangedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_LiveModeChangedEventHandler m_LiveModeChangedDelegate;
         
-        public Dortevan._DSetupmgrEvents_AcquireDoneEventHandler m_AcquireDoneDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_AcquireDoneEventHandler m_AcquireDoneDelegate;
         
-        public Dortevan._DSetupmgrEvents_AcquireStartedEventHandler m_AcquireStartedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_AcquireStartedEventHandler m_AcquireStartedDelegate;
         
-        public Dortevan._DSetupmgrEvents_ItemOrShapeSelectedEventHandler m_ItemOrShapeSelectedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ItemOrShapeSelectedEventHandler m_ItemOrShapeSelectedDelegate;
         
-        public Dortevan._DSetupmgrEvents_TryoutIterationDoneEventHandler m_TryoutIterationDoneDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_TryoutIterationDoneEventHandler m_TryoutIterationDoneDelegate;
         
-        public Dortevan._DSetupmgrEvents_ToolInsertedEventHandler m_ToolInsertedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ToolInsertedEventHandler m_ToolInsertedDelegate;
         
-        public Dortevan._DSetupmgrEvents_ToolRegeneratedEventHandler m_ToolRegeneratedDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_ToolRegeneratedEventHandler m_ToolRegeneratedDelegate;
         
-        public Dortevan._DSetupmgrEvents_DatumGotFocusEventHandler m_DatumGotFocusDelegate;
+        public Dortevan.Internals._DSetupmgrEvents_DatumGotFocusEventHandler m_DatumGotFocusDelegate;
         
         /// <summary>
         /// Set to zero by the constructor and neither read nor written anywhere else in this class,

@@ -1,0 +1,13 @@
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System;
+
+namespace MSComCtl2
+{
+    [ComImport]
+    [Guid("B43D9942-EDE5-5A4D-B838-3FAD41FAEAA2")]
+    [CoClass(typeof(MonthView2Class))]
+    public interface MonthView2 : IMonthView, DMonthViewEvents_Event
+    {
+    }
+}
