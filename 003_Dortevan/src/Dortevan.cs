@@ -966,6 +966,31 @@ namespace Dortevan
         }
 
         /// <summary>
+        /// The timer's sink: like the board sink, one parameterless event, so its delegate field and
+        /// the cookie are its whole state.
+        /// </summary>
+        [ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FHidden)]
+        public sealed class __CTimer_SinkHelper : __CTimer
+        {
+            public __CTimer_ThatTimeEventHandler m_ThatTimeDelegate;
+            public int m_dwCookie;
+
+            public void ThatTime()
+            {
+                if (this.m_ThatTimeDelegate != null)
+                {
+                    this.m_ThatTimeDelegate();
+                }
+            }
+
+            internal __CTimer_SinkHelper()
+            {
+                this.m_dwCookie = 0;
+                this.m_ThatTimeDelegate = null;
+            }
+        }
+
+        /// <summary>
         /// Connects timer ticks. Each ThatTime handler gets a timer sink helper advised on the
         /// timer object's connection point, following the same add, remove and release rules as the
         /// other providers.

@@ -955,16 +955,8 @@ namespace Dortevan.Devices
             m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)param0), false);
         }
 
-        /// <summary>
-        /// Lets callers tear down deterministically instead of waiting for the finalizer.
-        /// </summary>
         public void Dispose()
         {
-            // Calls Finalize directly, so explicit disposal and finalization go through the same
-            // method.
-            Finalize();
-            // Without this call the runtime would call Finalize a second time after Dispose
-            // already had.
             GC.SuppressFinalize(this);
         }
         event _IVsCoordinatorEvents_OnDeviceFocusEventHandler _IVsCoordinatorEvents_Event.OnDeviceFocus { add { add_OnDeviceFocus(value); } remove { remove_OnDeviceFocus(value); } }

@@ -1607,12 +1607,7 @@ namespace Dortevan.Devices {
             m_wkConnectionPointContainer = new WeakReference(((IConnectionPointContainer)(param0)), false);
         }
 
-        /// <summary>
-        /// Ends the provider's lifetime: it calls this class's Finalize method directly and then
-        /// turns off finalization for the object.
-        /// </summary>
         public void Dispose() {
-            Finalize();
             // Keeps the garbage collector from running a finalizer for this object after Dispose
             // has already done the work.
             System.GC.SuppressFinalize(this);

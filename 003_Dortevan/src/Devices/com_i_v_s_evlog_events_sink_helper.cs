@@ -57,7 +57,6 @@ namespace Dortevan.Devices
 
         public void Dispose()
         {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

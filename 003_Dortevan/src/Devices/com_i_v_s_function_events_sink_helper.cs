@@ -155,7 +155,6 @@ namespace Dortevan.Devices
 
         public void Dispose()
         {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

@@ -3,6 +3,34 @@ using System.Runtime.InteropServices;
 
 namespace Dortevan.Internals
 {
+    // The handlers of RuntimemgrClass's own events, which its source interface does not list.
+    public delegate void DRuntimemgrEvents_OnUploadSnapshotEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadSnapshotNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnEndDownloadImageNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnExtendedDownloadEventHandler();
+    public delegate void DRuntimemgrEvents_OnStartDownloadImageNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadJobEventHandler();
+    public delegate void DRuntimemgrEvents_OnEndDownloadImageEventHandler();
+    public delegate void DRuntimemgrEvents_OnStartDownloadImageEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadImageNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnInspectionResultsEventHandler();
+    public delegate void DRuntimemgrEvents_OnVideoTimeoutEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadResultDatumNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadImageEventHandler();
+    public delegate void DRuntimemgrEvents_OnDownloadSetupEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadResultDatumEventHandler();
+    public delegate void DRuntimemgrEvents_OnResultsUploadTimeoutEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadJobNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnStealFilterStateEventHandler();
+    public delegate void DRuntimemgrEvents_OnServerConnectionEventHandler();
+    public delegate void DRuntimemgrEvents_OnInspectionResultsNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadSnapshotStampNarrowEventHandler();
+    public delegate void DRuntimemgrEvents_OnStealImageGrabEventHandler();
+    public delegate void DRuntimemgrEvents_OnStealExtraInfoEventHandler();
+    public delegate void DRuntimemgrEvents_OnUploadSnapshotStampEventHandler();
+    public delegate void DRuntimemgrEvents_OnCallbackDatumEventHandler();
+    public delegate void DRuntimemgrEvents_OnFilterResultsEventHandler();
+
     // Declarations that the interop files name and that stand nowhere else: their members are
     // the ones that a line of the code reads.
     public enum EAvpCAddOption
@@ -77,6 +105,14 @@ namespace Dortevan.Internals
 
     [ComImport, Guid("A375758B-3384-5B36-A121-20E520BBBC87"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface VsDataEvent
+    {
+    }
+
+    // The program control's event interface: its provider (Dortevan.cs) adds no events.
+    [ComEventInterface(typeof(IAvpProgramControl), typeof(_IAvpProgramControlEvents_EventProvider))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
+    [ComVisible(false)]
+    public interface _IAvpProgramControlEvents_Event
     {
     }
 

@@ -259,13 +259,8 @@ namespace Dortevan.Internals
                 new WeakReference ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)param0, false);
         }
 
-        /// <summary>
-        /// Runs the finalization logic at once and then tells the garbage collector not to run it
-        /// again later.
-        /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
         event __VsStepBox_DblClickEventHandler __VsStepBox_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
@@ -411,13 +406,8 @@ namespace Dortevan.Internals
                 new WeakReference ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)param0, false);
         }
 
-        /// <summary>
-        /// Suppressing finalization after running Finalize keeps the cleanup from running twice for
-        /// this provider.
-        /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
         event __CStepBoxCache_ProgressEventHandler __CStepBoxCache_Event.Progress { add { add_Progress(value); } remove { remove_Progress(value); } }
@@ -819,13 +809,8 @@ namespace Dortevan.Internals
                 new WeakReference ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)param0, false);
         }
 
-        /// <summary>
-        /// Finalize runs synchronously and finalization is suppressed afterwards so that it does
-        /// not run a second time.
-        /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
         event _IMiGraphicStateEvents_OnMoveHandleRelativeEventHandler _IMiGraphicStateEvents_Event.OnMoveHandleRelative { add { add_OnMoveHandleRelative(value); } remove { remove_OnMoveHandleRelative(value); } }
@@ -966,12 +951,8 @@ namespace Dortevan.Internals
                 new WeakReference ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)param0, false);
         }
 
-        /// <summary>
-        /// Runs Finalize now and keeps the garbage collector from finalizing this provider later.
-        /// </summary>
         public void Dispose()
         {
-            Finalize();
             GC.SuppressFinalize(this);
         }
         event _IMiViewportEvents_RefreshNeededEventHandler _IMiViewportEvents_Event.RefreshNeeded { add { add_RefreshNeeded(value); } remove { remove_RefreshNeeded(value); } }

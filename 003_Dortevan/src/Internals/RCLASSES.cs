@@ -132,6 +132,9 @@ namespace Dortevan.Internals
     [TypeLibType(TypeLibTypeFlags.FControl)]
     public class EdDatumClass: _EdDatum, EdDatum, __EdDatum_Event
     {
+        [DispId(1745027072)]
+        public virtual extern int hwnd { get; }
+        
         [DispId(1610809345)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string GetWindowClass([In] int hwnd);

@@ -1318,13 +1318,8 @@ namespace Dortevan.Internals
 
 		}
 
-		/// <summary>
-		/// Calls this class's Finalize directly, then GC.SuppressFinalize so the garbage collector
-		/// does not call the finalizer again for this object.
-		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 

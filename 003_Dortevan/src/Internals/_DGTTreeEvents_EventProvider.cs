@@ -1368,13 +1368,8 @@ public _DGTTreeEvents_EventProvider(object param0)
 m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) param0, false);
 }
 
-/// <summary>
-/// Calls Finalize directly, then tells the collector not to run the finalizer a second time for
-/// this object.
-/// </summary>
 public void Dispose()
 {
-Finalize();
 GC.SuppressFinalize(this);
 }
         event _DGTTreeEvents_ScrollTipEndEventHandler _DGTTreeEvents_Event.ScrollTipEnd { add { add_ScrollTipEnd(value); } remove { remove_ScrollTipEnd(value); } }

@@ -1925,15 +1925,8 @@ namespace Dortevan.Internals
 			m_wkConnectionPointContainer = new WeakReference((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer) pUnk, false);
 		}
 
-		/// <summary>
-		/// Runs Finalize for teardown and then calls GC.SuppressFinalize, so the garbage collector
-		/// does not finalize this provider again.
-		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
-			// Placed after Finalize so finalization is switched off only once teardown has already
-			// run.
 			GC.SuppressFinalize(this);
 		}
         event _DRuntimemgrEvents_ToolbarActiveEventHandler _DRuntimemgrEvents_Event.ToolbarActive { add { add_ToolbarActive(value); } remove { remove_ToolbarActive(value); } }

@@ -10,6 +10,9 @@ namespace Dortevan.Internals
 	[Guid("45D06BD9-59CC-43BD-94D8-F58F3E1D1C95")]
 	public interface _EdDatum
 	{
+		[DispId(1745027072)]
+		int hwnd { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027072)] get; }
+
 		[DispId(1610809345)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
 		[return: MarshalAs(UnmanagedType.BStr)]

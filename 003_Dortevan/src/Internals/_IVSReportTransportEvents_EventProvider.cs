@@ -119,9 +119,6 @@ namespace Dortevan.Internals
 
         public void Dispose()
         {
-            // Runs the finalizer's cleanup now; SuppressFinalize then stops the garbage collector
-            // from repeating it.
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
         event _IVSReportTransportEvents_OnNewReportEventHandler _IVSReportTransportEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }

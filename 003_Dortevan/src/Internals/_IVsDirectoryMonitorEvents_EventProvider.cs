@@ -208,13 +208,8 @@ namespace Dortevan.Internals
 			m_wkConnectionPointContainer = new WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(param0)), false);
 		}
 
-		/// <summary>
-		/// Runs the finalization logic directly, then tells the GC not to finalize this object, so
-		/// that cleanup does not run a second time.
-		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 	}

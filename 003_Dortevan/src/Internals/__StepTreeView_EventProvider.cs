@@ -867,9 +867,6 @@ namespace Dortevan.Internals {
         /// IDisposable implementation.
         /// </summary>
         public void Dispose() {
-            // Runs the class's Finalize method directly; the next line then tells the runtime not
-            // to finalize this object again, so that work runs once.
-            Finalize();
             System.GC.SuppressFinalize(this);
         } // Dispose
         event __StepTreeView_ClickEventHandler __StepTreeView_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }

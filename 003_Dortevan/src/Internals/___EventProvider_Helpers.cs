@@ -297,9 +297,6 @@ namespace Dortevan.Internals
 		/// </summary>
 		public void Dispose()
 		{
-			// Runs Finalize now, then SuppressFinalize stops the garbage collector from running it
-			// again later for this object.
-			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -404,9 +401,6 @@ namespace Dortevan.Internals
 		/// </summary>
 		public void Dispose()
 		{
-			// Same explicit release pattern as the other providers: Finalize now, then the later
-			// finalizer run is suppressed.
-			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -667,9 +661,6 @@ namespace Dortevan.Internals
 		/// </summary>
 		public void Dispose()
 		{
-			// Finalize is run directly, and SuppressFinalize stops a second run by the garbage
-			// collector.
-			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 
@@ -1006,8 +997,6 @@ namespace Dortevan.Internals
 		/// </summary>
 		public void Dispose()
 		{
-			// Calls Finalize directly, then stops the garbage collector from calling it again.
-			Finalize();
 			System.GC.SuppressFinalize(this);
 		}
 

@@ -157,7 +157,6 @@ namespace Dortevan.Internals
 
         public void Dispose()
         {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

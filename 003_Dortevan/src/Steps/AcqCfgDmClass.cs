@@ -23,13 +23,11 @@ namespace Dortevan.Steps
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern IEnumerator GetEnumerator();
 
+        [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0)]
-        public virtual extern object this[[In, MarshalAs(UnmanagedType.Struct)] object varIndex]
-        {
-            [MethodImpl(MethodImplOptions.InternalCall)]
-            [return: MarshalAs(UnmanagedType.IDispatch)]
-            get;
-        }
+        [SpecialName]
+        [return: MarshalAs(UnmanagedType.IDispatch)]
+        public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(501)]

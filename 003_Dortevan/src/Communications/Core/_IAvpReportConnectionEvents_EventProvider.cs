@@ -127,9 +127,6 @@ namespace Dortevan.Communications.Core
 
         public void Dispose()
         {
-            // Performs the finalizer's cleanup immediately; SuppressFinalize then prevents it from
-            // running again during collection.
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
         event _IAvpReportConnectionEvents_OnNewReportEventHandler _IAvpReportConnectionEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }

@@ -161,7 +161,6 @@ namespace Dortevan.Communications.Core
 
         public void Dispose()
         {
-            this.Finalize();
             global::System.GC.SuppressFinalize(this);
         }
     }

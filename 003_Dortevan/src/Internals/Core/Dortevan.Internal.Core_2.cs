@@ -12,7 +12,7 @@ namespace Dortevan.Internals.Core
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x60030007)]
         public virtual extern void RefreshViewport();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        public virtual extern void Render([In, MarshalAs(UnmanagedType.Interface)] MiRenderContext context);
+        extern void IMiGraphic.Render([In, MarshalAs(UnmanagedType.Interface)] MiRenderContext context);
 
         public virtual extern event __VsDataViewport_RenderEventHandler Render;
         public virtual extern event __VsDataViewport_MouseDownEventHandler MouseDown;

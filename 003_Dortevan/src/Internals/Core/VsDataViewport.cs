@@ -1,4 +1,3 @@
-using Communications.Core;
 using System.Reflection;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;

@@ -275,7 +275,6 @@ namespace Dortevan.Steps.DMR
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

@@ -275,7 +275,6 @@ namespace Dortevan.Steps.OCV
 
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
 

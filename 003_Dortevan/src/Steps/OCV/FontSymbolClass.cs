@@ -59,7 +59,7 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940426)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection FindCustom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IQualifyComposite callbackObj, [System.Runtime.InteropServices.In()] int extraData, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
+    public virtual extern Dortevan.Steps.IAvpCollection FindCustom([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Steps.IQualifyComposite callbackObj, [System.Runtime.InteropServices.In()] int extraData, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1610940436)]
@@ -83,7 +83,7 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.SpecialNameAttribute()]
     [System.Runtime.InteropServices.DispId(1611005956)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection get_DatumList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpDatumCategory cat);
+    public virtual extern Dortevan.Steps.IAvpCollection get_DatumList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpDatumCategory cat);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005969)]
@@ -119,12 +119,12 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005976)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection FindByType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
+    public virtual extern Dortevan.Steps.IAvpCollection FindByType([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType, [System.Runtime.InteropServices.In()] int findInAllChildren = 1);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005977)]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)]
-    public virtual extern Dortevan.Internals.IAvpCollection GetChildList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory cat);
+    public virtual extern Dortevan.Steps.IAvpCollection GetChildList([System.Runtime.InteropServices.In()] Dortevan.Steps.EnumAvpStepCategory cat);
 
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611005978)]

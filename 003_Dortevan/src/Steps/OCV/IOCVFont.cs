@@ -5,6 +5,7 @@ using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 using Dortevan.Internals;
+using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
 [ComImport]
 [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]

@@ -62,7 +62,7 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6005000a)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection FindCustom([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IQualifyComposite callbackObj, [global::System.Runtime.InteropServices.In] int extraData, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
+        public virtual extern global::Dortevan.Steps.IAvpCollection FindCustom([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] global::Dortevan.Steps.IQualifyComposite callbackObj, [global::System.Runtime.InteropServices.In] int extraData, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60050014)]
@@ -86,7 +86,7 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.SpecialNameAttribute()]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060004)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection get_DatumList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpDatumCategory cat);
+        public virtual extern global::Dortevan.Steps.IAvpCollection get_DatumList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpDatumCategory cat);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060011)]
@@ -122,12 +122,12 @@ namespace Dortevan.Steps.OCV
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060018)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection FindByType([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
+        public virtual extern global::Dortevan.Steps.IAvpCollection FindByType([global::System.Runtime.InteropServices.In, global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.BStr)] string stepType, [global::System.Runtime.InteropServices.In] int findInAllChildren = 1);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x60060019)]
         [return: global::System.Runtime.InteropServices.MarshalAsAttribute(global::System.Runtime.InteropServices.UnmanagedType.Interface)]
-        public virtual extern global::Dortevan.Internals.IAvpCollection GetChildList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory cat);
+        public virtual extern global::Dortevan.Steps.IAvpCollection GetChildList([global::System.Runtime.InteropServices.In] global::Dortevan.Steps.EnumAvpStepCategory cat);
 
         [global::System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(0x6006001a)]

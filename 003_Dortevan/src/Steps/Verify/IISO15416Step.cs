@@ -6,6 +6,7 @@ namespace Dortevan.Steps.Verify
     using System .Runtime.CompilerServices;
     using System .Runtime.InteropServices;
     using Dortevan .Internals;
+    using IAvpCollection = Dortevan.Steps.IAvpCollection;
 
     [ComImport]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

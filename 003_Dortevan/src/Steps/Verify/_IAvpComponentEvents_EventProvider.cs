@@ -359,13 +359,8 @@ namespace Dortevan.Steps.Verify
             this.m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)param0, false);
         }
 
-        /// <summary>
-        /// Runs the finalizer's cleanup now; SuppressFinalize then keeps the garbage collector from
-        /// running it a second time.
-        /// </summary>
         public void Dispose()
         {
-            this.Finalize();
             GC.SuppressFinalize(this);
         }
         event _IAvpComponentEvents_OnPostExecuteEventHandler _IAvpComponentEvents_Event.OnPostExecute { add { add_OnPostExecute(value); } remove { remove_OnPostExecute(value); } }

@@ -814,7 +814,7 @@ namespace Dortevan.Display.Core
 			{
 				throw new AxHost.InvalidActiveXStateException("get_RootStep", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			IStep result = ocx.RootStep;
+			IStep result = ocx.get_RootStep();
 			return result;
 		}
 
@@ -824,7 +824,7 @@ namespace Dortevan.Display.Core
 			{
 				throw new AxHost.InvalidActiveXStateException("get_SelectedStep", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			IStep result = ocx.SelectedStep;
+			IStep result = ocx.get_SelectedStep();
 			return result;
 		}
 
