@@ -1,4 +1,4 @@
-using VsApi;
+
 
 namespace Dortevan.Devices
 {

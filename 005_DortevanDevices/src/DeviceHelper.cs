@@ -1,4 +1,4 @@
-using VsApi;
+
 using Dortevan.Steps;
 using System.Windows.Forms;
 
@@ -60,7 +60,7 @@ namespace Dortevan.Devices
                         }
 
                         // Make sure no transfers failed
-                        if (dev.CheckXferStatus(0) == tagXFERSTATUS.XFER_ERRORS)
+                        if (dev.CheckXferStatus(0) == tagXFERSTATUS.XFER_ERROR)
                         {
                             return TransferStatus.TransferError;
 
@@ -102,7 +102,7 @@ namespace Dortevan.Devices
                         }
 
                         // Make sure no transfers failed
-                        if (dev.CheckXferStatus(0) == tagXFERSTATUS.XFER_ERRORS)
+                        if (dev.CheckXferStatus(0) == tagXFERSTATUS.XFER_ERROR)
                         {
                             return TransferStatus.TransferError;
 

@@ -12,7 +12,7 @@ namespace Dortevan.Steps
 		static public Step StepFromHandle(int handle)
 		{
 			AvpHandleConverter hc = new AvpHandleConverterClass();
-			return hc.AvpObject[handle] as Step;
+			return hc[handle] as Step;
 		}
 
 		#region Step & Datum Type name helper functions
@@ -56,19 +56,19 @@ namespace Dortevan.Steps
 
 		public static Step FindByName(this IStep step, string name)
 		{
-			IAvpObject o = step.Find(name, EnumAvpFindOption.e_avpFindByName, EnumAvpStepCategory.e_avpCAnySpec);
+			IAvpObject o = step.Find(name, EnumAvpFindOption.FIND_BY_USERNAME, EnumAvpStepCategory.S_ALL);
 			return o as Step;
 		}
 
 		public static Step FindBySymName(this IStep step, string name)
 		{
-			IAvpObject o = step.Find(name, EnumAvpFindOption.e_avpFindBySymName, EnumAvpStepCategory.e_avpCAnySpec);
+			IAvpObject o = step.Find(name, EnumAvpFindOption.FIND_BY_SYMNAME, EnumAvpStepCategory.S_ALL);
 			return o as Step;
 		}
 
 		public static Step FirstOfType(this IStep step, string type)
 		{
-			IAvpObject o = step.Find(StepHelper.ToLongStepType(type), EnumAvpFindOption.e_avpFindByType, EnumAvpStepCategory.e_avpCAnySpec);
+			IAvpObject o = step.Find(StepHelper.ToLongStepType(type), EnumAvpFindOption.FIND_BY_TYPE, EnumAvpStepCategory.S_ALL);
 			return o as Step;
 		}
 
@@ -76,13 +76,13 @@ namespace Dortevan.Steps
 		//Helper function to add a new child step to a parent. 
 		public static Step AddStep(this IStep step, string type)
 		{
-			IAvpObject o = step.AddStep(StepHelper.ToLongStepType(type), EnumAvpStepCategory.e_avpCChild, null, EAvpCAddOption.e_avpCAfter);
+			IAvpObject o = step.AddStep(StepHelper.ToLongStepType(type), EnumAvpStepCategory.S_POSTPROC, null, EAvpCAddOption.e_avpCAfter);
 			return o as Step;
 		}
 
 		public static Step AddStep(this IStep step, string type, string name)
 		{
-			Step s = step.AddStep(type, EnumAvpStepCategory.e_avpCChild, null, EAvpCAddOption.e_avpCAdd) as Step;
+			Step s = step.AddStep(type, EnumAvpStepCategory.S_POSTPROC, null, EAvpCAddOption.e_avpCAdd) as Step;
 			s.Name = name;
 			return s;
 		}
@@ -90,20 +90,20 @@ namespace Dortevan.Steps
 
 		public static Step AddStepAfter(this IStep step, string type, IStep relativeStep)
 		{
-			IAvpObject o = step.AddStep(type, EnumAvpStepCategory.e_avpCChild, relativeStep, EAvpCAddOption.e_avpCAfter);
+			IAvpObject o = step.AddStep(type, EnumAvpStepCategory.S_POSTPROC, relativeStep, EAvpCAddOption.e_avpCAfter);
 			return o as Step;
 		}
 
 		public static Step AddStepBefore(this IStep step, string type, IStep relativeStep)
 		{
-			IAvpObject o = step.AddStep(type, EnumAvpStepCategory.e_avpCChild, relativeStep, EAvpCAddOption.e_avpCBefore);
+			IAvpObject o = step.AddStep(type, EnumAvpStepCategory.S_POSTPROC, relativeStep, EAvpCAddOption.e_avpCBefore);
 			return o as Step;
 		}
 
 
 		static public Step InsertStep(this IStep step, IStep insStep)
 		{
-			IAvpObject o = step.AddStep(insStep, EnumAvpStepCategory.e_avpCChild, null, EAvpCAddOption.e_avpCAfter);
+			IAvpObject o = step.AddStep(insStep, EnumAvpStepCategory.S_POSTPROC, null, EAvpCAddOption.e_avpCAfter);
 			return o as Step;
 		}
 
@@ -416,7 +416,7 @@ namespace Dortevan.Steps
                         {
                             bool validcam = true;
 
-                            if (device.DeviceClass == tagDEVCLASS.DCLASS_GIGE_DIG_SW)
+                            if (device.DeviceClass == tagDEVCLASS.DEVCLASS_GIGE_VISION_SYSTEM)
                             {
                                 VsChannelInfo info = device.GetChannelInfo(channel);
                                 if (info != null)
@@ -455,7 +455,7 @@ namespace Dortevan.Steps
 		{
 			//Check camdefs against channel info for conflicts.  Store in cconf list
 			List<GigEChannelConflictDescriptor> cconf = new List<GigEChannelConflictDescriptor>();
-			if (dev != null && dev.DeviceClass == tagDEVCLASS.DCLASS_GIGE_DIG_SW)
+			if (dev != null && dev.DeviceClass == tagDEVCLASS.DEVCLASS_GIGE_VISION_SYSTEM)
 			{
 				for (int i = 0; i < dev.NumChannels; i++)
 				{
@@ -555,7 +555,7 @@ namespace Dortevan.Steps
 		{
 			List<CamDefConflictDescriptor> cch = new List<CamDefConflictDescriptor>();
 
-			if (dev.DeviceClass != tagDEVCLASS.DCLASS_EMULATED)
+			if (dev.DeviceClass != tagDEVCLASS.DEVCLASS_SOFTWARE_EMULATED)
 			{
 				int numch = dev != null ? dev.NumChannels : _camdef.MaxCameraChannels;
 				

@@ -8,7 +8,7 @@ namespace Dortevan.Internals
 {
 	[Guid("1C93C4EC-E86A-11D3-B6C4-444553540000")]
 	[ComImport, TypeLibType((short)((int)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
-	public interface IAvpComponent : IAvpBase, System.Collections.IEnumerable
+	public interface IAvpComponent : IAvpObject, System.Collections.IEnumerable
 	{
 		[DispId(8805)]
 		void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface), In] Dortevan.Internals.IAvpTimeStamp pVal);

@@ -8,7 +8,7 @@ namespace Dortevan.Internals
 	[Guid("A0CA1404-3F1B-11D5-BBCC-00B0D022CC2E")]
 	[ComImport, TypeLibType((short)((int)(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)))]
 
-	public interface IAvpCycleInfo : IAvpBase
+	public interface IAvpCycleInfo : IAvpObject
 	{
 		[DispId(8805)]
 		void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface), In] Dortevan.Internals.IAvpTimeStamp pVal);

@@ -9,6 +9,21 @@ namespace Dortevan.Steps
 [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class BinaryBlockDmClass : IBinaryBlockDm, BinaryBlockDm, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
+    [System.Runtime.InteropServices.DispId(0x60060001)]
+    public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
+
+    [System.Runtime.InteropServices.DispId(504)]
+    public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+    [System.Runtime.InteropServices.DispId(505)]
+    public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+    [System.Runtime.InteropServices.DispId(8005)]
+    public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+    [System.Runtime.InteropServices.DispId(500)]
+    public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
     
     [global::System.Runtime.InteropServices.DispIdAttribute(8805)]
     public virtual extern void CopyTimeStampFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);

@@ -7,6 +7,21 @@ namespace Dortevan.Steps {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("Dortevan.Steps._IAvpComponentEvents\0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SnapshotStepClass : global::Dortevan.Steps.ISnapshotStep, global::Dortevan.Steps.SnapshotStep, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050001)]
+        public virtual extern IStep ParentInspection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050001)] get; }
+
+        [System.Runtime.InteropServices.DispId(504)]
+        public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+        [System.Runtime.InteropServices.DispId(505)]
+        public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+        [System.Runtime.InteropServices.DispId(8005)]
+        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+        [System.Runtime.InteropServices.DispId(500)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
         
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -8,6 +8,18 @@ namespace Dortevan.Steps {
     [Guid("8414D182-E0B8-11D3-BB0E-00A0C95EA139")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FlexArrayStepClass : IFlexArrayStep, FlexArrayStep, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(504)]
+        public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+        [System.Runtime.InteropServices.DispId(505)]
+        public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+        [System.Runtime.InteropServices.DispId(8005)]
+        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+        [System.Runtime.InteropServices.DispId(500)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(8805)]
         public virtual extern void CopyTimeStampFrom([In] [MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);

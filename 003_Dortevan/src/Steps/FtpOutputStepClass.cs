@@ -8,6 +8,18 @@ namespace Dortevan.Steps;
 [ComImport, ClassInterface(ClassInterfaceType.None), Guid("46D91218-E5C6-4593-A932-9D81842C97C6"), ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class FtpOutputStepClass : IFtpOutputStep, FtpOutputStep, _IAvpComponentEvents_Event, IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(504)]
+    public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+    [System.Runtime.InteropServices.DispId(505)]
+    public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+    [System.Runtime.InteropServices.DispId(8005)]
+    public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+    [System.Runtime.InteropServices.DispId(500)]
+    public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
     [DispId(8805), MethodImpl(MethodImplOptions.InternalCall)]
     public extern virtual void CopyTimeStampFrom([In] [MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
 

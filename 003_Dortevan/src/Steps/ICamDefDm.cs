@@ -9,6 +9,12 @@ namespace Dortevan.Steps
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FDual | System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface ICamDefDm : IDatum
     {
+        [System.Runtime.InteropServices.DispId(1611071492)]
+        object AvailCameras { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071492)] get; }
+
+        [System.Runtime.InteropServices.DispId(1611071491)]
+        int MaxCameraChannels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
+
         [System.Runtime.InteropServices.DispId(8805)]
         void CopyTimeStampFrom([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAvpTimeStamp pVal);
         [System.Runtime.InteropServices.DispId(-4)]

@@ -12,6 +12,18 @@ namespace Dortevan.Steps
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IComposite : IAvpComponent
     {
+        [System.Runtime.InteropServices.DispId(505)]
+        IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+        [System.Runtime.InteropServices.DispId(500)]
+        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
+        [System.Runtime.InteropServices.DispId(504)]
+        string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+        [System.Runtime.InteropServices.DispId(8005)]
+        string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
         [DispId(8805)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         new void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface)] [In] Dortevan.Internals.IAvpTimeStamp pVal);

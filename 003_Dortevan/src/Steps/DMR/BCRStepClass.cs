@@ -9,6 +9,18 @@ namespace Dortevan.Steps.DMR
 	[ComImport, Guid("9CBB7C90-D475-11D1-BA35-00A0C95EA139"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Dortevan.Steps.DMR._IAvpComponentEvents\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class BCRStepClass : IBCRStep, BCRStep, _IAvpComponentEvents_Event, IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(504)]
+		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+		[System.Runtime.InteropServices.DispId(505)]
+		public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+		[System.Runtime.InteropServices.DispId(8005)]
+		public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+		[System.Runtime.InteropServices.DispId(500)]
+		public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(0x2265)]
 		public virtual extern void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(-4)]

@@ -7,6 +7,18 @@ namespace Dortevan.Steps.OCV;
 [System.Runtime.InteropServices.Guid("898356A0-4956-11D2-98CB-0060970C56FE")]
 public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OCV.FontSymbol, Dortevan.Steps.OCV._IAvpComponentEvents_Event, System.Collections.IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(504)]
+    public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+
+    [System.Runtime.InteropServices.DispId(505)]
+    public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+
+    [System.Runtime.InteropServices.DispId(8005)]
+    public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+
+    [System.Runtime.InteropServices.DispId(500)]
+    public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+
     
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(8805)]
