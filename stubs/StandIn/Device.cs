@@ -1,0 +1,165 @@
+// Part of the engine stand-in (stubs/): not engine code.
+// A stand-in device: it holds a job (its vision system step), takes a new one by a transfer that
+// is in progress for a while and then done or failed, gives a copy back on upload, and runs
+// inspection cycles on a timer while its inspections are started.
+using System;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Dortevan.Devices;
+using Dortevan.Steps;
+
+namespace Dortevan.StandIn
+{
+    public class Device
+    {
+        const int E_POINTER = unchecked((int)0x80004003);
+        const int E_FILENOTFOUND = unchecked((int)0x80070002);
+        const int E_FAIL = unchecked((int)0x80004005);
+        /// <summary>How long an asynchronous transfer stays in progress.</summary>
+        public static TimeSpan TransferTime = TimeSpan.FromMilliseconds(200);
+
+        readonly string name;
+        readonly object sync = new object();
+        StepNode visionSystem;
+        Func<StepNode> transfer;
+        readonly Stopwatch transferClock = new Stopwatch();
+        tagXFERSTATUS transferStatus = tagXFERSTATUS.XFER_DONE;
+        bool[] running = new bool[0];
+        int[] cyclesLeft = new int[0];
+        readonly Timer cycleTimer;
+
+        /// <summary>Inspection cycles run so far, per inspection of the job.</summary>
+        public int[] Cycles = new int[0];
+
+        public Device(string name)
+        {
+            this.name = name;
+            cycleTimer = new Timer(_ => Cycle(), null, 50, 50);
+        }
+
+        public virtual string Name
+        {
+            get { return name; }
+        }
+
+        /// <summary>The job that the device holds, or null.</summary>
+        public StepNode Job
+        {
+            get { lock (sync) return visionSystem; }
+        }
+
+        public virtual int DownloadAVP(string filename, int bAsync)
+        {
+            if (!File.Exists(filename))
+                return E_FILENOTFOUND;
+            return BeginTransfer(() => StepNode.Read(filename).OfKind("VisionSystem").First(), bAsync);
+        }
+
+        public virtual int Download(VisionSystemStep objVS, int bAsync)
+        {
+            var vs = objVS as StepNode;
+            if (vs == null)
+                return E_POINTER;
+            StepNode copy = vs.Copy();
+            return BeginTransfer(() => copy, bAsync);
+        }
+
+        public virtual int Upload(JobStep pJob, out VisionSystemStep objVS, int bAsync)
+        {
+            objVS = null;
+            StepNode job = Job;
+            if (pJob == null || job == null)
+                return E_FAIL;
+            StepNode copy = job.Copy();
+            pJob.Clear();
+            pJob.Add(copy, 0, Internals.EAvpCAddOption.e_avpCAdd);
+            objVS = (VisionSystemStep)copy;
+            return 0;
+        }
+
+        public virtual tagXFERSTATUS CheckXferStatus(int sleep_ms)
+        {
+            Thread.Sleep(sleep_ms);
+            lock (sync)
+            {
+                if (transfer != null && transferClock.Elapsed >= TransferTime)
+                {
+                    try
+                    {
+                        visionSystem = transfer();
+                        transferStatus = tagXFERSTATUS.XFER_DONE;
+                    }
+                    catch (Exception)
+                    {
+                        transferStatus = tagXFERSTATUS.XFER_ERROR;
+                    }
+                    transfer = null;
+                    int n = visionSystem == null ? 0 : visionSystem.OfKind("Inspection").Count();
+                    running = new bool[n];
+                    cyclesLeft = new int[n];
+                    Cycles = new int[n];
+                }
+                return transfer != null ? tagXFERSTATUS.XFER_IN_PROGRESS : transferStatus;
+            }
+        }
+
+        int BeginTransfer(Func<StepNode> take, int bAsync)
+        {
+            lock (sync)
+            {
+                for (int i = 0; i < running.Length; i++)
+                    running[i] = false;
+                transfer = take;
+                transferStatus = tagXFERSTATUS.XFER_IN_PROGRESS;
+                transferClock.Restart();
+            }
+            if (bAsync == 0)
+            {
+                Thread.Sleep(TransferTime);
+                CheckXferStatus(0);
+            }
+            return 0;
+        }
+
+        /// <summary>Starts inspection nInsp (0-based; -1 for all) for nCycles cycles (0 for no end).</summary>
+        public virtual void StartInspection(int nInsp, int nCycles)
+        {
+            lock (sync)
+                for (int i = 0; i < running.Length; i++)
+                    if (nInsp == -1 || nInsp == i)
+                    {
+                        running[i] = true;
+                        cyclesLeft[i] = nCycles;
+                    }
+        }
+
+        public virtual void StopInspection(int nInsp)
+        {
+            lock (sync)
+                for (int i = 0; i < running.Length; i++)
+                    if (nInsp == -1 || nInsp == i)
+                        running[i] = false;
+        }
+
+        /// <summary>Whether inspection nInsp runs; for -1, whether any runs.</summary>
+        public virtual bool IsInspectionRunning(int nInsp)
+        {
+            lock (sync)
+                return Enumerable.Range(0, running.Length).Any(i => running[i] && (nInsp == -1 || nInsp == i));
+        }
+
+        void Cycle()
+        {
+            lock (sync)
+                for (int i = 0; i < running.Length; i++)
+                    if (running[i])
+                    {
+                        Cycles[i]++;
+                        if (cyclesLeft[i] > 0 && --cyclesLeft[i] == 0)
+                            running[i] = false;
+                    }
+        }
+    }
+}
