@@ -1,6 +1,11 @@
 // The caller's part: starts the engine stand-in, calls the SDK and prints what came back.
 using System;
 using System.IO;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using Dortevan.Communications;
+using Dortevan.Display.Reporting;
 using Dortevan.Devices;
 using Dortevan.Steps;
 
@@ -46,5 +51,75 @@ static class Program
         Console.WriteLine("StopAll: running " + cam1.IsInspectionRunning(-1));
         nobody.StartAll();
         Console.WriteLine("StartAll on NoSuchCamera: nothing happens");
+    
+        IOJobs(cam1);
+        IOViews(cam1);
+    }
+
+    static void IOJobs(VsDevice cam1)
+    {
+        Console.WriteLine("== I/O");
+        var io = new IOConnection();
+        io.IOTransition += (s, e) => Console.WriteLine("  transition: point " + e.IoNum + " (" + e.IoType + ") " + (e.On ? "on" : "off"));
+        Console.WriteLine("Connect(Camera1): " + io.Connect(cam1));
+        io.EnableTransitions(0, 4);
+        io.PointWrite(2, true);
+        Console.WriteLine("PointRead(2): " + io.PointRead(2) + ", PointRead(Virtual, 2): " + io.PointRead(VsIoType.Virtual, 2));
+        io.BlockWrite(VsIoType.Virtual, 4, new[] { true, false, true });
+        Console.WriteLine("BlockRead(Virtual, 4, 3): " + string.Join(",", io.BlockRead(VsIoType.Virtual, 4, 3)));
+        Console.WriteLine("BlockRead(0, 4): " + string.Join(",", io.BlockRead(0, 4)));
+        int timer = io.StartTrigger(3, 100);
+        System.Threading.Thread.Sleep(250);
+        io.StopTrigger(timer);
+        Console.WriteLine("StartTrigger(3, 100) for 250 ms, then StopTrigger");
+        try { io.PointWrite(99, true); }
+        catch (Exception e) { Console.WriteLine("PointWrite(99): " + e.GetType().Name + ": " + e.Message.Split('\n')[0]); }
+        int word = IoUtils.MakeIoWord(VsIoType.Sensor, 2);
+        IoUtils.GetIoData(word, out VsIoType type, out int index);
+        Console.WriteLine("MakeIoWord(Sensor, 2): 0x" + word.ToString("X") + ", GetIoData: " + type + " " + index + ", GetIoString: " + IoUtils.GetIoString(word));
+        io.Disconnect();
+        Console.WriteLine("Disconnect: connected " + io.IsConnected());
+    }
+
+    // Shows IOView and IOTriggerView on Camera1, clicks an output button and starts a trigger,
+    // then saves a picture of the window as io-views.png.
+    static void IOViews(VsDevice cam1)
+    {
+        Console.WriteLine("== IOView and IOTriggerView");
+        var form = new Form { Text = "I/O", Width = 480, Height = 260 };
+        var ioView = new IOView { IOCount = 8, Dock = DockStyle.Top, Height = 90 };
+        var triggerView = new IOTriggerView { Dock = DockStyle.Fill };
+        form.Controls.Add(triggerView);
+        form.Controls.Add(ioView);
+        form.Shown += (s, e) =>
+        {
+            Console.WriteLine("IOView.Connect: " + ioView.Connect(cam1) + ", IOTriggerView.Connect: " + triggerView.Connect(cam1));
+            ((Button)ioView.Controls[0]).PerformClick();
+            ((Button)ioView.Controls[2]).PerformClick();
+            Console.WriteLine("clicked button 3: point 3 is " + (ioView.IOConnection.PointRead(2) ? "on" : "off"));
+            Control trigger = triggerView.Controls[0];
+            trigger.Controls.OfType<ComboBox>().First().SelectedIndex = 4;
+            trigger.Controls.OfType<TextBox>().First().Text = "200";
+            trigger.Controls.OfType<Button>().First().PerformClick();
+            Console.WriteLine("trigger on point 5 every 200 ms: button shows " + trigger.Controls.OfType<Button>().First().Text);
+            var close = new Timer { Interval = 1050 };
+            close.Tick += (s2, e2) =>
+            {
+                close.Stop();
+                form.Refresh();
+                Application.DoEvents();
+                Console.WriteLine("IOView buttons lit: " + string.Join(",", ioView.Controls.Cast<Button>().Where(b => b.BackColor == Color.LightGreen).Select(b => b.Text)));
+                var bmp = new Bitmap(form.Width, form.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.CopyFromScreen(form.Location, Point.Empty, form.Size);
+                bmp.Save(Here("io-views.png"));
+                Console.WriteLine("saved " + Here("io-views.png"));
+                triggerView.Disconnect();
+                ioView.Disconnect();
+                form.Close();
+            };
+            close.Start();
+        };
+        Application.Run(form);
     }
 }

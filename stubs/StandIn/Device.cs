@@ -1,12 +1,15 @@
 // Part of the engine stand-in (stubs/): not engine code.
 // A stand-in device: it holds a job (its vision system step), takes a new one by a transfer that
 // is in progress for a while and then done or failed, gives a copy back on upload, and runs
-// inspection cycles on a timer while its inspections are started.
+// inspection cycles on a timer while its inspections are started. It keeps the state of its I/O
+// points.
 using System;
+using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Dortevan.Communications.Core;
 using Dortevan.Devices;
 using Dortevan.Steps;
 
@@ -30,6 +33,13 @@ namespace Dortevan.StandIn
         int[] cyclesLeft = new int[0];
         readonly Timer cycleTimer;
 
+        /// <summary>How many points of each I/O type the device has.</summary>
+        public const int PointCount = 16;
+        readonly Dictionary<Tuple<AvpIOType, int>, int> points = new Dictionary<Tuple<AvpIOType, int>, int>();
+
+        /// <summary>Raised when a write changes a point: its type, index and new value.</summary>
+        public event Action<AvpIOType, int, int> PointChanged;
+
         /// <summary>Inspection cycles run so far, per inspection of the job.</summary>
         public int[] Cycles = new int[0];
 
@@ -48,6 +58,31 @@ namespace Dortevan.StandIn
         public StepNode Job
         {
             get { lock (sync) return visionSystem; }
+        }
+
+        public int GetPoint(AvpIOType ioType, int ioPoint)
+        {
+            CheckPoint(ioPoint);
+            lock (points)
+                return points.TryGetValue(Tuple.Create(ioType, ioPoint), out int value) ? value : 0;
+        }
+
+        public void SetPoint(AvpIOType ioType, int ioPoint, int newValue)
+        {
+            CheckPoint(ioPoint);
+            lock (points)
+            {
+                if (GetPoint(ioType, ioPoint) == newValue)
+                    return;
+                points[Tuple.Create(ioType, ioPoint)] = newValue;
+            }
+            PointChanged?.Invoke(ioType, ioPoint, newValue);
+        }
+
+        static void CheckPoint(int ioPoint)
+        {
+            if (ioPoint < 0 || ioPoint >= PointCount)
+                throw new ArgumentOutOfRangeException("ioPoint", ioPoint, "The device has points 0 to " + (PointCount - 1));
         }
 
         public virtual int DownloadAVP(string filename, int bAsync)

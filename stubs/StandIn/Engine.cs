@@ -41,6 +41,7 @@ namespace Dortevan.StandIn
                     Devices.Add((Device)Implement.New(typeof(Device), typeof(VsDevice), name));
             }
             Classes[typeof(VsCoordinatorClass).GUID] = () => Implement.New(typeof(Coordinator), typeof(VsCoordinator));
+            Classes[typeof(Dortevan.Communications.Core.AvpIOClientClass).GUID] = () => Implement.New(typeof(IOClient), typeof(Dortevan.Communications.Core.AvpIOClient));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
             if (factory == null)
             {

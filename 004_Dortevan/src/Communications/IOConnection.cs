@@ -89,13 +89,36 @@ namespace Dortevan.Communications
         #region Connections Management
 
         /// <summary>
+        /// Connects to the I/O of the device and watches its transitions; returns IsConnected().
+        /// </summary>
+        public bool Connect(VsDevice dev)
+        {
+            Disconnect();
+            _baseClient = new Core.AvpIOClientClass();
+            _baseClient.MessengerConnect(dev.Name);
+            _device = dev;
+            new Core._IAvpIOClientEvents_EventProvider(_baseClient).OnTransition += _baseClient_OnTransition;
+            return IsConnected();
+        }
+
+        /// <summary>
+        /// Disconnects from the device's I/O; the client then raises no more transitions.
+        /// </summary>
+        public void Disconnect()
+        {
+            if (_baseClient == null || _device == null) return;
+            _baseClient.MessengerDisconnect(_device.Name);
+            _baseClient = null;
+            _device = null;
+        }
+
+        /// <summary>
         /// Used to receive a notification when a digital input transitions
         /// </summary>
         private void _baseClient_OnTransition(string strName, AvpIOType ioType, int ioPoint, int newValue)
         {
-            // Any nonzero value is reported as on; the name and I/O type are dropped and only the
-            // point index is passed on.
-            OnIOTransition(new IOConnectionEventArgs(ioPoint, (newValue != 0)));
+            // Any nonzero value is reported as on; the name is dropped.
+            OnIOTransition(new IOConnectionEventArgs(ioPoint, (VsIoType)ioType, (newValue != 0)));
         }
 
         #endregion
@@ -133,7 +156,7 @@ namespace Dortevan.Communications
             if (!IsConnected() ) throw new System.InvalidOperationException("Not Connected");
 
             // true is sent as 1 and false as 0.
-            _baseClient.PointWrite(_device.Name, ioType, ioNum, (bOn) ? 1 : 0);
+            _baseClient.PointWrite(_device.Name, (AvpIOType)ioType, ioNum, (bOn) ? 1 : 0);
         }
         
         /// <summary>
@@ -155,7 +178,7 @@ namespace Dortevan.Communications
             if (!IsConnected()) throw new System.InvalidOperationException("Not Connected");
 
             // Any nonzero state reads as true.
-            return (_baseClient.PointRead(_device.Name, ioType, ioNum) != 0);
+            return (_baseClient.PointRead(_device.Name, (AvpIOType)ioType, ioNum) != 0);
         }
 		
 		/// <summary>
@@ -167,7 +190,7 @@ namespace Dortevan.Communications
 
             // The end point is inclusive: ioNum 4 with ioCount 3 covers points 4 to 6. The 1 turns
             // notifications on.
-            _baseClient.EnableTransitions(_device.Name, 1, AvpIOType.Output, ioNum, ioNum + ioCount - 1);
+            _baseClient.EnableTransitions(_device.Name, 1, (AvpIOType)VsIoType.Output, ioNum, ioNum + ioCount - 1);
         }
 
 		/// <summary>
@@ -179,7 +202,7 @@ namespace Dortevan.Communications
 
             // Same call as EnableTransitions, with 0 turning notifications off for the same
             // inclusive range.
-            _baseClient.EnableTransitions(_device.Name, 0, AvpIOType.Output, ioNum, ioNum + ioCount - 1);
+            _baseClient.EnableTransitions(_device.Name, 0, (AvpIOType)VsIoType.Output, ioNum, ioNum + ioCount - 1);
 		}
 
 		/// <summary>
@@ -203,7 +226,7 @@ namespace Dortevan.Communications
             bool[] ioPoints = new bool[ioCount];
 
             // Inclusive end: ioNum 2 with ioCount 4 reads points 2 to 5.
-            object ioStates = _baseClient.BlockRead(_device.Name, ioType, ioNum, ioNum + ioCount - 1);
+            object ioStates = _baseClient.BlockRead(_device.Name, (AvpIOType)ioType, ioNum, ioNum + ioCount - 1);
 			if( ioStates.GetType().IsArray )
 			{
                 Array ioArray = ioStates as Array;
@@ -247,7 +270,7 @@ namespace Dortevan.Communications
 			}
 
             // Start 8 with four values writes points 8 to 11.
-            _baseClient.BlockWrite(_device.Name, AvpIOType.Output, ioNum, ioNum + ioCount - 1, ioStates);
+            _baseClient.BlockWrite(_device.Name, (AvpIOType)ioType, ioNum, ioNum + ioCount - 1, ioStates);
 		}
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using System;
+using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 namespace Dortevan.Communications.Core
@@ -33,8 +34,72 @@ namespace Dortevan.Communications.Core
     {
     }
 
-    [ComImport, Guid("519357AB-D1F4-47D4-8487-C5E9E4F85161"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("519357AB-D1F4-47D4-8487-C5E9E4F85161"), CoClass(typeof(AvpIOClientClass))]
     public interface AvpIOClient : IAvpIOClient
     {
+    }
+
+    // The I/O client class: no trace of its class identifier stands anywhere, so it is derived
+    // from its name.
+    [ComImport, Guid("385E9C22-59AB-51E4-891D-B7F59323A2A4"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    [ComSourceInterfaces("Dortevan.Communications.Core._IAvpIOClientEvents\0")]
+    public class AvpIOClientClass : IAvpIOClient, AvpIOClient
+    {
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(1)]
+        public virtual extern void MessengerConnect([MarshalAs(UnmanagedType.BStr), In] string bszSystem);
+
+        [DispId(2)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void MessengerDisconnect([In, MarshalAs(UnmanagedType.BStr)] string bszSystem);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(4)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        public virtual extern string ConnectionName([In] int nIndex);
+
+        [DispId(5)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern int IsConnected([MarshalAs(UnmanagedType.BStr), In] string bszSystem);
+
+        [DispId(6)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern int PointRead([In, MarshalAs(UnmanagedType.BStr)] string strName, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType")] AvpIOType ioType, [In] int ioPoint);
+
+        [DispId(7)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void PointWrite([In, MarshalAs(UnmanagedType.BStr)] string strName, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType")] AvpIOType ioType, [In] int ioPoint, [In] int newValue);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(8)]
+        [return: MarshalAs(UnmanagedType.Struct)]
+        public virtual extern object BlockRead([MarshalAs(UnmanagedType.BStr), In] string bszName, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType")] AvpIOType ioType, [In] int ioPointStart, [In] int ioPointEnd);
+
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void BlockWrite([MarshalAs(UnmanagedType.BStr), In] string bszName, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType")] AvpIOType ioType, [In] int ioPointStart, [In] int ioPointEnd, [MarshalAs(UnmanagedType.Struct), In] object val);
+
+        [DispId(10)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void EnableTransitions([In, MarshalAs(UnmanagedType.BStr)] string bszName, [In, Optional, DefaultParameterValue(-1)] int bEnable, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType"), Optional, DefaultParameterValue(AvpIOType.AVPIOTYPE_ALL)] AvpIOType ioType, [Optional, DefaultParameterValue(-1), In] int ioPointStart, [In, Optional, DefaultParameterValue(-1)] int ioPointEnd);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(11)]
+        public virtual extern void BlockSet([MarshalAs(UnmanagedType.BStr), In] string strName, [In, ComAliasName("Dortevan.Communications.Core.AvpIOType")] AvpIOType ioType, [In] int ioPointStart, [In] int ioPointEnd, [In] int newValue);
+
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void NERLightInitAxis([MarshalAs(UnmanagedType.BStr), In] string strName, [In] int axis, [ComAliasName("Dortevan.Communications.Core.AvpIOType"), In] AvpIOType ClkpointType, [In] int ClkpointIndex, [ComAliasName("Dortevan.Communications.Core.AvpIOType"), In] AvpIOType UDpointType, [In] int UDpointIndex, [In] int maxLevel, [In] int startLevel);
+
+        [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void NERLightSetAxis([MarshalAs(UnmanagedType.BStr), In] string strName, [In] int axis, [In] int level);
+
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(14)]
+        public virtual extern int NERLightGetAxis([MarshalAs(UnmanagedType.BStr), In] string strName, [In] int axis);
+
+        [DispId(15)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern int StartVIOTimer([MarshalAs(UnmanagedType.BStr), In] string strName, [In] int nPoint, [In] int intervalMS, [Optional, DefaultParameterValue(20), In] int widthMS, [In, Optional, DefaultParameterValue(1)] int bPulseHigh);
+
+        [DispId(16)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+        public virtual extern void StopVIOTimer([In, Optional, DefaultParameterValue(1)] int nTimerId);
     }
 }
