@@ -52,8 +52,59 @@ static class Program
         nobody.StartAll();
         Console.WriteLine("StartAll on NoSuchCamera: nothing happens");
     
+        StepJobs(job, cam1, cam2);
         IOJobs(cam1);
         IOViews(cam1);
+    }
+
+    static string Names(System.Collections.Generic.IEnumerable<Step> steps)
+    {
+        return string.Join(", ", steps.Select(s => s.Name));
+    }
+
+    static void StepJobs(JobStep job, VsDevice cam1, VsDevice cam2)
+    {
+        Console.WriteLine("== Steps (StepHelper, the lists, DeviceStepCheck, CamDefUtils)");
+        VisionSystemStep vs = job.VisionSystemStep();
+        Console.WriteLine("GetStepList(Snapshot): " + Names(vs.GetStepList("Snapshot")));
+        Console.WriteLine("FirstOfType(Blob): " + vs.FirstOfType("Blob").Name + ", FindByName(\"Date code\"): " + vs.FindByName("Date code").Type
+            + ", FindBySymName(\"Inspection2\"): " + vs.FindBySymName("Inspection2").Name + ", FindByName(\"Nothing\"): " + (vs.FindByName("Nothing") == null ? "null" : "found"));
+        Step bottle = vs.FindByName("Bottle check"), blob = vs.FindByName("Cap blobs");
+        StepHelper.AddStep(bottle, "Measure");
+        bottle.AddStepBefore("Step.Edge.1", blob);
+        bottle.AddStepAfter("Step.Count.1", blob);
+        Console.WriteLine("after AddStep(Measure), AddStepBefore(Edge, Cap blobs), AddStepAfter(Count, Cap blobs): " + Names(bottle.Cast<Step>()));
+        try { bottle.AddStep("Step.Blob", "No such type"); }
+        catch (Exception e) { Console.WriteLine("AddStep(\"Step.Blob\", name): " + e.GetType().Name + ": " + e.Message); }
+        Console.WriteLine("datums of Cap blobs: " + string.Join(", ", new DatumList(blob.DatumList(EnumAvpDatumCategory.D_ALL)).Select(d => d.Name + "=" + d.Value)));
+        Datum minimum = blob.Datum("Minimum");
+        minimum.ReferenceSet(blob.Datum("Count"));
+        blob.Datum("Count").Value = 7;
+        Console.WriteLine("Minimum references " + minimum.ReferenceGet().Name + ", reads " + minimum.Value);
+        InspectionStep label = (InspectionStep)vs.FindByName("Label check");
+        Console.WriteLine("Passed: Bottle check " + ((InspectionStep)bottle).Passed() + ", Label check " + label.Passed()
+            + "; Top view's inspection passed: " + ((SnapshotStep)vs.FindByName("Top view")).InspectionPassed());
+        job.SetDirty(false);
+        Console.Write("IsDirty after SetDirty(false): " + job.IsDirty());
+        job.SetDirty();
+        Console.WriteLine(", after SetDirty(): " + job.IsDirty());
+        int handle = ((Dortevan.StandIn.Node)(object)blob).Handle;
+        Console.WriteLine("StepFromHandle(" + handle + "): " + StepHelper.StepFromHandle(handle).Name);
+
+        Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Dortevan\Device_StepExclude").SetValue("ModelNum SM4", "Blob;OCR");
+        Console.WriteLine("DeviceStepCheck on Camera1 (SM4 excludes Blob;OCR): " + Names(DeviceStepCheck.CheckCompatibility((Step)vs, cam1))
+            + "; on Camera2: [" + Names(DeviceStepCheck.CheckCompatibility((Step)vs, cam2)) + "]");
+
+        var camdef = (CamDefDm)vs.Datum("CamDef");
+        var cdu = new CamDefUtils(camdef);
+        Console.WriteLine("missing camera definitions on Camera2: " + cdu.CheckForMissingCamDef(cam2).Count);
+        Console.WriteLine("cameras for Camera2 channel 0: " + string.Join(", ", cdu.GetCamerasForChannel(0, cam2)));
+        foreach (GigEChannelConflictDescriptor c in cdu.VerifyCamdefsAgainstGigECameras(cam2))
+            Console.WriteLine("GigE conflict on channel " + c.Channel + ": " + c.CamdefName + " " + c.ConflictType + " (" + c.CamdefWidth + "x" + c.CamdefHeight + " vs " + c.GigeInfo.ImageWidth + "x" + c.GigeInfo.ImageHeight + ")");
+        foreach (CamDefConflictDescriptor c in cdu.VerifyCamdefsAgainstDevice(cam1))
+            Console.WriteLine("Camera1 channel " + c.ChannelDisplay + ": " + c.CamDefName + " needs another digitizer; it takes " + string.Join(", ", c.AvailableCameras));
+        job.SetDirty(false);
+        Console.WriteLine("SelectCamdefForCamera(1, Camera2's channel 0 camera): " + cdu.SelectCamdefForCamera(1, cam2.GetChannelInfo(0)) + ", channel 1 now " + camdef.get_Camera(1) + ", dirty " + job.IsDirty());
     }
 
     static void IOJobs(VsDevice cam1)

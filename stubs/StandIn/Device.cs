@@ -43,15 +43,59 @@ namespace Dortevan.StandIn
         /// <summary>Inspection cycles run so far, per inspection of the job.</summary>
         public int[] Cycles = new int[0];
 
-        public Device(string name)
+        readonly Dictionary<string, string> settings;
+
+        /// <summary>
+        /// A device with its settings: hardware (its model name), class (a tagDEVCLASS name without
+        /// DEVCLASS_), digitizer (its digitizer model), channels (how many), and cameraN
+        /// (Vendor/Model/WxH of the camera on channel N).
+        /// </summary>
+        public Device(string name, Dictionary<string, string> settings)
         {
             this.name = name;
+            this.settings = settings;
             cycleTimer = new Timer(_ => Cycle(), null, 50, 50);
         }
 
         public virtual string Name
         {
             get { return name; }
+        }
+
+        string Setting(string key, string value)
+        {
+            return settings.TryGetValue(key, out string v) ? v : value;
+        }
+
+        public virtual string HardwareName
+        {
+            get { return Setting("hardware", "Emulator"); }
+        }
+
+        public virtual tagDEVCLASS DeviceClass
+        {
+            get { return (tagDEVCLASS)Enum.Parse(typeof(tagDEVCLASS), "DEVCLASS_" + Setting("class", "SOFTWARE_EMULATED")); }
+        }
+
+        public virtual int DigitizerModel
+        {
+            get { return int.Parse(Setting("digitizer", "0")); }
+        }
+
+        public virtual int NumChannels
+        {
+            get { return int.Parse(Setting("channels", "1")); }
+        }
+
+        /// <summary>The camera found on a channel, or null.</summary>
+        public virtual VsChannelInfo GetChannelInfo(int ChannelIndex)
+        {
+            string camera = Setting("camera" + ChannelIndex, null);
+            if (camera == null)
+                return null;
+            string[] parts = camera.Split('/');
+            string[] size = parts[2].Split('x');
+            return (VsChannelInfo)Implement.New(typeof(ChannelInfo), typeof(VsChannelInfo), parts[0], parts[1], int.Parse(size[0]), int.Parse(size[1]));
         }
 
         /// <summary>The job that the device holds, or null.</summary>
@@ -196,5 +240,21 @@ namespace Dortevan.StandIn
                             running[i] = false;
                     }
         }
+    }
+
+    public class ChannelInfo
+    {
+        public ChannelInfo(string vendor, string model, int width, int height)
+        {
+            VendorName = vendor;
+            ModelName = model;
+            ImageWidth = width;
+            ImageHeight = height;
+        }
+
+        public virtual string VendorName { get; }
+        public virtual string ModelName { get; }
+        public virtual int ImageWidth { get; }
+        public virtual int ImageHeight { get; }
     }
 }

@@ -27,19 +27,35 @@ namespace Dortevan.StandIn
         /// <summary>The devices that the coordinator lists.</summary>
         public static List<Device> Devices { get; } = new List<Device>();
 
+        /// <summary>A camera that the engine knows: its name, digitizer model and image size.</summary>
+        public class Camera
+        {
+            public string Name;
+            public int Digitizer, Width, Height;
+        }
+
+        /// <summary>The cameras that camera definitions choose from.</summary>
+        public static List<Camera> Cameras { get; } = new List<Camera>();
+
         /// <summary>
-        /// Starts the stand-in with the devices named in devicesFile: one device name a line, '#'
-        /// starts a comment.
+        /// Starts the stand-in with the devices of devicesFile: a device a line, its name and then
+        /// "key=value" settings (Device.cs); '#' starts a comment. The cameras come from
+        /// cameras.txt beside it, if there: a camera a line, "name; digitizer model; WxH".
         /// </summary>
         public static void Start(string devicesFile)
         {
             Devices.Clear();
-            foreach (string line in File.ReadAllLines(devicesFile))
+            foreach (string[] words in Lines(devicesFile).Select(l => l.Split(' ')))
+                Devices.Add((Device)Implement.New(typeof(Device), typeof(VsDevice), words[0],
+                    words.Skip(1).Select(w => w.Split('=')).ToDictionary(kv => kv[0], kv => kv[1])));
+            Cameras.Clear();
+            string cameras = Path.Combine(Path.GetDirectoryName(Path.GetFullPath(devicesFile)), "cameras.txt");
+            foreach (string[] parts in File.Exists(cameras) ? Lines(cameras).Select(l => l.Split(';')) : new string[0][])
             {
-                string name = line.Split('#')[0].Trim();
-                if (name.Length > 0)
-                    Devices.Add((Device)Implement.New(typeof(Device), typeof(VsDevice), name));
+                string[] size = parts[2].Trim().Split('x');
+                Cameras.Add(new Camera { Name = parts[0].Trim(), Digitizer = int.Parse(parts[1]), Width = int.Parse(size[0]), Height = int.Parse(size[1]) });
             }
+            Classes[typeof(AvpHandleConverterClass).GUID] = () => Implement.New(typeof(HandleConverter), typeof(AvpHandleConverter));
             Classes[typeof(VsCoordinatorClass).GUID] = () => Implement.New(typeof(Coordinator), typeof(VsCoordinator));
             Classes[typeof(Dortevan.Communications.Core.AvpIOClientClass).GUID] = () => Implement.New(typeof(IOClient), typeof(Dortevan.Communications.Core.AvpIOClient));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
@@ -48,6 +64,11 @@ namespace Dortevan.StandIn
                 factory = Create;
                 StandInSetFactory(factory);
             }
+        }
+
+        static IEnumerable<string> Lines(string path)
+        {
+            return File.ReadAllLines(path).Select(l => l.Split('#')[0].Trim()).Where(l => l.Length > 0);
         }
 
         static int Create(IntPtr clsidPtr, IntPtr iidPtr, out IntPtr ppv)

@@ -16,29 +16,31 @@ namespace Dortevan.StandIn
         static readonly ModuleBuilder Module = AppDomain.CurrentDomain
             .DefineDynamicAssembly(new AssemblyName("Dortevan.StandIn.Implemented"), AssemblyBuilderAccess.Run)
             .DefineDynamicModule("Implemented");
-        static readonly Dictionary<Tuple<Type, Type>, Type> Made = new Dictionary<Tuple<Type, Type>, Type>();
+        static readonly Dictionary<string, Type> Made = new Dictionary<string, Type>();
 
         /// <summary>Makes a standIn object that implements the interface iface.</summary>
         public static object New(Type standIn, Type iface, params object[] args)
         {
-            return Activator.CreateInstance(TypeFor(standIn, iface), args);
+            return New(standIn, new[] { iface }, args);
         }
 
-        static Type TypeFor(Type standIn, Type iface)
+        /// <summary>Makes a standIn object that implements the interfaces ifaces.</summary>
+        public static object New(Type standIn, Type[] ifaces, params object[] args)
         {
+            Type made;
             lock (Made)
             {
-                var key = Tuple.Create(standIn, iface);
-                if (!Made.TryGetValue(key, out Type made))
-                    Made[key] = made = Emit(standIn, iface);
-                return made;
+                string key = standIn.FullName + ":" + string.Join(",", ifaces.Select(i => i.FullName));
+                if (!Made.TryGetValue(key, out made))
+                    Made[key] = made = Emit(standIn, ifaces);
             }
+            return Activator.CreateInstance(made, args);
         }
 
-        static Type Emit(Type standIn, Type iface)
+        static Type Emit(Type standIn, Type[] ifaces)
         {
-            TypeBuilder tb = Module.DefineType(standIn.Name + "_" + iface.Name + "_" + Made.Count,
-                TypeAttributes.Public | TypeAttributes.Class, standIn, new[] { iface });
+            TypeBuilder tb = Module.DefineType(standIn.Name + "_" + ifaces[0].Name + "_" + Made.Count,
+                TypeAttributes.Public | TypeAttributes.Class, standIn, ifaces);
             foreach (ConstructorInfo ctor in standIn.GetConstructors())
             {
                 Type[] types = ctor.GetParameters().Select(p => p.ParameterType).ToArray();
@@ -48,7 +50,7 @@ namespace Dortevan.StandIn
                 il.Emit(OpCodes.Call, ctor);
                 il.Emit(OpCodes.Ret);
             }
-            foreach (Type t in new[] { iface }.Concat(iface.GetInterfaces()))
+            foreach (Type t in ifaces.Concat(ifaces.SelectMany(i => i.GetInterfaces())).Distinct())
             {
                 foreach (MethodInfo im in t.GetMethods())
                 {

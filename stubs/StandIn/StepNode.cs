@@ -1,9 +1,13 @@
 // Part of the engine stand-in (stubs/): not engine code.
-// The stand-in's job model: a tree of steps, each with a kind, a name and its children. A job
-// file is the stand-in's own plain text: a line a step, "Kind Name", indented by two spaces a
-// level below its parent; '#' starts a comment. Kinds Job, VisionSystem, Inspection and Snapshot
-// stand for those steps, any other kind for a plain step.
+// The stand-in's job model: a tree of steps, each with a kind, a name, a symbolic name (its kind
+// and its number in the job), its datums and its children. A job file is the stand-in's own plain text: a
+// line a step, "Kind Name", indented by two spaces a level below its parent; a line
+// "@Kind SymName = value" at a step's children's level is a datum of that step; '#' starts a
+// comment. Kinds Job, VisionSystem, Inspection and Snapshot stand for those steps, any other kind
+// for a plain step. Datum kinds: Status (true/false), Int, Double, String, Buffer, and CamDef (the
+// cameras of the channels, ';' between them).
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -12,7 +16,40 @@ using Dortevan.Steps;
 
 namespace Dortevan.StandIn
 {
-    public class StepNode
+    /// <summary>What steps and datums share: a handle, a name, a kind and a parent.</summary>
+    public class Node
+    {
+        static readonly List<Node> Handles = new List<Node> { null };
+        public readonly int Handle;
+        public readonly string Kind;
+        public StepNode Owner;
+
+        public Node(string kind, string name)
+        {
+            Kind = kind;
+            Name = name;
+            lock (Handles)
+            {
+                Handle = Handles.Count;
+                Handles.Add(this);
+            }
+        }
+
+        public static Node FromHandle(int handle)
+        {
+            lock (Handles)
+                return handle > 0 && handle < Handles.Count ? Handles[handle] : null;
+        }
+
+        public virtual string Name { get; set; }
+
+        public virtual IComposite Parent
+        {
+            get { return Owner as IComposite; }
+        }
+    }
+
+    public class StepNode : Node
     {
         static readonly Dictionary<string, Type> Kinds = new Dictionary<string, Type>
         {
@@ -22,20 +59,28 @@ namespace Dortevan.StandIn
             { "Snapshot", typeof(SnapshotStep) },
         };
 
-        public readonly string Kind;
         public readonly List<StepNode> Children = new List<StepNode>();
-        StepNode parent;
-
-        public StepNode(string kind, string name)
+        public readonly List<DatumNode> Datums = new List<DatumNode>();
+        public StepNode(string kind, string name) : base(kind, name)
         {
-            Kind = kind;
-            Name = name;
+        }
+
+        /// <summary>Its kind and its number among the steps of that kind in the job, in order.</summary>
+        public string SymName
+        {
+            get
+            {
+                StepNode root = this;
+                while (root.Owner != null)
+                    root = root.Owner;
+                return Kind + (root.Descendants().Where(s => s.Kind == Kind).ToList().IndexOf(this) + 1);
+            }
         }
 
         public static StepNode Make(string kind, string name)
         {
-            Type iface = Kinds.TryGetValue(kind, out Type t) ? t : typeof(Step);
-            return (StepNode)Implement.New(typeof(StepNode), iface, kind, name);
+            Type[] ifaces = Kinds.TryGetValue(kind, out Type t) ? new[] { t, typeof(Step) } : new[] { typeof(Step) };
+            return (StepNode)Implement.New(typeof(StepNode), ifaces, kind, name);
         }
 
         /// <summary>Reads a job file; throws FormatException for a line that it cannot place.</summary>
@@ -52,11 +97,19 @@ namespace Dortevan.StandIn
                 string[] words = line.Trim().Split(new[] { ' ' }, 2);
                 if (words.Length != 2 || depth > open.Count || (depth == 0) != (root == null))
                     throw new FormatException("Cannot place the line: " + raw.Trim());
+                if (words[0].StartsWith("@"))
+                {
+                    string[] nameValue = words[1].Split(new[] { '=' }, 2);
+                    if (depth == 0 || nameValue.Length != 2)
+                        throw new FormatException("Cannot place the line: " + raw.Trim());
+                    open[depth - 1].AddDatum(DatumNode.Make(words[0].Substring(1), nameValue[0].Trim(), nameValue[1].Trim()));
+                    continue;
+                }
                 StepNode node = Make(words[0], words[1].Trim());
                 if (depth == 0)
                     root = node;
                 else
-                    open[depth - 1].Append(node);
+                    open[depth - 1].Insert(node, open[depth - 1].Children.Count);
                 open.RemoveRange(depth, open.Count - depth);
                 open.Add(node);
             }
@@ -69,23 +122,34 @@ namespace Dortevan.StandIn
         {
             StepNode copy = Make(Kind, Name);
             copy.IsDirty = IsDirty;
+            foreach (DatumNode datum in Datums)
+                copy.AddDatum(datum.Copy());
             foreach (StepNode child in Children)
-                copy.Append(child.Copy());
+                copy.Insert(child.Copy(), copy.Children.Count);
             return copy;
         }
 
         public IEnumerable<StepNode> OfKind(string kind)
         {
-            return Children.SelectMany(c => (c.Kind == kind ? new[] { c } : new StepNode[0]).Concat(c.OfKind(kind)));
+            return Descendants().Where(s => s.Kind == kind);
         }
 
-        void Append(StepNode child)
+        IEnumerable<StepNode> Descendants()
         {
-            child.parent = this;
-            Children.Add(child);
+            return Children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
         }
 
-        public virtual string Name { get; set; }
+        void AddDatum(DatumNode datum)
+        {
+            datum.Owner = this;
+            Datums.Add(datum);
+        }
+
+        void Insert(StepNode child, int at)
+        {
+            child.Owner = this;
+            Children.Insert(Math.Max(0, Math.Min(at, Children.Count)), child);
+        }
 
         public virtual string Type
         {
@@ -97,12 +161,23 @@ namespace Dortevan.StandIn
             get { return Children.Count; }
         }
 
-        public virtual IComposite Parent
+        public virtual int IsDirty { get; set; }
+
+        public virtual IStep ParentInspection
         {
-            get { return parent as IComposite; }
+            get
+            {
+                StepNode s = Owner;
+                while (s != null && s.Kind != "Inspection")
+                    s = s.Owner;
+                return s as IStep;
+            }
         }
 
-        public virtual int IsDirty { get; set; }
+        public virtual IEnumerator GetEnumerator()
+        {
+            return Children.ToList().GetEnumerator();
+        }
 
         /// <summary>A child by its 1-based index or by its name.</summary>
         public virtual object get_Item(object varIndex)
@@ -118,16 +193,104 @@ namespace Dortevan.StandIn
         /// <summary>Adds a step at the end, or before or after the child at the 1-based Index.</summary>
         public virtual void Add(object AvpThing, int Index, EAvpCAddOption addOption)
         {
-            var child = (StepNode)AvpThing;
-            int at = addOption == EAvpCAddOption.e_avpCBefore ? Index - 1
-                : addOption == EAvpCAddOption.e_avpCAfter ? Index : Children.Count;
-            child.parent = this;
-            Children.Insert(Math.Max(0, Math.Min(at, Children.Count)), child);
+            Insert((StepNode)AvpThing, addOption == EAvpCAddOption.e_avpCBefore ? Index - 1
+                : addOption == EAvpCAddOption.e_avpCAfter ? Index : Children.Count);
         }
 
         public virtual void Clear()
         {
             Children.Clear();
+        }
+
+        /// <summary>
+        /// Adds a step of the type "Step.Kind.1", or the step given, at the end (no relative step,
+        /// or e_avpCAdd), or before or after the relative child.
+        /// </summary>
+        public virtual IStep AddStep(object stepOrType, EnumAvpStepCategory whichCategory, IStep relative, EAvpCAddOption option)
+        {
+            StepNode step = stepOrType as StepNode;
+            if (step == null)
+            {
+                string[] parts = ((string)stepOrType).Split('.');
+                if (parts.Length != 3 || parts[0] != "Step")
+                    throw new ArgumentException("Unknown step type " + stepOrType);
+                step = Make(parts[1], parts[1]);
+            }
+            int at = Children.IndexOf(relative as StepNode);
+            Insert(step, at < 0 || option == EAvpCAddOption.e_avpCAdd ? Children.Count
+                : option == EAvpCAddOption.e_avpCBefore ? at : at + 1);
+            return (IStep)step;
+        }
+
+        /// <summary>The first step below this one whose type, name or symbolic name is nameOrType.</summary>
+        public virtual IComposite Find(string nameOrType, EnumAvpFindOption option, EnumAvpStepCategory whichCategory)
+        {
+            return Descendants().FirstOrDefault(s =>
+                (option == EnumAvpFindOption.FIND_BY_TYPE ? s.Type
+                : option == EnumAvpFindOption.FIND_BY_SYMNAME ? s.SymName : s.Name) == nameOrType) as IComposite;
+        }
+
+        public virtual Steps.IAvpCollection FindByType(string stepType, int findInAllChildren)
+        {
+            return Collection.Of((findInAllChildren != 0 ? Descendants() : Children).Where(s => s.Type == stepType));
+        }
+
+        public virtual IDatum get_Datum(string symName)
+        {
+            return Datums.FirstOrDefault(d => d.Name == symName) as IDatum;
+        }
+
+        public virtual Steps.IAvpCollection get_DatumList(EnumAvpDatumCategory cat)
+        {
+            return Collection.Of(Datums);
+        }
+
+        public virtual void ApplyChanges(bool doingPaste)
+        {
+            StepNode s = this;
+            while (s.Owner != null && s.Kind != "VisionSystem")
+                s = s.Owner;
+            s.IsDirty = -1;
+        }
+    }
+
+    /// <summary>A list of steps or datums that the job model hands out.</summary>
+    public class Collection
+    {
+        readonly List<object> items;
+
+        public Collection(List<object> items)
+        {
+            this.items = items;
+        }
+
+        public static Steps.IAvpCollection Of(IEnumerable<object> items)
+        {
+            return (Steps.IAvpCollection)Implement.New(typeof(Collection), typeof(Steps.IAvpCollection), items.ToList());
+        }
+
+        public virtual IEnumerator GetEnumerator()
+        {
+            return items.GetEnumerator();
+        }
+
+        public virtual int Count
+        {
+            get { return items.Count; }
+        }
+
+        public virtual object get_Item(object varIndex)
+        {
+            return items[Convert.ToInt32(varIndex) - 1];
+        }
+    }
+
+    /// <summary>Answers the object behind a step's or datum's handle.</summary>
+    public class HandleConverter
+    {
+        public virtual object get_AvpObject(int handle)
+        {
+            return Node.FromHandle(handle);
         }
     }
 }

@@ -1,0 +1,154 @@
+// Part of the engine stand-in (stubs/): not engine code.
+// A datum of the stand-in's job model: its kind, symbolic name and value (a Buffer's is its size
+// text), and a reference to
+// another datum, whose value it then gives. A CamDef datum holds the camera of each channel,
+// chosen from the stand-in's camera list (Engine.Cameras).
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using Dortevan.Steps;
+
+namespace Dortevan.StandIn
+{
+    public class DatumNode : Node
+    {
+        static readonly Dictionary<string, Type> Kinds = new Dictionary<string, Type>
+        {
+            { "CamDef", typeof(CamDefDm) },
+            { "Buffer", typeof(BufferDm) },
+        };
+        object value;
+        DatumNode reference;
+
+        public DatumNode(string kind, string name) : base(kind, name)
+        {
+        }
+
+        public static DatumNode Make(string kind, string name, string text)
+        {
+            Type[] ifaces = Kinds.TryGetValue(kind, out Type t) ? new[] { t, typeof(Datum) } : new[] { typeof(Datum) };
+            var datum = (DatumNode)Implement.New(kind == "CamDef" ? typeof(CamDefNode) : typeof(DatumNode), ifaces, kind, name);
+            datum.Parse(text);
+            return datum;
+        }
+
+        protected virtual void Parse(string text)
+        {
+            switch (Kind)
+            {
+                case "Status": value = bool.Parse(text); break;
+                case "Int": value = int.Parse(text, CultureInfo.InvariantCulture); break;
+                case "Double": value = double.Parse(text, CultureInfo.InvariantCulture); break;
+                case "String": case "Buffer": value = text; break;
+                default: throw new FormatException("Unknown datum kind " + Kind);
+            }
+        }
+
+        public virtual DatumNode Copy()
+        {
+            DatumNode copy = Make(Kind, Name, Text);
+            copy.reference = reference;
+            return copy;
+        }
+
+        protected virtual string Text
+        {
+            get { return Convert.ToString(value, CultureInfo.InvariantCulture); }
+        }
+
+        public virtual string Type
+        {
+            get { return "Datum." + Kind + ".1"; }
+        }
+
+        public virtual object Value
+        {
+            get { return reference != null ? reference.Value : value; }
+            set { this.value = value; }
+        }
+
+        public virtual IDatum get_Reference(int followRefLinks)
+        {
+            return reference as IDatum;
+        }
+
+        public virtual void set_Reference(int followRefLinks, IDatum ppVal)
+        {
+            reference = (DatumNode)ppVal;
+        }
+    }
+
+    public class CamDefNode : DatumNode
+    {
+        /// <summary>The camera saved in the job for each channel, and the one chosen now.</summary>
+        string[] saved, chosen;
+
+        public CamDefNode(string kind, string name) : base(kind, name)
+        {
+        }
+
+        protected override void Parse(string text)
+        {
+            saved = text.Split(';').Select(c => c.Trim()).ToArray();
+            chosen = saved.Select(c => Engine.Cameras.Any(k => k.Name == c) ? c : "").ToArray();
+        }
+
+        protected override string Text
+        {
+            get { return string.Join(";", saved); }
+        }
+
+        public virtual int MaxCameraChannels
+        {
+            get { return saved.Length; }
+        }
+
+        public virtual object AvailCameras
+        {
+            get { return Engine.Cameras.Select(c => (object)c.Name).ToArray(); }
+        }
+
+        public virtual string LastSavedCamDef(int nChannel)
+        {
+            return saved[nChannel];
+        }
+
+        public virtual bool LastSavedCamDefWasFound(int nChannel)
+        {
+            return nChannel < saved.Length && Engine.Cameras.Any(c => c.Name == saved[nChannel]);
+        }
+
+        public virtual string get_Camera(int nChannel)
+        {
+            return chosen[nChannel];
+        }
+
+        public virtual void ChannelSelect(int nChannel, string bszCameraName, int BufPoolCount)
+        {
+            if (!Engine.Cameras.Any(c => c.Name == bszCameraName))
+                throw new ArgumentException("No camera " + bszCameraName);
+            chosen[nChannel] = bszCameraName;
+        }
+
+        public virtual int DigTypeForCamera(string bszCamera)
+        {
+            return Camera(bszCamera)?.Digitizer ?? 0;
+        }
+
+        public virtual int ImageWidthForCamera(string bszCamera)
+        {
+            return Camera(bszCamera)?.Width ?? 0;
+        }
+
+        public virtual int ImageHeightForCamera(string bszCamera)
+        {
+            return Camera(bszCamera)?.Height ?? 0;
+        }
+
+        static Engine.Camera Camera(string name)
+        {
+            return Engine.Cameras.FirstOrDefault(c => c.Name == name);
+        }
+    }
+}
