@@ -6,6 +6,12 @@ namespace Dortevan.Devices {
 
     [Guid("0802D29D-B5F8-430C-B3BA-0169500F92C5"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class VsNameNodeCollectionClass : IVsNameNodeCollection, VsNameNodeCollection, IEnumerable {
+        [DispId(0)]
+        public virtual extern VsNameNode this[[In] object Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
         [DispId(1002), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);
 

@@ -9,6 +9,9 @@ namespace Dortevan.Steps
     [ComImport, Guid("6042A880-D38D-11D0-BFC4-00A024562DEC"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class AnchoredShapeDmClass : IDatum, AnchoredShapeDm, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(0x60060001)]
         public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
 

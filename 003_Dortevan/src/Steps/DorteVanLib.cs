@@ -7,6 +7,9 @@ namespace Dortevan.Steps
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class DblDmListDmClass : object, IDblDmListDm, DblDmListDm, _IAvpComponentEvents_Event, global::System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(0x60060001)]
         public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
 
@@ -145,6 +148,9 @@ namespace Dortevan.Steps
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class DblListDmClass : object, IDblListDm, DblListDm, _IAvpComponentEvents_Event, global::System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(0x60060001)]
         public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
 

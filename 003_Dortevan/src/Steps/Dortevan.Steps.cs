@@ -7,6 +7,9 @@ namespace Dortevan.Steps {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("Dortevan.Steps._IAvpComponentEvents\0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SnapshotStepClass : global::Dortevan.Steps.ISnapshotStep, global::Dortevan.Steps.SnapshotStep, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(0x60050001)]
         public virtual extern IStep ParentInspection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050001)] get; }
 

@@ -27,6 +27,9 @@ namespace Dortevan.Steps
 		IComposite, 
 		IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(8006)]
+		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
 		[System.Runtime.InteropServices.DispId(504)]
 		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -8,6 +8,9 @@ namespace Dortevan.Steps {
     [Guid("8414D182-E0B8-11D3-BB0E-00A0C95EA139")]
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FlexArrayStepClass : IFlexArrayStep, FlexArrayStep, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -12,6 +12,9 @@ namespace Dortevan.Steps
     [ComSourceInterfaces(typeof(_IAvpComponentEvents)), ClassInterface(ClassInterfaceType.None), ComImport, Guid("3B5D6CB1-8D1E-4141-A492-85F108C93428"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class FormatOutputStepClass : IFormatOutputStep, FormatOutputStep, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -8,6 +8,9 @@ namespace Dortevan.Steps;
 [ComImport, ClassInterface(ClassInterfaceType.None), Guid("46D91218-E5C6-4593-A932-9D81842C97C6"), ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 public class FtpOutputStepClass : IFtpOutputStep, FtpOutputStep, _IAvpComponentEvents_Event, IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(8006)]
+    public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
     [System.Runtime.InteropServices.DispId(504)]
     public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -11,6 +11,9 @@ namespace Dortevan.Steps
     [ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     public class GainOffsetClass : IGainOffset, GainOffset, _IAvpComponentEvents_Event, System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

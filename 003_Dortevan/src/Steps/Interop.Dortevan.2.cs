@@ -6,6 +6,9 @@ namespace Dortevan.Steps {
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     [System.Runtime.InteropServices.ClassInterface(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public class VisionSystemStepClass : IVisionSystemStep, VisionSystemStep, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(1611005990)]
         public virtual extern int IsDirty { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611005990)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611005990)] set; }
 

@@ -10,6 +10,9 @@ namespace Dortevan.Steps
 	[ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden), Guid("4EC04B00-26C2-4F5D-88C1-670670A790D1")]
 	public class ToolClass : IStep, Tool, IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(8006)]
+		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
 		[System.Runtime.InteropServices.DispId(504)]
 		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

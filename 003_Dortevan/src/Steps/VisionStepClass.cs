@@ -9,6 +9,9 @@ namespace Dortevan.Steps;
 [TypeLibType(TypeLibTypeFlags.FCanCreate | TypeLibTypeFlags.FHidden)]
 public class VisionStepClass : IStep, VisionStep, System.Collections.IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(8006)]
+    public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
     [System.Runtime.InteropServices.DispId(504)]
     public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -51,6 +51,9 @@ namespace Dortevan.Steps
 	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
 	public class EnumDmClass : IEnumDm, EnumDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(8006)]
+		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
 		[System.Runtime.InteropServices.DispId(0x60060001)]
 		public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
 
@@ -214,6 +217,9 @@ namespace Dortevan.Steps
 	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
 	public class ExpressionDmClass : IExpressionDm, ExpressionDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(8006)]
+		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
 		[System.Runtime.InteropServices.DispId(0x60060001)]
 		public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
 

@@ -62,7 +62,7 @@ namespace Dortevan.Communications
 
       public BufferDmList Images
       {
-         get { return new BufferDmList(_report.Images as IAvpCollection); }
+         get { return new BufferDmList(_report.Images as Dortevan.Steps.IAvpCollection); }
       }
 
       public ReportInspectionStats InspectionStats

@@ -1,4 +1,5 @@
 using System;
+using System.Drawing;
 using Dortevan.Devices;
 
 namespace Dortevan.Communications

@@ -91,6 +91,38 @@ namespace Dortevan.Communications
       DEFAULT                 = STATS | TAGGED_FOR_UPLOAD
     }
 
+    /// <summary>
+    /// Connects to the reports of the inspection inspIndex (1 for the first) on the device, with
+    /// the settings made so far, and raises NewReport for each report.
+    /// </summary>
+    public bool Connect(VsDevice device, int inspIndex, ConnectOptions reportOptions)
+    {
+      Disconnect();
+      if (device == null) return false;
+      _conn = new AvpReportConnectionClass();
+      _device = device;
+      _inspIndex = inspIndex;
+      _conn.DropWhenBusy = _dropWhenBusy;
+      _conn.FreezeMode = (AvpReportFreezeMode)_freezeMode;
+      _conn.GraphicsOn = _graphicsOn;
+      _conn.ExcludeImages = _excludeImages;
+      _conn.MaxRate = _maxRate;
+      new _IAvpReportConnectionEvents_EventProvider(_conn).add_OnNewReport(ConnOnNewReport);
+      _conn.Connect(device.Name, inspIndex, (int)reportOptions);
+      return IsConnected;
+    }
+
+    /// <summary>
+    /// Disconnects from the reports; the connection then raises no more NewReport.
+    /// </summary>
+    public void Disconnect()
+    {
+      if (_conn == null) return;
+      _conn.Disconnect();
+      _conn = null;
+      _device = null;
+    }
+
     public bool Connect(VsDevice device, int inspIndex)
     {
       return Connect(device, inspIndex, ConnectOptions.DEFAULT);

@@ -7,26 +7,26 @@ namespace Dortevan.Communications
     {
         public LogAddinOptions LogPrefix
         {
-            get { return PrefixOptions; }
-            set { PrefixOptions = value; }
+            get { return (LogAddinOptions)PrefixOptions; }
+            set { PrefixOptions = (tagLOG_ADDIN_OPTIONS)value; }
         }
 
         public LogSaveModeOptions LogSaveMode
         {
-            get { return SaveMode; }
-            set { SaveMode = value; }
+            get { return (LogSaveModeOptions)SaveMode; }
+            set { SaveMode = (tagLOG_SAVE_MODE)value; }
         }
 
         public LogAddinOptions LogSuffix
         {
-            get { return SuffixOptions; }
-            set { SuffixOptions = value; }
+            get { return (LogAddinOptions)SuffixOptions; }
+            set { SuffixOptions = (tagLOG_ADDIN_OPTIONS)value; }
         }
 
         public LogTerminateOptions LogTermination
         {
-            get { return TerminateOption; }
-            set { TerminateOption = value; }
+            get { return (LogTerminateOptions)TerminateOption; }
+            set { TerminateOption = (tagLOG_TERMINATE_OPT)value; }
         }
 
         [Flags]

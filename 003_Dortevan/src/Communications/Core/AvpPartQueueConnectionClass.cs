@@ -9,6 +9,9 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AvpPartQueueConnectionClass : IAvpPartQueueConnection, AvpPartQueueConnection
     {
+        [System.Runtime.InteropServices.DispId(1610743810)]
+        public virtual extern bool Connected { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1610743810)] get; }
+
         [DispId(0x60020000)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         public virtual extern void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj, [In, MarshalAs(UnmanagedType.Struct)] object inspNameOrIndex);

@@ -10,6 +10,24 @@ namespace Dortevan.Communications.Core
     [ComImport]
     public class AvpReportConnectionClass : IAvpReportConnection, AvpReportConnection, _IAvpReportConnectionEvents_Event
     {
+        [System.Runtime.InteropServices.DispId(5)]
+        public virtual extern int MaxRate { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] set; }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern bool LoggingOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern bool GraphicsOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] set; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern AvpReportFreezeMode FreezeMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] set; }
+
+        [System.Runtime.InteropServices.DispId(7)]
+        public virtual extern bool ExcludeImages { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] set; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern bool DropWhenBusy { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] set; }
+
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
         [DispId(1)]
         public virtual extern void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj, [In, MarshalAs(UnmanagedType.Struct)] object inspNameOrIndex, [In] int categoryFlags = 3);

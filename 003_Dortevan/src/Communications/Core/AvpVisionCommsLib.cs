@@ -55,6 +55,30 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspReport
     {
+        [System.Runtime.InteropServices.DispId(15)]
+        object Images { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        AvpMemStats StatsMem { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        AvpInspStats Stats { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        IAvpInspDataRecordCollection Results { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        double Timestamp { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        int InspIndex { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
         [DispId(7)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         void _CreateFromStream([In] int InspIndex,
@@ -94,6 +118,9 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspReportCollection : System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(1)]
+        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
             MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
@@ -119,6 +146,24 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpReportConnection
     {
+        [System.Runtime.InteropServices.DispId(8)]
+        bool LoggingOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(7)]
+        bool ExcludeImages { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] set; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        int MaxRate { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] set; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        bool GraphicsOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] set; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        AvpReportFreezeMode FreezeMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] set; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        bool DropWhenBusy { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] set; }
+
         [DispId(1)]
         void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj,
                      [In, MarshalAs(UnmanagedType.Struct)] object inspNameOrIndex,
@@ -167,6 +212,9 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpPartQueueConnection
     {
+        [System.Runtime.InteropServices.DispId(1610743810)]
+        bool Connected { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1610743810)] get; }
+
         [DispId(1610743808)]
         void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj,
                      [In, MarshalAs(UnmanagedType.Struct)] object inspNameOrIndex);
@@ -230,6 +278,51 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspStats
     {
+        [System.Runtime.InteropServices.DispId(15)]
+        int RatePPMMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+
+        [System.Runtime.InteropServices.DispId(14)]
+        int RatePPM { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(14)] get; }
+
+        [System.Runtime.InteropServices.DispId(13)]
+        int ProcessTimeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(13)] get; }
+
+        [System.Runtime.InteropServices.DispId(12)]
+        int ProcessTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(12)] get; }
+
+        [System.Runtime.InteropServices.DispId(11)]
+        int PassedCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(11)] get; }
+
+        [System.Runtime.InteropServices.DispId(10)]
+        bool Passed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(10)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(10)] set; }
+
+        [System.Runtime.InteropServices.DispId(9)]
+        int PartQSizeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(9)] get; }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        int PartQSizeCur { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(7)]
+        int IdleTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        int FailedCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        int DrawTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        int CycleTimeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        int CycleTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        int CycleCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        int SnapCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
         [DispId(21)]
         void Clear();
 
@@ -243,6 +336,9 @@ namespace Dortevan.Communications.Core
 
         [DispId(33)]
         int get_SnapProcessOverruns([In] int snapIndex);
+
+        [DispId(39)]
+        int get_SnapTriggerOverruns([In] int snapIndex);
 
         [DispId(33)]
         void set_SnapProcessOverruns([In] int snapIndex, [In] int pVal);
@@ -282,6 +378,33 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpMemStats
     {
+        [System.Runtime.InteropServices.DispId(9)]
+        int CoFrags { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(9)] get; }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        int CoContig { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(7)]
+        int CoAvail { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        int GenUsedMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        int GenUsed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        int GenSize { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        int GenFrags { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        int GenContig { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        int GenAvail { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
         [DispId(11)]
         void Clear();
 

@@ -4,19 +4,142 @@ using System.Runtime.InteropServices;
 
 namespace Dortevan.Communications.Core
 {
-    [ComImport, Guid("45A80025-8B0A-5914-9DFC-F6CA661B019B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("45A80025-8B0A-5914-9DFC-F6CA661B019B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), CoClass(typeof(AvpLogOptionsClass))]
     public interface AvpLogOptions
     {
+        [DispId(1)]
+        tagLOG_ADDIN_OPTIONS PrefixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(2)]
+        tagLOG_SAVE_MODE SaveMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)]
+        tagLOG_ADDIN_OPTIONS SuffixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(4)]
+        tagLOG_TERMINATE_OPT TerminateOption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    // The log options class: no trace of its class identifier stands anywhere, so it is derived
+    // from its name.
+    [ComImport, Guid("0CCE2243-51A6-5E78-BD82-A9D6B24AF112"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class AvpLogOptionsClass : AvpLogOptions
+    {
+        [DispId(1)]
+        public virtual extern tagLOG_ADDIN_OPTIONS PrefixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(2)]
+        public virtual extern tagLOG_SAVE_MODE SaveMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(3)]
+        public virtual extern tagLOG_ADDIN_OPTIONS SuffixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(4)]
+        public virtual extern tagLOG_TERMINATE_OPT TerminateOption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+    }
+
+    // How a report connection freezes its display (ReportConnection.FreezeModeOptions casts to it).
+    public enum AvpReportFreezeMode
+    {
+        SHOW_ALL,
+        SHOW_FAILED,
+        FREEZE_THIS,
+        FREEZE_NEXT_FAILED,
+        FREEZE_LAST_FAILED,
+        FREEZE_NEXT_QUAL,
     }
 
     [ComImport, Guid("08933CFD-CAD2-54AE-9A79-551A3ED058BE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface AvpInspDataRecord
     {
+        [System.Runtime.InteropServices.DispId(7)]
+        int Error { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        object ValueNonCalibrated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        object ValueCalibrated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
     }
 
-    [ComImport, Guid("674E6982-4679-11D6-8EE8-00B0D022C77C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [ComImport, Guid("674E6982-4679-11D6-8EE8-00B0D022C77C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), CoClass(typeof(AvpInspReportClass))]
     public interface AvpInspReport : IAvpInspReport
     {
+    }
+
+    // The inspection report class: no trace of its class identifier stands anywhere, so it is
+    // derived from its name.
+    [ComImport, Guid("441B9118-8A16-5E1C-B2DC-A12B3B2FEC47"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    public class AvpInspReportClass : IAvpInspReport, AvpInspReport
+    {
+        [System.Runtime.InteropServices.DispId(15)]
+        public virtual extern object Images { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+
+        [System.Runtime.InteropServices.DispId(8)]
+        public virtual extern AvpMemStats StatsMem { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+
+        [System.Runtime.InteropServices.DispId(6)]
+        public virtual extern AvpInspStats Stats { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+
+        [System.Runtime.InteropServices.DispId(5)]
+        public virtual extern IAvpInspDataRecordCollection Results { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+
+        [System.Runtime.InteropServices.DispId(4)]
+        public virtual extern double Timestamp { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+
+        [System.Runtime.InteropServices.DispId(3)]
+        public virtual extern int InspIndex { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+
+        [System.Runtime.InteropServices.DispId(2)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+
+        [System.Runtime.InteropServices.DispId(1)]
+        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+
+        [DispId(7)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _CreateFromStream([In] int InspIndex,
+                               [In, MarshalAs(UnmanagedType.BStr)] string bszName,
+                               [In, MarshalAs(UnmanagedType.BStr)] string bszNameSym,
+                               [In] int streamAddr);
+        [DispId(9)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void CopyImagesToStandardMemory();
+
+        [DispId(10)]
+        [return: MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern byte[] RawDataGet();
+
+        [DispId(11)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void RawDataSet([In, Out, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] ref byte[] ppVal);
+
+        [DispId(12)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FileLoad([In, MarshalAs(UnmanagedType.BStr)] string bszName);
+
+        [DispId(13)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void FileSave([In, MarshalAs(UnmanagedType.BStr)] string bszName);
+
+        [DispId(14)]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern void _CreateFromReportData([In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] byte[] cache,
+                                   [In, MarshalAs(UnmanagedType.SafeArray, SafeArraySubType = VarEnum.VT_UI1)] byte[] data);
+        [DispId(16)]
+        [return: MarshalAs(UnmanagedType.BStr)]
+        [MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern string ReportString([MarshalAs(UnmanagedType.Interface)] AvpLogOptions LogOptions);
     }
 
     [ComImport, Guid("3E76E65D-A8A2-11D6-8F23-00B0D022C77C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -9,6 +9,9 @@ namespace Dortevan.Steps.DMR
 	[ComImport, Guid("9CBB7C90-D475-11D1-BA35-00A0C95EA139"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Dortevan.Steps.DMR._IAvpComponentEvents\0"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
 	public class BCRStepClass : IBCRStep, BCRStep, _IAvpComponentEvents_Event, IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(8006)]
+		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
 		[System.Runtime.InteropServices.DispId(504)]
 		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

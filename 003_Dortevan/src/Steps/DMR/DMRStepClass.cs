@@ -12,6 +12,9 @@ namespace Dortevan.Steps.DMR
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("8F2045FB-8E9F-11D1-B9F5-00A0C95EA139"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     public class DMRStepClass : IDMRStep, DMRStep, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -13,6 +13,9 @@ namespace Dortevan.Steps.OCR
 	[ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     public class OCRTFToolClass : IOCRTFTool, Dortevan.Steps.OCR.OCRTFTool, Dortevan.Steps.OCR._IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

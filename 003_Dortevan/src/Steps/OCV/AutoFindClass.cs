@@ -12,6 +12,9 @@ namespace Dortevan.Steps.OCV
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AutoFindClass : IAutoFind, AutoFind, _IAvpComponentEvents_Event, System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

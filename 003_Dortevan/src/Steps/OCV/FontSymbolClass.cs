@@ -7,6 +7,9 @@ namespace Dortevan.Steps.OCV;
 [System.Runtime.InteropServices.Guid("898356A0-4956-11D2-98CB-0060970C56FE")]
 public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OCV.FontSymbol, Dortevan.Steps.OCV._IAvpComponentEvents_Event, System.Collections.IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(8006)]
+    public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
     [System.Runtime.InteropServices.DispId(504)]
     public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

@@ -10,6 +10,9 @@ namespace Dortevan.Steps.OCV
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("Dortevan.Steps.OCV._IAvpComponentEvents\0")]
     public class OCVRuntimeToolClass : global::Dortevan.Steps.OCV.IOCVRuntimeTool, global::Dortevan.Steps.OCV.OCVRuntimeTool, global::Dortevan.Steps.OCV._IAvpComponentEvents_Event, global::System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 

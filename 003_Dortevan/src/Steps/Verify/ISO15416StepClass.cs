@@ -9,6 +9,9 @@ namespace Dortevan.Steps.Verify {
     [ClassInterface(ClassInterfaceType.None)]
     [ComSourceInterfaces("Dortevan.Steps.Verify._IAvpComponentEvents\0")]
     public class ISO15416StepClass : IISO15416Step, ISO15416Step, _IAvpComponentEvents_Event, IEnumerable {
+        [System.Runtime.InteropServices.DispId(8006)]
+        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+
         [System.Runtime.InteropServices.DispId(504)]
         public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
 
