@@ -12,7 +12,7 @@ namespace Dortevan.Tests
     public class StepTests
     {
         readonly VsDevice cam1, cam2;
-        readonly JobStep job = new JobStepClass();
+        readonly JobStep job;
         readonly VisionSystemStep vs;
 
         public StepTests()
@@ -20,6 +20,7 @@ namespace Dortevan.Tests
             Engine.Start(DeviceTests.Here("devices.txt"));
             cam1 = DeviceFinder.FindDeviceByName("Camera1");
             cam2 = DeviceFinder.FindDeviceByName("Camera2");
+            job = new JobStepClass();
             cam1.DownloadAVP(DeviceTests.Here("jobs/Inspect.job"), true);
             cam1.Upload(job);
             vs = job.VisionSystemStep();
