@@ -53,6 +53,7 @@ static class Program
         Console.WriteLine("StartAll on NoSuchCamera: nothing happens");
     
         StepJobs(job, cam1, cam2);
+        ReportJobs(cam1);
         IOJobs(cam1);
         IOViews(cam1);
     }
@@ -105,6 +106,41 @@ static class Program
             Console.WriteLine("Camera1 channel " + c.ChannelDisplay + ": " + c.CamDefName + " needs another digitizer; it takes " + string.Join(", ", c.AvailableCameras));
         job.SetDirty(false);
         Console.WriteLine("SelectCamdefForCamera(1, Camera2's channel 0 camera): " + cdu.SelectCamdefForCamera(1, cam2.GetChannelInfo(0)) + ", channel 1 now " + camdef.get_Camera(1) + ", dirty " + job.IsDirty());
+    }
+
+    static void ReportJobs(VsDevice cam1)
+    {
+        Console.WriteLine("== Reports");
+        cam1.DownloadAVP(Here("jobs/Inspect.job"), true);
+        var conn = new ReportConnection { MaxRate = 0, DropWhenBusy = false };
+        InspectionReport last = null;
+        int reports = 0;
+        conn.NewReport += (s, e) => { reports++; last = e.Report; };
+        Console.WriteLine("Connect(\"Camera1\", 1): " + conn.Connect("Camera1", 1));
+        try { new ReportConnection().Connect("Camera1", 9); }
+        catch (Exception e) { Console.WriteLine("Connect(\"Camera1\", 9): " + e.GetType().Name + ": " + e.Message); }
+        Console.WriteLine("AddSnapBuffers(job): " + conn.AddSnapBuffers(DeviceHelperJob(cam1)));
+        conn.DataRecordAdd("Blob1.Count");
+        var log = new ReportLogOptions { LogPrefix = ReportLogOptions.LogAddinOptions.ADDIN_INSPECTION_STEP_NAME | ReportLogOptions.LogAddinOptions.ADDIN_INSPECTION_STATUS };
+        Console.WriteLine("LogStart(reports.log): " + conn.LogStart(Here("reports.log"), log));
+        cam1.StartAll();
+        System.Threading.Thread.Sleep(300);
+        cam1.StopAll();
+        conn.LogStop();
+        conn.Disconnect();
+        Console.WriteLine("reports received: " + reports + ", connected after Disconnect: " + conn.IsConnected);
+        Console.WriteLine("last: " + last.Name + " (" + last.NameSym + ", index " + last.Index + "), passed " + last.InspectionStats.Passed + ", cycles " + last.InspectionStats.CycleCount + ", results " + last.Results.Count);
+        foreach (InspectionReportValue v in last.GetResults(""))
+            Console.WriteLine("  result " + v.NameSym + " (" + v.Type + ") = " + v.AsObject);
+        Console.WriteLine("log: " + File.ReadAllLines(Here("reports.log")).First() + " ... (" + File.ReadAllLines(Here("reports.log")).Length + " lines)");
+        Console.WriteLine("FileSave: " + last.FileSave(Here("last.report")) + ", FileLoad: " + last.FileLoad(Here("last.report")) + ", FileLoad(missing): " + last.FileLoad(Here("missing.report")));
+    }
+
+    static JobStep DeviceHelperJob(VsDevice dev)
+    {
+        JobStep job = new JobStepClass();
+        dev.Upload(job);
+        return job;
     }
 
     static void IOJobs(VsDevice cam1)

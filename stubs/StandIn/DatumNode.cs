@@ -62,6 +62,11 @@ namespace Dortevan.StandIn
             get { return "Datum." + Kind + ".1"; }
         }
 
+        public virtual string NameSym
+        {
+            get { return Name; }
+        }
+
         public virtual object Value
         {
             get { return reference != null ? reference.Value : value; }

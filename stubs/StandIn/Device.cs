@@ -40,8 +40,14 @@ namespace Dortevan.StandIn
         /// <summary>Raised when a write changes a point: its type, index and new value.</summary>
         public event Action<AvpIOType, int, int> PointChanged;
 
-        /// <summary>Inspection cycles run so far, per inspection of the job.</summary>
-        public int[] Cycles = new int[0];
+        /// <summary>Inspection cycles run so far, and those that passed, per inspection of the job.</summary>
+        public int[] Cycles = new int[0], PassedCycles = new int[0];
+        readonly Stopwatch clock = Stopwatch.StartNew();
+        long lastCycle;
+        int cycleTime, cycleTimeMax;
+
+        /// <summary>Raised after each inspection cycle, with the inspection's 1-based index.</summary>
+        public event Action<int> Cycled;
 
         readonly Dictionary<string, string> settings;
 
@@ -179,6 +185,7 @@ namespace Dortevan.StandIn
                     running = new bool[n];
                     cyclesLeft = new int[n];
                     Cycles = new int[n];
+                    PassedCycles = new int[n];
                 }
                 return transfer != null ? tagXFERSTATUS.XFER_IN_PROGRESS : transferStatus;
             }
@@ -231,14 +238,81 @@ namespace Dortevan.StandIn
 
         void Cycle()
         {
+            var cycled = new List<int>();
             lock (sync)
+            {
+                long now = clock.ElapsedMilliseconds;
+                cycleTime = (int)(now - lastCycle);
+                cycleTimeMax = Math.Max(cycleTimeMax, cycleTime);
+                lastCycle = now;
+                StepNode[] inspections = running.Length == 0 ? new StepNode[0] : visionSystem.OfKind("Inspection").ToArray();
                 for (int i = 0; i < running.Length; i++)
                     if (running[i])
                     {
                         Cycles[i]++;
+                        if (Passed(inspections[i]))
+                            PassedCycles[i]++;
+                        cycled.Add(i + 1);
                         if (cyclesLeft[i] > 0 && --cyclesLeft[i] == 0)
                             running[i] = false;
                     }
+            }
+            foreach (int index in cycled)
+                Cycled?.Invoke(index);
+        }
+
+        static bool Passed(StepNode inspection)
+        {
+            DatumNode status = inspection.Datums.FirstOrDefault(d => d.Kind == "Status");
+            return status == null || (bool)status.Value;
+        }
+
+        static string PathOf(DatumNode datum)
+        {
+            return datum.Owner.SymName + "." + datum.Name;
+        }
+
+        /// <summary>The record for "StepSym.DatumSym" or "SnapSym.BufOut" of the job, or null.</summary>
+        public AvpInspDataRecord Record(string path)
+        {
+            int dot = path.LastIndexOf('.');
+            StepNode step = Job?.OfKind(path.Split('.')[0].TrimEnd("0123456789".ToCharArray())).FirstOrDefault(s => dot > 0 && s.SymName == path.Substring(0, dot));
+            string name = dot > 0 ? path.Substring(dot + 1) : "";
+            DatumNode datum = step?.Datums.FirstOrDefault(d => name == "BufOut" ? d.Kind == "Buffer" : d.Name == name);
+            return datum == null ? null : StandIn.Record.Make(datum.Type, path, datum.Name, datum.Value);
+        }
+
+        /// <summary>A report of inspection index (1-based) from its result datums, with the extra records.</summary>
+        public Report MakeReport(int index, IEnumerable<string> extra, bool images)
+        {
+            lock (sync)
+            {
+                StepNode inspection = visionSystem.OfKind("Inspection").ElementAt(index - 1);
+                var datums = new[] { inspection }.Concat(AllBelow(inspection)).SelectMany(s => s.Datums).ToList();
+                var report = (Report)Implement.New(typeof(Report), typeof(AvpInspReport));
+                report.name = inspection.Name;
+                report.nameSym = inspection.SymName;
+                report.inspIndex = index;
+                report.timestamp = DateTime.Now.ToOADate();
+                report.records = datums.Where(d => d.Kind != "Buffer").Select(d => StandIn.Record.Make(d.Type, PathOf(d), d.Name, d.Value))
+                    .Concat(extra.Select(Record)).ToList();
+                report.images = images ? datums.Where(d => d.Kind == "Buffer").Cast<object>().ToList() : new List<object>();
+                InspStats stats = report.stats;
+                stats.Passed = Passed(inspection);
+                stats.Snaps = inspection.OfKind("Snapshot").Count();
+                stats.Cycles = Cycles[index - 1];
+                stats.PassedCycles = PassedCycles[index - 1];
+                stats.Time = cycleTime;
+                stats.TimeMax = cycleTimeMax;
+                stats.PerMinute = cycleTime > 0 ? 60000 / cycleTime : 0;
+                stats.PerMinuteMax = cycleTime > 0 ? 60000 / Math.Max(1, cycleTime) : 0;
+                return report;
+            }
+        }
+
+        static IEnumerable<StepNode> AllBelow(StepNode step)
+        {
+            return step.Children.SelectMany(c => new[] { c }.Concat(AllBelow(c)));
         }
     }
 

@@ -58,6 +58,8 @@ namespace Dortevan.StandIn
             Classes[typeof(AvpHandleConverterClass).GUID] = () => Implement.New(typeof(HandleConverter), typeof(AvpHandleConverter));
             Classes[typeof(VsCoordinatorClass).GUID] = () => Implement.New(typeof(Coordinator), typeof(VsCoordinator));
             Classes[typeof(Dortevan.Communications.Core.AvpIOClientClass).GUID] = () => Implement.New(typeof(IOClient), typeof(Dortevan.Communications.Core.AvpIOClient));
+            Classes[typeof(Dortevan.Communications.Core.AvpReportConnectionClass).GUID] = () => Implement.New(typeof(ReportConn), typeof(Dortevan.Communications.Core.AvpReportConnection));
+            Classes[typeof(Dortevan.Communications.Core.AvpInspReportClass).GUID] = () => Implement.New(typeof(Report), typeof(Dortevan.Communications.Core.AvpInspReport));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
             if (factory == null)
             {

@@ -65,6 +65,11 @@ namespace Dortevan.StandIn
         {
         }
 
+        public virtual string NameSym
+        {
+            get { return SymName; }
+        }
+
         /// <summary>Its kind and its number among the steps of that kind in the job, in order.</summary>
         public string SymName
         {

@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 
 namespace Dortevan.Communications.Core
 {
-    [ComImport, Guid("45A80025-8B0A-5914-9DFC-F6CA661B019B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), CoClass(typeof(AvpLogOptionsClass))]
+    [ComImport, Guid("45A80025-8B0A-5914-9DFC-F6CA661B019B"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface AvpLogOptions
     {
         [DispId(1)]
@@ -17,19 +17,15 @@ namespace Dortevan.Communications.Core
         tagLOG_TERMINATE_OPT TerminateOption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
     }
 
-    // The log options class: no trace of its class identifier stands anywhere, so it is derived
-    // from its name.
-    [ComImport, Guid("0CCE2243-51A6-5E78-BD82-A9D6B24AF112"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
+    // The log options: a plain holder of the four settings that a report log reads. It is no
+    // engine class, because the SDK's ReportLogOptions extends it, and Mono cannot extend an
+    // imported COM class (its constructor is an internal call that Mono does not resolve).
     public class AvpLogOptionsClass : AvpLogOptions
     {
-        [DispId(1)]
-        public virtual extern tagLOG_ADDIN_OPTIONS PrefixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(2)]
-        public virtual extern tagLOG_SAVE_MODE SaveMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(3)]
-        public virtual extern tagLOG_ADDIN_OPTIONS SuffixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
-        [DispId(4)]
-        public virtual extern tagLOG_TERMINATE_OPT TerminateOption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        public virtual tagLOG_ADDIN_OPTIONS PrefixOptions { get; set; }
+        public virtual tagLOG_SAVE_MODE SaveMode { get; set; }
+        public virtual tagLOG_ADDIN_OPTIONS SuffixOptions { get; set; }
+        public virtual tagLOG_TERMINATE_OPT TerminateOption { get; set; }
     }
 
     // How a report connection freezes its display (ReportConnection.FreezeModeOptions casts to it).

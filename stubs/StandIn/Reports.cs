@@ -1,0 +1,276 @@
+// Part of the engine stand-in (stubs/): not engine code.
+// Inspection reports: a device makes one at each inspection cycle from the result datums of the
+// inspection's steps, with the stats that it counts; a report connection delivers them through
+// its connection point, and can log them to a file. A report saved to a file is the stand-in's own
+// plain text: a header line, then a line a result (type, symbolic path, name, value), tab-separated.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Globalization;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Dortevan.Communications.Core;
+
+namespace Dortevan.StandIn
+{
+    public class Record
+    {
+        public Record(string type, string nameSym, string name, object value)
+        {
+            Type = type;
+            NameSym = nameSym;
+            Name = name;
+            Value = value;
+        }
+
+        public virtual string Type { get; }
+        public virtual string NameSym { get; }
+        public virtual string Name { get; }
+        public virtual object Value { get; }
+        public virtual object ValueCalibrated { get { return Value; } }
+        public virtual object ValueNonCalibrated { get { return Value; } }
+        public virtual int Error { get { return 0; } }
+
+        public static AvpInspDataRecord Make(string type, string nameSym, string name, object value)
+        {
+            return (AvpInspDataRecord)Implement.New(typeof(Record), typeof(AvpInspDataRecord), type, nameSym, name, value);
+        }
+    }
+
+    public class RecordCollection
+    {
+        readonly List<AvpInspDataRecord> records;
+
+        public RecordCollection(List<AvpInspDataRecord> records)
+        {
+            this.records = records;
+        }
+
+        public virtual IEnumerator GetEnumerator()
+        {
+            return records.GetEnumerator();
+        }
+
+        public virtual int Count
+        {
+            get { return records.Count; }
+        }
+
+        public virtual AvpInspDataRecord get_Item(object Index)
+        {
+            return records[Convert.ToInt32(Index) - 1];
+        }
+    }
+
+    /// <summary>The stats of an inspection that a report carries: counted by its device.</summary>
+    public class InspStats
+    {
+        public int Snaps, Cycles, PassedCycles, Time, TimeMax, PerMinute, PerMinuteMax;
+
+        public virtual int SnapCount { get { return Snaps; } }
+        public virtual int CycleCount { get { return Cycles; } }
+        public virtual int PassedCount { get { return PassedCycles; } }
+        public virtual int FailedCount { get { return Cycles - PassedCycles; } }
+        public virtual bool Passed { get; set; }
+        public virtual int CycleTime { get { return Time; } }
+        public virtual int CycleTimeMax { get { return TimeMax; } }
+        public virtual int ProcessTime { get { return Time; } }
+        public virtual int ProcessTimeMax { get { return TimeMax; } }
+        public virtual int DrawTime { get { return 0; } }
+        public virtual int IdleTime { get { return 0; } }
+        public virtual int PartQSizeCur { get { return 0; } }
+        public virtual int PartQSizeMax { get { return 0; } }
+        public virtual int RatePPM { get { return PerMinute; } }
+        public virtual int RatePPMMax { get { return PerMinuteMax; } }
+        public virtual int get_BufferPoolCount(int snapIndex) { return 2; }
+        public virtual int get_SnapBufferpoolUsed(int snapIndex) { return Cycles > 0 ? 1 : 0; }
+        public virtual int get_SnapCameraTimeouts(int snapIndex) { return 0; }
+        public virtual int get_SnapFifoOverruns(int snapIndex) { return 0; }
+        public virtual int get_SnapProcessOverruns(int snapIndex) { return 0; }
+        public virtual int get_SnapTriggerOverruns(int snapIndex) { return 0; }
+    }
+
+    /// <summary>The memory of this process, in KB, as a device's memory stats.</summary>
+    public class MemStats
+    {
+        public virtual int GenSize { get { return (int)(Environment.WorkingSet / 1024); } }
+        public virtual int GenUsed { get { return (int)(GC.GetTotalMemory(false) / 1024); } }
+        public virtual int GenUsedMax { get { return (int)(Process.GetCurrentProcess().PeakWorkingSet64 / 1024); } }
+        public virtual int GenAvail { get { return GenSize - GenUsed; } }
+        public virtual int GenContig { get { return GenAvail; } }
+        public virtual int GenFrags { get { return 1; } }
+        public virtual int CoAvail { get { return 0; } }
+        public virtual int CoContig { get { return 0; } }
+        public virtual int CoFrags { get { return 0; } }
+    }
+
+    public class Report
+    {
+        public string name = "", nameSym = "";
+        public int inspIndex;
+        public double timestamp;
+        public List<AvpInspDataRecord> records = new List<AvpInspDataRecord>();
+        public List<object> images = new List<object>();
+        public readonly InspStats stats = (InspStats)Implement.New(typeof(InspStats), typeof(AvpInspStats));
+
+        public virtual string Name { get { return name; } }
+        public virtual string NameSym { get { return nameSym; } }
+        public virtual int InspIndex { get { return inspIndex; } }
+        public virtual double Timestamp { get { return timestamp; } }
+        public virtual AvpInspStats Stats { get { return (AvpInspStats)stats; } }
+        public virtual AvpMemStats StatsMem { get { return (AvpMemStats)Implement.New(typeof(MemStats), typeof(AvpMemStats)); } }
+        public virtual object Images { get { return Collection.Of(images); } }
+
+        public virtual IAvpInspDataRecordCollection Results
+        {
+            get { return (IAvpInspDataRecordCollection)Implement.New(typeof(RecordCollection), typeof(IAvpInspDataRecordCollection), records); }
+        }
+
+        public virtual void FileSave(string bszName)
+        {
+            var lines = new List<string> { string.Join("\t", name, nameSym, inspIndex, timestamp.ToString("R", CultureInfo.InvariantCulture), stats.Passed, stats.Cycles, stats.PassedCycles) };
+            lines.AddRange(records.Select(r => string.Join("\t", r.Type, r.NameSym, r.Name, Convert.ToString(r.Value, CultureInfo.InvariantCulture))));
+            File.WriteAllLines(bszName, lines);
+        }
+
+        public virtual void FileLoad(string bszName)
+        {
+            string[][] lines = File.ReadAllLines(bszName).Select(l => l.Split('\t')).ToArray();
+            string[] head = lines[0];
+            name = head[0];
+            nameSym = head[1];
+            inspIndex = int.Parse(head[2]);
+            timestamp = double.Parse(head[3], CultureInfo.InvariantCulture);
+            stats.Passed = bool.Parse(head[4]);
+            stats.Cycles = int.Parse(head[5]);
+            stats.PassedCycles = int.Parse(head[6]);
+            records = lines.Skip(1).Select(l => Record.Make(l[0], l[1], l[2], Parse(l[0], l[3]))).ToList();
+        }
+
+        static object Parse(string type, string text)
+        {
+            switch (type)
+            {
+                case "Datum.Status.1": return bool.Parse(text);
+                case "Datum.Int.1": return int.Parse(text, CultureInfo.InvariantCulture);
+                case "Datum.Double.1": return double.Parse(text, CultureInfo.InvariantCulture);
+                default: return text;
+            }
+        }
+
+        /// <summary>The report as a line of the log: the add-ins that the options ask for, then the results.</summary>
+        public virtual string ReportString(AvpLogOptions LogOptions)
+        {
+            var fields = new List<string>();
+            tagLOG_ADDIN_OPTIONS prefix = LogOptions.PrefixOptions;
+            DateTime at = DateTime.FromOADate(timestamp);
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_DATE) != 0) fields.Add(at.ToString("yyyy-MM-dd"));
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_TIME) != 0) fields.Add(at.ToString("HH:mm:ss.fff"));
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_INSPECTION_STEP_NAME) != 0) fields.Add(name);
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_INSPECTION_STATUS) != 0) fields.Add(stats.Passed ? "PASS" : "FAIL");
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_INSPECTED) != 0) fields.Add(stats.Cycles.ToString());
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_PASSED) != 0) fields.Add(stats.PassedCycles.ToString());
+            if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_REJECTED) != 0) fields.Add((stats.Cycles - stats.PassedCycles).ToString());
+            fields.AddRange(records.Select(r => Convert.ToString(r.Value, CultureInfo.InvariantCulture)));
+            return string.Join(",", fields);
+        }
+    }
+
+    /// <summary>A connection to the reports of one inspection of a device.</summary>
+    public class ReportConn : ConnectionPoints
+    {
+        Device device;
+        int inspIndex;
+        readonly List<string> extra = new List<string>();
+        readonly Stopwatch sinceLast = new Stopwatch();
+        SynchronizationContext ui;
+        bool busy;
+        string logPath;
+        AvpLogOptions logOptions;
+
+        public virtual bool DropWhenBusy { get; set; }
+        public virtual AvpReportFreezeMode FreezeMode { get; set; }
+        public virtual bool GraphicsOn { get; set; }
+        /// <summary>At most this many reports a second; 0 for no limit.</summary>
+        public virtual int MaxRate { get; set; }
+        public virtual bool ExcludeImages { get; set; }
+
+        public virtual bool LoggingOn
+        {
+            get { return logPath != null; }
+        }
+
+        public virtual void Connect(object sysNameorObj, object inspNameOrIndex, int categoryFlags)
+        {
+            Device dev = Engine.Devices.FirstOrDefault(d => d.Name == (string)sysNameorObj);
+            if (dev == null)
+                throw new ArgumentException("No device " + sysNameorObj);
+            int index = Convert.ToInt32(inspNameOrIndex);
+            if (dev.Job == null || index < 1 || index > dev.Job.OfKind("Inspection").Count())
+                throw new ArgumentException("No inspection " + inspNameOrIndex + " on " + dev.Name);
+            device = dev;
+            inspIndex = index;
+            ui = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
+            device.Cycled += OnCycled;
+        }
+
+        public virtual void Disconnect()
+        {
+            if (device != null)
+                device.Cycled -= OnCycled;
+            device = null;
+        }
+
+        public virtual bool Connected()
+        {
+            return device != null;
+        }
+
+        /// <summary>Adds a result to the reports: a datum's path "StepSym.DatumSym", or "SnapSym.BufOut".</summary>
+        public virtual void DataRecordAdd(string dataRecName)
+        {
+            if (device == null || device.Record(dataRecName) == null)
+                throw new ArgumentException("No data record " + dataRecName);
+            extra.Add(dataRecName);
+        }
+
+        public virtual bool LogStart(string strFilePath, AvpLogOptions LogOptions)
+        {
+            File.WriteAllText(strFilePath, "");
+            logOptions = LogOptions;
+            logPath = strFilePath;
+            return true;
+        }
+
+        public virtual void LogStop()
+        {
+            logPath = null;
+        }
+
+        void OnCycled(int index)
+        {
+            if (index != inspIndex || (busy && DropWhenBusy)
+                || (MaxRate > 0 && sinceLast.IsRunning && sinceLast.ElapsedMilliseconds < 1000 / MaxRate))
+                return;
+            sinceLast.Restart();
+            Report report = device.MakeReport(index, extra, !ExcludeImages);
+            if (logPath != null)
+                File.AppendAllText(logPath, report.ReportString(logOptions) + Environment.NewLine);
+            bool freeze = FreezeMode == AvpReportFreezeMode.FREEZE_THIS
+                || (FreezeMode == AvpReportFreezeMode.FREEZE_NEXT_FAILED && !report.stats.Passed);
+            busy = true;
+            SendOrPostCallback raise = _ =>
+            {
+                foreach (_IAvpReportConnectionEvents sink in Sinks<_IAvpReportConnectionEvents>())
+                    sink.OnNewReport((AvpInspReport)report, freeze);
+                busy = false;
+            };
+            if (ui != null)
+                ui.Post(raise, null);
+            else
+                raise(null);
+        }
+    }
+}
