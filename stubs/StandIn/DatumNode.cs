@@ -1,6 +1,7 @@
 // Part of the engine stand-in (stubs/): not engine code.
 // A datum of the stand-in's job model: its kind, symbolic name and value (a Buffer's is its size
-// text), and a reference to
+// text; a Point, Line, Rect, Angle, Area, Distance or Parabola holds numbers between commas), and a
+// reference to
 // another datum, whose value it then gives. A CamDef datum holds the camera of each channel,
 // chosen from the stand-in's camera list (Engine.Cameras).
 using System;
@@ -41,6 +42,9 @@ namespace Dortevan.StandIn
                 case "Int": value = int.Parse(text, CultureInfo.InvariantCulture); break;
                 case "Double": value = double.Parse(text, CultureInfo.InvariantCulture); break;
                 case "String": case "Buffer": value = text; break;
+                case "Point": case "Line": case "Rect": case "Angle": case "Area": case "Distance": case "Parabola":
+                    value = text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
+                    break;
                 default: throw new FormatException("Unknown datum kind " + Kind);
             }
         }
@@ -54,7 +58,13 @@ namespace Dortevan.StandIn
 
         protected virtual string Text
         {
-            get { return Convert.ToString(value, CultureInfo.InvariantCulture); }
+            get { return Format(value); }
+        }
+
+        /// <summary>A value as the job and report files write it: numbers of an array between commas.</summary>
+        public static string Format(object value)
+        {
+            return value is object[] array ? string.Join(",", array.Select(Format)) : Convert.ToString(value, CultureInfo.InvariantCulture);
         }
 
         public virtual string Type

@@ -46,6 +46,17 @@ namespace Dortevan.StandIn
         long lastCycle;
         int cycleTime, cycleTimeMax;
 
+        /// <summary>How many reports the device keeps for each inspection.</summary>
+        public const int QueueSize = 10;
+        readonly Dictionary<int, List<Report>> queues = new Dictionary<int, List<Report>>();
+
+        /// <summary>The kept reports of inspection index (1-based), oldest first.</summary>
+        public List<Report> Queue(int index)
+        {
+            lock (queues)
+                return queues.TryGetValue(index, out List<Report> queue) ? queue : queues[index] = new List<Report>();
+        }
+
         /// <summary>Raised after each inspection cycle, with the inspection's 1-based index.</summary>
         public event Action<int> Cycled;
 
@@ -53,8 +64,8 @@ namespace Dortevan.StandIn
 
         /// <summary>
         /// A device with its settings: hardware (its model name), class (a tagDEVCLASS name without
-        /// DEVCLASS_), digitizer (its digitizer model), channels (how many), and cameraN
-        /// (Vendor/Model/WxH of the camera on channel N).
+        /// DEVCLASS_), digitizer (its digitizer model), channels (how many), cameraN
+        /// (Vendor/Model/WxH of the camera on channel N), calibration (world units a pixel).
         /// </summary>
         public Device(string name, Dictionary<string, string> settings)
         {
@@ -258,7 +269,16 @@ namespace Dortevan.StandIn
                     }
             }
             foreach (int index in cycled)
+            {
+                List<Report> queue = Queue(index);
+                lock (queues)
+                {
+                    queue.Add(MakeReport(index, new string[0], true));
+                    if (queue.Count > QueueSize)
+                        queue.RemoveAt(0);
+                }
                 Cycled?.Invoke(index);
+            }
         }
 
         static bool Passed(StepNode inspection)
@@ -272,11 +292,15 @@ namespace Dortevan.StandIn
             return datum.Owner.SymName + "." + datum.Name;
         }
 
-        /// <summary>The record for "StepSym.DatumSym" or "SnapSym.BufOut" of the job, or null.</summary>
+        /// <summary>
+        /// The record for a datum's path, "StepSym.DatumSym" after the symbolic names of any steps
+        /// above, or "SnapSym.BufOut" for a snapshot's buffer; null if the job has none.
+        /// </summary>
         public AvpInspDataRecord Record(string path)
         {
             int dot = path.LastIndexOf('.');
-            StepNode step = Job?.OfKind(path.Split('.')[0].TrimEnd("0123456789".ToCharArray())).FirstOrDefault(s => dot > 0 && s.SymName == path.Substring(0, dot));
+            string stepSym = dot > 0 ? path.Substring(0, dot).Split('.').Last() : "";
+            StepNode step = Job?.OfKind(stepSym.TrimEnd("0123456789".ToCharArray())).FirstOrDefault(s => s.SymName == stepSym);
             string name = dot > 0 ? path.Substring(dot + 1) : "";
             DatumNode datum = step?.Datums.FirstOrDefault(d => name == "BufOut" ? d.Kind == "Buffer" : d.Name == name);
             return datum == null ? null : StandIn.Record.Make(datum.Type, path, datum.Name, datum.Value);
@@ -294,7 +318,8 @@ namespace Dortevan.StandIn
                 report.nameSym = inspection.SymName;
                 report.inspIndex = index;
                 report.timestamp = DateTime.Now.ToOADate();
-                report.records = datums.Where(d => d.Kind != "Buffer").Select(d => StandIn.Record.Make(d.Type, PathOf(d), d.Name, d.Value))
+                double calibration = double.Parse(Setting("calibration", "1"), System.Globalization.CultureInfo.InvariantCulture);
+                report.records = datums.Where(d => d.Kind != "Buffer").Select(d => StandIn.Record.Make(d.Type, PathOf(d), d.Name, d.Value, calibration))
                     .Concat(extra.Select(Record)).ToList();
                 report.images = images ? datums.Where(d => d.Kind == "Buffer").Cast<object>().ToList() : new List<object>();
                 InspStats stats = report.stats;

@@ -59,6 +59,7 @@ namespace Dortevan.StandIn
             Classes[typeof(VsCoordinatorClass).GUID] = () => Implement.New(typeof(Coordinator), typeof(VsCoordinator));
             Classes[typeof(Dortevan.Communications.Core.AvpIOClientClass).GUID] = () => Implement.New(typeof(IOClient), typeof(Dortevan.Communications.Core.AvpIOClient));
             Classes[typeof(Dortevan.Communications.Core.AvpReportConnectionClass).GUID] = () => Implement.New(typeof(ReportConn), typeof(Dortevan.Communications.Core.AvpReportConnection));
+            Classes[typeof(Dortevan.Communications.Core.AvpPartQueueConnectionClass).GUID] = () => Implement.New(typeof(PartQueue), typeof(Dortevan.Communications.Core.AvpPartQueueConnection));
             Classes[typeof(Dortevan.Communications.Core.AvpInspReportClass).GUID] = () => Implement.New(typeof(Report), typeof(Dortevan.Communications.Core.AvpInspReport));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
             if (factory == null)

@@ -1,7 +1,7 @@
 // Part of the engine stand-in (stubs/): not engine code.
 // Inspection reports: a device makes one at each inspection cycle from the result datums of the
-// inspection's steps, with the stats that it counts; a report connection delivers them through
-// its connection point, and can log them to a file. A report saved to a file is the stand-in's own
+// inspection's steps, with the stats that it counts, and keeps the newest in its report queue; a
+// report connection delivers them through its connection point, and can log them to a file. A report saved to a file is the stand-in's own
 // plain text: a header line, then a line a result (type, symbolic path, name, value), tab-separated.
 using System;
 using System.Collections;
@@ -17,25 +17,37 @@ namespace Dortevan.StandIn
 {
     public class Record
     {
-        public Record(string type, string nameSym, string name, object value)
+        readonly double calibration;
+
+        public Record(string type, string nameSym, string name, object value, double calibration)
         {
             Type = type;
             NameSym = nameSym;
             Name = name;
             Value = value;
+            this.calibration = calibration;
         }
 
         public virtual string Type { get; }
         public virtual string NameSym { get; }
         public virtual string Name { get; }
+        /// <summary>The value in pixels; ValueCalibrated gives its numbers times the device's calibration.</summary>
         public virtual object Value { get; }
-        public virtual object ValueCalibrated { get { return Value; } }
         public virtual object ValueNonCalibrated { get { return Value; } }
         public virtual int Error { get { return 0; } }
 
-        public static AvpInspDataRecord Make(string type, string nameSym, string name, object value)
+        public virtual object ValueCalibrated
         {
-            return (AvpInspDataRecord)Implement.New(typeof(Record), typeof(AvpInspDataRecord), type, nameSym, name, value);
+            get
+            {
+                return Value is object[] array ? array.Select(v => v is double d ? (object)(d * calibration) : v).ToArray()
+                    : Value is double number ? number * calibration : Value;
+            }
+        }
+
+        public static AvpInspDataRecord Make(string type, string nameSym, string name, object value, double calibration = 1)
+        {
+            return (AvpInspDataRecord)Implement.New(typeof(Record), typeof(AvpInspDataRecord), type, nameSym, name, value, calibration);
         }
     }
 
@@ -95,7 +107,7 @@ namespace Dortevan.StandIn
     /// <summary>The memory of this process, in KB, as a device's memory stats.</summary>
     public class MemStats
     {
-        public virtual int GenSize { get { return (int)(Environment.WorkingSet / 1024); } }
+        public virtual int GenSize { get { return (int)(Process.GetCurrentProcess().WorkingSet64 / 1024); } }
         public virtual int GenUsed { get { return (int)(GC.GetTotalMemory(false) / 1024); } }
         public virtual int GenUsedMax { get { return (int)(Process.GetCurrentProcess().PeakWorkingSet64 / 1024); } }
         public virtual int GenAvail { get { return GenSize - GenUsed; } }
@@ -131,7 +143,7 @@ namespace Dortevan.StandIn
         public virtual void FileSave(string bszName)
         {
             var lines = new List<string> { string.Join("\t", name, nameSym, inspIndex, timestamp.ToString("R", CultureInfo.InvariantCulture), stats.Passed, stats.Cycles, stats.PassedCycles) };
-            lines.AddRange(records.Select(r => string.Join("\t", r.Type, r.NameSym, r.Name, Convert.ToString(r.Value, CultureInfo.InvariantCulture))));
+            lines.AddRange(records.Select(r => string.Join("\t", r.Type, r.NameSym, r.Name, DatumNode.Format(r.Value))));
             File.WriteAllLines(bszName, lines);
         }
 
@@ -156,7 +168,8 @@ namespace Dortevan.StandIn
                 case "Datum.Status.1": return bool.Parse(text);
                 case "Datum.Int.1": return int.Parse(text, CultureInfo.InvariantCulture);
                 case "Datum.Double.1": return double.Parse(text, CultureInfo.InvariantCulture);
-                default: return text;
+                case "Datum.String.1": case "Datum.Buffer.1": return text;
+                default: return text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
             }
         }
 
@@ -173,7 +186,7 @@ namespace Dortevan.StandIn
             if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_INSPECTED) != 0) fields.Add(stats.Cycles.ToString());
             if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_PASSED) != 0) fields.Add(stats.PassedCycles.ToString());
             if ((prefix & tagLOG_ADDIN_OPTIONS.ADDIN_COUNT_REJECTED) != 0) fields.Add((stats.Cycles - stats.PassedCycles).ToString());
-            fields.AddRange(records.Select(r => Convert.ToString(r.Value, CultureInfo.InvariantCulture)));
+            fields.AddRange(records.Select(r => DatumNode.Format(r.Value)));
             return string.Join(",", fields);
         }
     }
@@ -271,6 +284,102 @@ namespace Dortevan.StandIn
                 ui.Post(raise, null);
             else
                 raise(null);
+        }
+    }
+}
+
+namespace Dortevan.StandIn
+{
+    /// <summary>The reports that a device keeps: the newest QueueSize of an inspection.</summary>
+    public class ReportCollection
+    {
+        readonly List<Report> reports;
+
+        public ReportCollection(List<Report> reports)
+        {
+            this.reports = reports;
+        }
+
+        public static AvpInspReportCollection Of(IEnumerable<Report> reports)
+        {
+            return (AvpInspReportCollection)Implement.New(typeof(ReportCollection), typeof(AvpInspReportCollection), reports.ToList());
+        }
+
+        public virtual IEnumerator GetEnumerator()
+        {
+            return reports.GetEnumerator();
+        }
+
+        public virtual int Count
+        {
+            get { return reports.Count; }
+        }
+    }
+
+    /// <summary>A connection to the report queue of one inspection of a device.</summary>
+    public class PartQueue
+    {
+        Device device;
+        int inspIndex;
+
+        public virtual bool Connected
+        {
+            get { return device != null; }
+        }
+
+        public virtual void Connect(object sysNameorObj, object inspNameOrIndex)
+        {
+            device = Engine.Devices.FirstOrDefault(d => d.Name == (string)sysNameorObj);
+            if (device == null)
+                throw new ArgumentException("No device " + sysNameorObj);
+            inspIndex = Convert.ToInt32(inspNameOrIndex);
+        }
+
+        public virtual void Disconnect()
+        {
+            device = null;
+        }
+
+        List<Report> Queue
+        {
+            get { return device.Queue(inspIndex); }
+        }
+
+        public virtual void Summary(out bool isOn, out int maxEntries, out int curEntries, out object[] overallStats)
+        {
+            isOn = true;
+            maxEntries = Device.QueueSize;
+            curEntries = Queue.Count;
+            overallStats = null;
+        }
+
+        /// <summary>The report at a 1-based place in the queue, or, past the queue's length, of that cycle.</summary>
+        public virtual AvpInspReport RecordGet(int indexOrCycleCount)
+        {
+            List<Report> queue = Queue;
+            Report report = indexOrCycleCount >= 1 && indexOrCycleCount <= queue.Count ? queue[indexOrCycleCount - 1]
+                : queue.FirstOrDefault(r => r.stats.Cycles == indexOrCycleCount);
+            if (report == null)
+                throw new ArgumentException("No report " + indexOrCycleCount);
+            return (AvpInspReport)report;
+        }
+
+        public virtual AvpInspReportCollection RecordGetAll()
+        {
+            return ReportCollection.Of(Queue);
+        }
+
+        /// <summary>The reports from the 1-based place nFirstRecordIndex to nLastRecordIndex (-1 for the ends).</summary>
+        public virtual AvpInspReportCollection RecordGetRange(int nFirstRecordIndex, int nLastRecordIndex)
+        {
+            List<Report> queue = Queue;
+            int first = nFirstRecordIndex < 1 ? 1 : nFirstRecordIndex, last = nLastRecordIndex < 1 ? queue.Count : Math.Min(nLastRecordIndex, queue.Count);
+            return ReportCollection.Of(queue.Skip(first - 1).Take(Math.Max(0, last - first + 1)));
+        }
+
+        public virtual void RecordClearAll()
+        {
+            Queue.Clear();
         }
     }
 }

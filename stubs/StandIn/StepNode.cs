@@ -78,7 +78,7 @@ namespace Dortevan.StandIn
                 StepNode root = this;
                 while (root.Owner != null)
                     root = root.Owner;
-                return Kind + (root.Descendants().Where(s => s.Kind == Kind).ToList().IndexOf(this) + 1);
+                return Kind + (new[] { root }.Concat(root.Descendants()).Where(s => s.Kind == Kind).ToList().IndexOf(this) + 1);
             }
         }
 

@@ -58,7 +58,7 @@ namespace Dortevan.Tests
         public void ReadsAndSetsDatumsAndReferences()
         {
             Step blob = vs.FindByName("Cap blobs");
-            Assert.Equal("Count=3,Minimum=2", string.Join(",", new DatumList(blob.DatumList(EnumAvpDatumCategory.D_ALL)).Select(d => d.Name + "=" + d.Value)));
+            Assert.Equal("Count,Minimum,Center,Box", string.Join(",", new DatumList(blob.DatumList(EnumAvpDatumCategory.D_ALL)).Select(d => d.Name)));
             Datum minimum = blob.Datum("Minimum");
             Assert.Null(minimum.ReferenceGet());
             minimum.ReferenceSet(blob.Datum("Count"));

@@ -1,0 +1,136 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Threading;
+using Dortevan.Communications;
+using Dortevan.Devices;
+using Dortevan.StandIn;
+using Dortevan.Steps;
+using Xunit;
+
+namespace Dortevan.Tests
+{
+    public class ReportTests
+    {
+        readonly VsDevice cam1;
+        readonly ReportConnection conn = new ReportConnection();
+        readonly List<ReportConnectionEventArgs> reports = new List<ReportConnectionEventArgs>();
+
+        public ReportTests()
+        {
+            Engine.Start(DeviceTests.Here("devices.txt"));
+            cam1 = DeviceFinder.FindDeviceByName("Camera1");
+            cam1.DownloadAVP(DeviceTests.Here("jobs/Inspect.job"), true);
+            conn.NewReport += (s, e) => reports.Add(e);
+        }
+
+        void Run(int ms)
+        {
+            cam1.StartAll();
+            Thread.Sleep(ms);
+            cam1.StopAll();
+            Thread.Sleep(60);
+        }
+
+        [Fact]
+        public void ReceivesTheReportsOfAnInspectionUntilDisconnected()
+        {
+            Assert.True(conn.Connect("Camera1", 2));
+            Run(200);
+            Assert.NotEmpty(reports);
+            Assert.All(reports, e => Assert.Equal("Label check", e.Report.Name));
+            conn.Disconnect();
+            int count = reports.Count;
+            Run(150);
+            Assert.False(conn.IsConnected);
+            Assert.Equal(count, reports.Count);
+            Assert.ThrowsAny<Exception>(() => new ReportConnection().Connect("Camera1", 9));
+            Assert.False(new ReportConnection().Connect("NoSuchCamera", 1));
+        }
+
+        [Fact]
+        public void AddsDataRecordsAndSnapshotBuffers()
+        {
+            conn.Connect(cam1, 1);
+            JobStep job = new JobStepClass();
+            cam1.Upload(job);
+            Assert.Equal(1, conn.AddSnapBuffers(job));
+            conn.DataRecordAdd((IDatum)job.VisionSystemStep().FindByName("Cap blobs").Datum("Count"));
+            Assert.ThrowsAny<Exception>(() => conn.DataRecordAdd("Blob1.Nothing"));
+            Run(120);
+            Assert.Equal(new[] { "Snapshot1.BufOut", "Job1.VisionSystem1.Inspection1.Blob1.Count" }, reports.Last().Report.GetResults("").Skip(6).Select(v => v.NameSym));
+        }
+
+        [Fact]
+        public void LogsReportsToAFileUntilStopped()
+        {
+            string path = Path.GetTempFileName();
+            conn.Connect(cam1, 1);
+            var options = new ReportLogOptions { LogPrefix = ReportLogOptions.LogAddinOptions.ADDIN_INSPECTION_STEP_NAME | ReportLogOptions.LogAddinOptions.ADDIN_INSPECTION_STATUS };
+            Assert.True(conn.LogStart(path, options));
+            Run(150);
+            conn.LogStop();
+            int lines = File.ReadAllLines(path).Length;
+            Run(150);
+            Assert.Equal(lines, File.ReadAllLines(path).Length);
+            Assert.StartsWith("Bottle check,PASS,True,3,2,320,240,0,1,", File.ReadAllLines(path)[0]);
+        }
+
+        [Fact]
+        public void TunesReportDelivery()
+        {
+            conn.MaxRate = 5;
+            conn.ExcludeTaggedImages = true;
+            conn.FreezeMode = ReportConnection.FreezeModeOptions.FREEZE_THIS;
+            conn.Connect(cam1, 1);
+            Assert.Equal(ReportConnection.FreezeModeOptions.FREEZE_THIS, conn.FreezeMode);
+            Run(500);
+            Assert.InRange(reports.Count, 1, 4);
+            Assert.All(reports, e => Assert.True(e.GoingToFreeze));
+            Assert.Empty(reports[0].Report.Images);
+        }
+
+        // Summary and RecordGetAll, which asks Summary first, do not run here: Mono cannot pass the
+        // SAFEARRAY out parameter of the queue's Summary through a COM call.
+        [Fact]
+        public void ReadsTheStoredReportQueue()
+        {
+            Run(300);
+            var queue = new ReportQueueConnection();
+            Assert.True(queue.Connect(cam1, 1));
+            Assert.Equal(2, queue.RecordGetRange(1, 2).Count);
+            Assert.Equal(1, queue.RecordGetAt(1).InspectionStats.CycleCount);
+            Assert.Null(queue.RecordGetAt(999));
+            queue.RecordClearAll();
+            Assert.Equal(0, queue.RecordGetRange(-1, -1).Count);
+        }
+
+        [Fact]
+        public void ReadsAReportsContentsAndSavesAndLoadsIt()
+        {
+            conn.Connect(cam1, 1);
+            Run(120);
+            InspectionReport report = reports.Last().Report;
+            Assert.Equal("Inspection1", report.NameSym);
+            Assert.True(report.InspectionStats.Passed);
+            Assert.Equal(report.InspectionStats.CycleCount, report.InspectionStats.PassedCount);
+            Assert.True(report.Memory.Size > 0);
+            Assert.Equal("640x480", Assert.Single(report.Images).Value);
+            InspectionReportValue center = report.GetResults("Point").Single();
+            Assert.Equal(320, center.AsPoint.X);
+            center.Calibrated = true;
+            Assert.Equal(160, center.AsPoint.X);
+            Assert.Equal(3, report.GetResults("Int").First().AsInt);
+            Assert.ThrowsAny<Exception>(() => report.GetResults("Int").First().AsString);
+            Assert.ThrowsAny<Exception>(() => report.GetResults("Int").First().AsPoint);
+            string path = Path.GetTempFileName();
+            Assert.True(report.FileSave(path));
+            InspectionReport loaded = reports.First().Report;
+            Assert.True(loaded.FileLoad(path));
+            Assert.Equal(report.InspectionStats.CycleCount, loaded.InspectionStats.CycleCount);
+            Assert.Equal(new[] { 300.0, 220, 340, 260 }, loaded.GetResults("Rect").Single().As1DDoubleArray);
+            Assert.False(loaded.FileLoad(path + ".missing"));
+        }
+    }
+}
