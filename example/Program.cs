@@ -131,9 +131,31 @@ static class Program
         Console.WriteLine("reports received: " + reports + ", connected after Disconnect: " + conn.IsConnected);
         Console.WriteLine("last: " + last.Name + " (" + last.NameSym + ", index " + last.Index + "), passed " + last.InspectionStats.Passed + ", cycles " + last.InspectionStats.CycleCount + ", results " + last.Results.Count);
         foreach (InspectionReportValue v in last.GetResults(""))
-            Console.WriteLine("  result " + v.NameSym + " (" + v.Type + ") = " + v.AsObject);
+            Console.WriteLine("  result " + v.NameSym + " (" + v.Type + ") = " + (v.AsObject is object[] a ? string.Join(",", a) : v.AsObject) + (v.Type == "Point" ? " (calibrated X " + CalibratedX(v) + ")" : ""));
         Console.WriteLine("log: " + File.ReadAllLines(Here("reports.log")).First() + " ... (" + File.ReadAllLines(Here("reports.log")).Length + " lines)");
+        InspectionStep bottle = (InspectionStep)DeviceHelperJob(cam1).VisionSystemStep().FindByName("Bottle check");
+        var fromStep = new InspectionReport(bottle);
+        Console.WriteLine("new InspectionReport(Bottle check): passed " + fromStep.InspectionStats.Passed + ", results " + string.Join(", ", fromStep.GetResults("").Select(v => v.Name)));
+        var list = new Dortevan.Display.Core.CResultInfoList();
+        list.InitFromInspection(ref bottle);
+        Console.WriteLine("CResultInfoList.InitFromInspection: " + list.m_NumResults + " results of " + list.m_InspNameSym);
+        Dortevan.Communications.Core.AvpInspReport engineReport = new Dortevan.Communications.Core.AvpInspReportClass();
+        last.FileSave(Here("last.report"));
+        engineReport.FileLoad(Here("last.report"));
+        list.InitFromReport(ref engineReport);
+        bool world = true;
+        short precision = 2;
+        list.m_OutputLineFormat = 0;
+        list.m_OutputPrefixOptions = "";
+        list.m_OutputSuffixOptions = "";
+        Console.WriteLine("BuildResultOutputString (world values, 2 decimals, one line): " + list.BuildResultOutputString(ref engineReport, ref world, ref precision).TrimEnd());
         Console.WriteLine("FileSave: " + last.FileSave(Here("last.report")) + ", FileLoad: " + last.FileLoad(Here("last.report")) + ", FileLoad(missing): " + last.FileLoad(Here("missing.report")));
+    }
+
+    static double CalibratedX(InspectionReportValue v)
+    {
+        v.Calibrated = true;
+        return v.AsPoint.X;
     }
 
     static JobStep DeviceHelperJob(VsDevice dev)

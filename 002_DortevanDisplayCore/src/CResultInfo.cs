@@ -95,6 +95,12 @@ namespace Dortevan.Display.Core
 			return functionReturnValue;
 		}
 
+		// A value is complex when it holds several scalars (a point, a line, their sets).
+		private object IsItComplex(ref string type, ref object value)
+		{
+			return value is Array;
+		}
+
 		private bool IsResComplex(ref Dortevan.Communications.Core.AvpInspDataRecord res)
 		{
 			bool functionReturnValue = false;

@@ -96,7 +96,7 @@ namespace Dortevan.Display.Core
 			// ResToUpld is read as a two-dimensional array: column 0 holds a datum handle and
 			// column 2 a flag for whether that datum is uploaded, and rows without the flag are
 			// skipped. A non-array value leaves the list empty.
-			object ResToUpld = objInsp["ResToUpld"].Value;
+			object ResToUpld = ((Dortevan.Steps.Datum)objInsp.get_Item("ResToUpld")).Value;
 			if (Information.IsArray(ResToUpld))
 			{
 				for (i = 0; i <= Information.UBound((System.Array)ResToUpld, 1); i++)
@@ -375,6 +375,24 @@ namespace Dortevan.Display.Core
 
 			}
 		}
+		// A value as text: each number of an array with the given decimals, between delimiters.
+		private string FormatResult(ref object results, ref string strSep, ref short precision)
+		{
+			if (results is Array values)
+			{
+				var fields = new List<string>();
+				foreach (object value in values)
+				{
+					object one = value;
+					fields.Add(FormatResult(ref one, ref strSep, ref precision));
+				}
+				return string.Join(strSep, fields);
+			}
+			if (results is double || results is float)
+				return Convert.ToDouble(results).ToString("F" + precision);
+			return Convert.ToString(results);
+		}
+
 		private string GetEmptyResult(ref Dortevan.Communications.Core.AvpInspDataRecord objRes, ref string strSep)
 		{
 			short iNumElements = 0;
@@ -383,15 +401,10 @@ namespace Dortevan.Display.Core
 			Dortevan.Steps.PointDm pointDatum;
 
 			string strRes = "";
-			// Default point and line datum objects are created from their class ids only to read
-			// how many scalars each type has.
-			System.Guid guid = new System.Guid("D531AC21-4781-11D0-AA2E-0020AF63DBFE");
-			System.Type type = System.Type.GetTypeFromCLSID(guid);
-			pointDatum = Activator.CreateInstance(type) as Dortevan.Steps.PointDm;
-
-			guid = new System.Guid("2ADD9191-DC12-11D0-9EAE-00A024941E70");
-			type = System.Type.GetTypeFromCLSID(guid);
-			linedatum = Activator.CreateInstance(type) as Dortevan.Steps.LineDm;
+			// Default point and line datum objects are created only to read how many scalars each
+			// type has.
+			pointDatum = new Dortevan.Steps.PointDmClass();
+			linedatum = new Dortevan.Steps.LineDmClass();
 
 			switch (objRes.Type)
 			{

@@ -18,6 +18,8 @@ namespace Dortevan.StandIn
         {
             { "CamDef", typeof(CamDefDm) },
             { "Buffer", typeof(BufferDm) },
+            { "Point", typeof(PointDm) },
+            { "Line", typeof(LineDm) },
         };
         object value;
         DatumNode reference;
@@ -75,6 +77,12 @@ namespace Dortevan.StandIn
         public virtual string NameSym
         {
             get { return Name; }
+        }
+
+        /// <summary>How many numbers the value holds: a point's x, y, angle and scale; a line's a, b, c.</summary>
+        public virtual int NumScalars
+        {
+            get { return Value is object[] array ? array.Length : Kind == "Point" ? 4 : Kind == "Line" ? 3 : 1; }
         }
 
         public virtual object Value

@@ -74,6 +74,13 @@ namespace Dortevan.StandIn
         {
             return records[Convert.ToInt32(Index) - 1];
         }
+
+        /// <summary>Adds a datum's result.</summary>
+        public virtual void Add(object pObj)
+        {
+            var datum = (DatumNode)pObj;
+            records.Add(Record.Make(datum.Type, datum.Owner.SymName + "." + datum.Name, datum.Name, datum.Value));
+        }
     }
 
     /// <summary>The stats of an inspection that a report carries: counted by its device.</summary>

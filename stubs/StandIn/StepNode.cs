@@ -184,15 +184,37 @@ namespace Dortevan.StandIn
             return Children.ToList().GetEnumerator();
         }
 
-        /// <summary>A child by its 1-based index or by its name.</summary>
+        /// <summary>A child by its 1-based index, or a child or datum by its name.</summary>
         public virtual object get_Item(object varIndex)
         {
-            StepNode child = varIndex is string name
-                ? Children.FirstOrDefault(c => c.Name == name)
+            Node child = varIndex is string name
+                ? (Node)Children.FirstOrDefault(c => c.Name == name) ?? DatumNamed(name)
                 : Convert.ToInt32(varIndex) >= 1 && Convert.ToInt32(varIndex) <= Children.Count ? Children[Convert.ToInt32(varIndex) - 1] : null;
             if (child == null)
                 throw new ArgumentException("No child " + varIndex + " in " + Name);
             return child;
+        }
+
+        /// <summary>
+        /// A datum by its symbolic name; an inspection also has ResToUpld, the results that it
+        /// uploads: a row for each datum below it, of its handle, path and true.
+        /// </summary>
+        DatumNode DatumNamed(string name)
+        {
+            if (name != "ResToUpld" || Kind != "Inspection")
+                return Datums.FirstOrDefault(d => d.Name == name);
+            DatumNode[] results = Descendants().SelectMany(s => s.Datums).Where(d => d.Kind != "Buffer").ToArray();
+            var rows = new object[results.Length, 3];
+            for (int i = 0; i < results.Length; i++)
+            {
+                rows[i, 0] = results[i].Handle;
+                rows[i, 1] = results[i].Owner.SymName + "." + results[i].Name;
+                rows[i, 2] = true;
+            }
+            DatumNode table = DatumNode.Make("String", name, "");
+            table.Owner = this;
+            table.Value = rows;
+            return table;
         }
 
         /// <summary>Adds a step at the end, or before or after the child at the 1-based Index.</summary>
@@ -242,7 +264,7 @@ namespace Dortevan.StandIn
 
         public virtual IDatum get_Datum(string symName)
         {
-            return Datums.FirstOrDefault(d => d.Name == symName) as IDatum;
+            return DatumNamed(symName) as IDatum;
         }
 
         public virtual Steps.IAvpCollection get_DatumList(EnumAvpDatumCategory cat)

@@ -134,3 +134,75 @@ namespace Dortevan.Tests
         }
     }
 }
+
+namespace Dortevan.Tests
+{
+    using System.Windows.Forms;
+    using Dortevan.Display.Core;
+    using Dortevan.Display.Reporting;
+
+    public class ReportListTests
+    {
+        readonly VsDevice cam1;
+        readonly InspectionStep bottle;
+
+        public ReportListTests()
+        {
+            Engine.Start(DeviceTests.Here("devices.txt"));
+            cam1 = DeviceFinder.FindDeviceByName("Camera1");
+            cam1.DownloadAVP(DeviceTests.Here("jobs/Inspect.job"), true);
+            JobStep job = new JobStepClass();
+            cam1.Upload(job);
+            bottle = (InspectionStep)job.VisionSystemStep().FindByName("Bottle check");
+        }
+
+        [Fact]
+        public void BuildsAReportFromAnInspectionStep()
+        {
+            var report = new InspectionReport(bottle);
+            Assert.True(report.InspectionStats.Passed);
+            Assert.Equal("Count,Minimum,Center,Box,Text", string.Join(",", report.GetResults("").Select(v => v.Name)));
+        }
+
+        [Fact]
+        public void BuildsTheResultListAndFormatsItsOutput()
+        {
+            var list = new CResultInfoList();
+            InspectionStep insp = bottle;
+            list.InitFromInspection(ref insp);
+            Assert.Equal(5, list.m_NumResults);
+            Assert.True(list["Res3"].IsComplex);
+            Assert.False(list["Res1"].IsComplex);
+            Communications.Core.AvpInspReport engineReport = new Communications.Core.AvpInspReportClass();
+            string path = Path.GetTempFileName();
+            new InspectionReport(bottle).FileSave(path);
+            engineReport.FileLoad(path);
+            list.InitFromReport(ref engineReport);
+            list.m_OutputLineFormat = 0;
+            list.m_OutputPrefixOptions = "";
+            list.m_OutputSuffixOptions = "";
+            bool world = true;
+            short precision = 1;
+            Assert.Equal("Count,3,Minimum,2,Center,320.0,240.0,0.0,1.0,Box,300.0,220.0,340.0,260.0,Text,2026-12-18",
+                list.BuildResultOutputString(ref engineReport, ref world, ref precision).TrimEnd());
+        }
+
+        [Fact]
+        public void StatsViewShowsTheStatsOfEachReport()
+        {
+            var conn = new ReportConnection();
+            InspectionReport last = null;
+            conn.NewReport += (s, e) => last = e.Report;
+            conn.Connect(cam1, 1);
+            cam1.StartAll();
+            Thread.Sleep(150);
+            cam1.StopAll();
+            var view = new StatsView { Report = last };
+            DataGridView[] grids = view.Controls.OfType<DataGridView>().ToArray();
+            DataGridView stats = grids.First(g => g.ColumnCount == 8), overruns = grids.First(g => g.ColumnCount == 4);
+            Assert.Equal(last.InspectionStats.CycleTime, stats.Rows[0].Cells[1].Value);
+            Assert.Equal(last.InspectionStats.RatePPM, stats.Rows[1].Cells[1].Value);
+            Assert.Equal("None", overruns.Rows[0].Cells[3].Value);
+        }
+    }
+}

@@ -26,15 +26,20 @@ namespace Dortevan.Communications
       {
          _report = new AvpInspReportClass();
          _report.Stats.Passed = StepHelper.Passed(inspStep);
-         object dummyVariable = inspStep.get_Datum("ResToUpld");
+         // Each row of ResToUpld holds a datum's handle (column 0) and whether it is uploaded
+         // (column 2); the report takes the datums that are.
+         object dummyVariable = inspStep.get_Datum("ResToUpld").Value;
          if (dummyVariable.GetType().IsArray)
          {
             var resultsToUpload = (Array) dummyVariable;
-            for (int ii = resultsToUpload.GetLowerBound(0); ii < resultsToUpload.GetUpperBound(0); ++ii)
+            for (int ii = resultsToUpload.GetLowerBound(0); ii <= resultsToUpload.GetUpperBound(0); ++ii)
             {
-               var uploadTheResult = (Boolean?) resultsToUpload.GetValue(ii, 1);
+               var uploadTheResult = (Boolean?) resultsToUpload.GetValue(ii, 2);
+               if (uploadTheResult == true)
+                  _report.Results.Add(new AvpHandleConverterClass()[(int) resultsToUpload.GetValue(ii, 0)]);
             }
          }
+         _results = new ReportResultList(_report);
          _stats = new ReportInspectionStats(_report);
          _meminfo = new ReportMemoryInfo(_report);
       }
