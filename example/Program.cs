@@ -133,6 +133,9 @@ static class Program
         foreach (InspectionReportValue v in last.GetResults(""))
             Console.WriteLine("  result " + v.NameSym + " (" + v.Type + ") = " + (v.AsObject is object[] a ? string.Join(",", a) : v.AsObject) + (v.Type == "Point" ? " (calibrated X " + CalibratedX(v) + ")" : ""));
         Console.WriteLine("log: " + File.ReadAllLines(Here("reports.log")).First() + " ... (" + File.ReadAllLines(Here("reports.log")).Length + " lines)");
+        var statsView = new Dortevan.Display.Reporting.StatsView { Report = last };
+        foreach (DataGridView grid in statsView.Controls.OfType<DataGridView>())
+            Console.WriteLine("StatsView: " + string.Join(" | ", grid.Rows.Cast<DataGridViewRow>().Select(r => string.Join(" ", r.Cells.Cast<DataGridViewCell>().Select(c => c.Value)))));
         InspectionStep bottle = (InspectionStep)DeviceHelperJob(cam1).VisionSystemStep().FindByName("Bottle check");
         var fromStep = new InspectionReport(bottle);
         Console.WriteLine("new InspectionReport(Bottle check): passed " + fromStep.InspectionStats.Passed + ", results " + string.Join(", ", fromStep.GetResults("").Select(v => v.Name)));

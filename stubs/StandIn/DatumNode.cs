@@ -1,6 +1,7 @@
 // Part of the engine stand-in (stubs/): not engine code.
 // A datum of the stand-in's job model: its kind, symbolic name and value (a Buffer's is its size
-// text; a Point, Line, Rect, Angle, Area, Distance or Parabola holds numbers between commas), and a
+// text; a Point, Line, Rect, Angle, Area, Distance or Parabola holds numbers between commas; a
+// BlobTree or DMRResults holds a table: rows between semicolons, the first of column names), and a
 // reference to
 // another datum, whose value it then gives. A CamDef datum holds the camera of each channel,
 // chosen from the stand-in's camera list (Engine.Cameras).
@@ -47,6 +48,9 @@ namespace Dortevan.StandIn
                 case "Point": case "Line": case "Rect": case "Angle": case "Area": case "Distance": case "Parabola":
                     value = text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
                     break;
+                case "BlobTree": case "DMRResults":
+                    value = Table(text);
+                    break;
                 default: throw new FormatException("Unknown datum kind " + Kind);
             }
         }
@@ -63,10 +67,38 @@ namespace Dortevan.StandIn
             get { return Format(value); }
         }
 
-        /// <summary>A value as the job and report files write it: numbers of an array between commas.</summary>
+        /// <summary>
+        /// A value as the job and report files write it: numbers of an array between commas, and
+        /// the rows of a table between semicolons.
+        /// </summary>
         public static string Format(object value)
         {
+            if (value is object[,] table)
+                return string.Join("; ", Enumerable.Range(0, table.GetLength(0)).Select(r =>
+                    string.Join(",", Enumerable.Range(0, table.GetLength(1)).Select(c => Format(table[r, c])))));
             return value is object[] array ? string.Join(",", array.Select(Format)) : Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        /// <summary>A table: rows between semicolons (the first holds the column names), fields between commas.</summary>
+        public static object[,] Table(string text)
+        {
+            string[][] rows = text.Split(';').Select(r => r.Split(',').Select(f => f.Trim()).ToArray()).ToArray();
+            var table = new object[rows.Length, rows[0].Length];
+            for (int r = 0; r < rows.Length; r++)
+                for (int c = 0; c < rows[0].Length; c++)
+                    table[r, c] = r == 0 ? rows[r][c] : Field(rows[r][c]);
+            return table;
+        }
+
+        static object Field(string text)
+        {
+            if (int.TryParse(text, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i))
+                return i;
+            if (bool.TryParse(text, out bool b))
+                return b;
+            if (double.TryParse(text, NumberStyles.Float, CultureInfo.InvariantCulture, out double d))
+                return d;
+            return text;
         }
 
         public virtual string Type

@@ -176,6 +176,7 @@ namespace Dortevan.StandIn
                 case "Datum.Int.1": return int.Parse(text, CultureInfo.InvariantCulture);
                 case "Datum.Double.1": return double.Parse(text, CultureInfo.InvariantCulture);
                 case "Datum.String.1": case "Datum.Buffer.1": return text;
+                case "Datum.BlobTree.1": case "Datum.DMRResults.1": return DatumNode.Table(text);
                 default: return text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
             }
         }

@@ -78,6 +78,34 @@ namespace Dortevan.Tests
         }
 
         [Fact]
+        public void ReadsBlobTreeAndCodeResults()
+        {
+            conn.Connect(cam1, 2);
+            Run(120);
+            InspectionReport report = reports.Last().Report;
+            ReportBlobTree tree = report.GetResults("BlobTree").Single().AsBlobTree;
+            Assert.Equal(2, tree.NumBlobs);
+            Assert.Equal(120.5, tree.GetBlob(0).AreaPix);
+            Assert.Equal(1, tree.GetBlob(0).NumHoles);
+            ReportDMR dmr = Assert.Single(report.GetResults("DMRResults").Single().AsDMRResults);
+            Assert.Equal("LOT-42", dmr.DecodeString);
+            Assert.Equal(new System.Drawing.Point(30, 10), dmr.Corner[1]);
+            Assert.ThrowsAny<Exception>(() => report.GetResults("DMRResults").Single().AsBCRResults);
+
+            string path = Path.GetTempFileName();
+            string header = string.Join(",", Enumerable.Range(0, 29).Select(i => "F" + i));
+            string row = "CODE-7,true," + string.Join(",", Enumerable.Range(2, 27));
+            File.WriteAllText(path, "Job J\n  VisionSystem S\n    Inspection I\n      BCR Bar code\n        @DMRResults Codes = " + header + "; " + row + "\n");
+            cam1.DownloadAVP(path, true);
+            conn.Connect(cam1, 1);
+            Run(120);
+            ReportBCR bcr = Assert.Single(reports.Last().Report.GetResults("DMRResults").Single().AsBCRResults);
+            Assert.Equal("CODE-7", bcr.DecodeString);
+            Assert.Equal(new[] { new System.Drawing.Point(9, 10), new System.Drawing.Point(11, 12), new System.Drawing.Point(13, 14), new System.Drawing.Point(15, 16) }, bcr.Corner);
+            Assert.Equal(17, bcr.LocateTime);
+        }
+
+        [Fact]
         public void TunesReportDelivery()
         {
             conn.MaxRate = 5;

@@ -109,7 +109,7 @@ namespace Dortevan.Communications
 
                 for (int ii = 0; ii < 4; ++ii)
                 {
-                    CornerPoints[ii] = PointAt(ii + 9);
+                    CornerPoints[ii] = PointAt(9 + ii * 2);
                 }
 
                 return CornerPoints;
