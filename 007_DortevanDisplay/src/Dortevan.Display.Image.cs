@@ -5,7 +5,7 @@ using System.Runtime.InteropServices;
 using System.Text;
 using Dortevan.Internals;
 
-class resfinder {}
+class ResFinder {}
 
 namespace Dortevan.Display
 {
