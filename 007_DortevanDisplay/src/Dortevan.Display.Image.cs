@@ -231,6 +231,26 @@ namespace Dortevan.Display
         {
         }
 
+        /// <summary>
+        ///    Constructor to create a zoom helper object over a BufferManager object, whose window
+        ///    hWnd (when not IntPtr.Zero) it subclasses. Zoom factor n enlarges by (4 + n) / 4 and
+        ///    factor -n reduces by 4 / (4 + n); it follows the manager's ZoomChanged event.
+        /// </summary>
+        public ZoomHelper(IntPtr hWnd, BufMgr bufmgr)
+        {
+            _bufmgr = bufmgr;
+            _listRatios = new List<ZoomInfo>();
+            for (Int16 i = 0; i <= MAX_ZOOM_FACTOR; i++)
+            {
+                AddZoomRatio(i, (Int16)(4 + i), 4);
+            }
+            new _DBufMgrEvents_EventProvider(bufmgr).add_ZoomChanged(_bufmgr_ZoomChanged);
+            if (hWnd != IntPtr.Zero)
+            {
+                SubclassHWnd(hWnd);
+            }
+        }
+
         private void _bufmgr_ZoomChanged(double scale)
         {
             CalcNearestZoomFactor();

@@ -13,6 +13,15 @@ namespace Dortevan.Steps
     [ComSourceInterfaces("Dortevan.Steps._IBufferDmEvents")]
     public class BufferDmClass : IBufferDm, BufferDm, _IBufferDmEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(1611071491)]
+        public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
+
+        [System.Runtime.InteropServices.DispId(1611071495)]
+        public virtual extern short BufferWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071495)] get; }
+
+        [System.Runtime.InteropServices.DispId(1611071496)]
+        public virtual extern short BufferHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071496)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 
