@@ -808,14 +808,29 @@ namespace Dortevan.Display.Core
 			ocx.AcceptNameChange();
 		}
 
-		public virtual IStep get_RootStep()
+		/// <summary>
+		/// The step at the root of the tree.
+		/// </summary>
+		public virtual IStep RootStep
 		{
-			if (ocx == null)
+			get
 			{
-				throw new AxHost.InvalidActiveXStateException("get_RootStep", AxHost.ActiveXInvokeKind.MethodInvoke);
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("RootStep", AxHost.ActiveXInvokeKind.PropertyGet);
+				}
+				IStep result = ocx.get_RootStep();
+				return result;
 			}
-			IStep result = ocx.get_RootStep();
-			return result;
+			set
+			{
+				if (ocx == null)
+				{
+					throw new AxHost.InvalidActiveXStateException("RootStep", AxHost.ActiveXInvokeKind.PropertySet);
+				}
+				IStep step = value;
+				ocx.set_RootStep(ref step);
+			}
 		}
 
 		public virtual IStep get_SelectedStep()
