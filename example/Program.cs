@@ -56,6 +56,7 @@ static class Program
         ReportJobs(cam1);
         IOJobs(cam1);
         IOViews(cam1);
+        Zoom();
     }
 
     static string Names(System.Collections.Generic.IEnumerable<Step> steps)
@@ -166,6 +167,23 @@ static class Program
         JobStep job = new JobStepClass();
         dev.Upload(job);
         return job;
+    }
+
+    static void Zoom()
+    {
+        Console.WriteLine("== ZoomHelper");
+        Dortevan.Internals.BufMgr bufmgr = new Dortevan.Internals.BufMgrClass();
+        var zoom = new Dortevan.Display.ZoomHelper(bufmgr);
+        zoom.ZoomEvent += (s, e) => Console.WriteLine("  zoom event: factor " + e.ZoomFactor);
+        zoom.ZoomIn();
+        Console.WriteLine("ZoomIn: factor " + zoom.ZoomFactor + ", scale " + bufmgr.ZoomFactor);
+        zoom.ZoomOut();
+        zoom.ZoomOut();
+        Console.WriteLine("ZoomOut twice: factor " + zoom.ZoomFactor + ", scale " + bufmgr.ZoomFactor);
+        zoom.ZoomOne();
+        Console.WriteLine("ZoomOne: scale " + bufmgr.ZoomFactor);
+        zoom.ZoomFit();
+        Console.WriteLine("ZoomFit (640x480 in 320x240): factor " + zoom.ZoomFactor + ", scale " + bufmgr.ZoomFactor);
     }
 
     static void IOJobs(VsDevice cam1)

@@ -63,6 +63,7 @@ namespace Dortevan.StandIn
             Classes[typeof(Dortevan.Communications.Core.AvpInspReportClass).GUID] = () => Implement.New(typeof(Report), typeof(Dortevan.Communications.Core.AvpInspReport));
             Classes[typeof(PointDmClass).GUID] = () => DatumNode.Make("Point", "Point", "0,0,0,1");
             Classes[typeof(LineDmClass).GUID] = () => DatumNode.Make("Line", "Line", "0,0,0");
+            Classes[typeof(Dortevan.Internals.BufMgrClass).GUID] = () => Implement.New(typeof(BufferManager), typeof(Dortevan.Internals.BufMgr));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
             if (factory == null)
             {
