@@ -22,6 +22,9 @@ namespace Dortevan.Internals {
 [System.Runtime.InteropServices.Guid("0A14B9FA-83F3-4D7E-B2E3-09AAA3177589")]
 public interface IMiGraphicState : System.Collections.IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(20)]
+    MiHandle Center { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(20)] get; }
+
     #region Methods
     [System.Runtime.InteropServices.DispId(-4)]
     [System.Runtime.InteropServices.TypeLibFunc(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]

@@ -17,6 +17,12 @@ namespace Dortevan.Internals {
 [System.Runtime.InteropServices.Guid("DD8ADA80-0758-4624-98E3-0FC9D591C10E")]
 public interface IMiRenderContext
 {
+    [System.Runtime.InteropServices.DispId(105)]
+    int hDC { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(105)] get; }
+
+    [System.Runtime.InteropServices.DispId(104)]
+    MiViewport Viewport { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(104)] get; }
+
     #region Methods
     [System.Runtime.InteropServices.DispId(2)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

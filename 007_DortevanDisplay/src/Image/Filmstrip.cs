@@ -170,7 +170,7 @@ namespace Dortevan.Display.Image
                     if (buffer.BufferWidth > 0 && buffer.BufferHeight > 0)
                     {
                         //Copy the buffer to the stage area.
-                        buffer.Render(context.hDC, 0, 0, width, height, true, 100, Dortevan.Steps.EnumChannelFormat.ENUM_CHANNEL_FORMAT_RGB);
+                        buffer.Render(context.hDC, 0, 0, width, height, true, 100, Dortevan.Steps.EnumChannelFormat.CH_NO_CHANNEL_FORMAT);
 
                         bHasImage = true;
                     }
@@ -235,7 +235,7 @@ namespace Dortevan.Display.Image
             long MINIMUM_DISPLAYED_PHOTO_HEIGHT = MAX_RECORDS;
 
             //Our output positionning information.
-            System.Object retval;
+            stdole.IPictureDisp retval;
             Dortevan.Steps.BufferDm recentBM;
             long ViewportWidth, ViewportHeight, newh, neww, oldw, oldh, oldx, oldy, displ;
             bool first = false;
