@@ -57,6 +57,39 @@ static class Program
         IOJobs(cam1);
         IOViews(cam1);
         Zoom();
+        FilmstripView(cam1);
+    }
+
+    // Shows a Filmstrip with three images (the newest first: passed, failed, passed) and saves a
+    // picture of it as filmstrip.png.
+    static void FilmstripView(VsDevice cam1)
+    {
+        Console.WriteLine("== Filmstrip");
+        cam1.DownloadAVP(Here("jobs/Inspect.job"), true);
+        var image = (BufferDm)DeviceHelperJob(cam1).VisionSystemStep().FindByName("Top view").Datum("Image");
+        var form = new Form { Text = "Filmstrip", Width = 480, Height = 160 };
+        var strip = new Dortevan.Display.Image.Filmstrip { Dock = DockStyle.Fill };
+        form.Controls.Add(strip);
+        form.Shown += (s, e) =>
+        {
+            strip.NewBufferDm(image, true);
+            strip.NewBufferDm(image, false);
+            strip.NewBufferDm(image, true);
+            Console.WriteLine("NewBufferDm: passed, failed, passed");
+            var close = new Timer { Interval = 500 };
+            close.Tick += (s2, e2) =>
+            {
+                close.Stop();
+                var bmp = new Bitmap(form.Width, form.Height);
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.CopyFromScreen(form.Location, Point.Empty, form.Size);
+                bmp.Save(Here("filmstrip.png"));
+                Console.WriteLine("saved " + Here("filmstrip.png"));
+                form.Close();
+            };
+            close.Start();
+        };
+        Application.Run(form);
     }
 
     static string Names(System.Collections.Generic.IEnumerable<Step> steps)

@@ -111,6 +111,25 @@ namespace Dortevan.StandIn
             get { return Name; }
         }
 
+        /// <summary>A Buffer's size from its value "WxH".</summary>
+        public virtual short BufferWidth
+        {
+            get { return Kind == "Buffer" ? short.Parse(((string)Value).Split('x')[0]) : (short)0; }
+        }
+
+        public virtual short BufferHeight
+        {
+            get { return Kind == "Buffer" ? short.Parse(((string)Value).Split('x')[1]) : (short)0; }
+        }
+
+        /// <summary>Renders a buffer, as a grey field with its size, on the surface of hdc.</summary>
+        public virtual void Render(int hdc, int x, int y, int w, int h, bool bDrawMetafile, int Opacity, EnumChannelFormat imageChannel)
+        {
+            System.Drawing.Graphics g = RenderContext.Surface(hdc);
+            g.FillRectangle(System.Drawing.Brushes.Gray, x, y, w, h);
+            g.DrawString((string)Value, System.Drawing.SystemFonts.DefaultFont, System.Drawing.Brushes.White, x + 4, y + 4);
+        }
+
         /// <summary>How many numbers the value holds: a point's x, y, angle and scale; a line's a, b, c.</summary>
         public virtual int NumScalars
         {

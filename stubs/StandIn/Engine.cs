@@ -64,6 +64,8 @@ namespace Dortevan.StandIn
             Classes[typeof(PointDmClass).GUID] = () => DatumNode.Make("Point", "Point", "0,0,0,1");
             Classes[typeof(LineDmClass).GUID] = () => DatumNode.Make("Line", "Line", "0,0,0");
             Classes[typeof(Dortevan.Internals.BufMgrClass).GUID] = () => Implement.New(typeof(BufferManager), typeof(Dortevan.Internals.BufMgr));
+            Classes[typeof(Dortevan.Internals.MiViewportClass).GUID] = () => Implement.New(typeof(Viewport), typeof(Dortevan.Internals.MiViewport));
+            Classes[typeof(Dortevan.Internals.MiGraphicStateClass).GUID] = () => Implement.New(typeof(GraphicState), typeof(Dortevan.Internals.MiGraphicState));
             Classes[typeof(JobStepClass).GUID] = () => StepNode.Make("Job", "Job");
             if (factory == null)
             {

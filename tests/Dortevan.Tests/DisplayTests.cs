@@ -35,3 +35,59 @@ namespace Dortevan.Tests
         }
     }
 }
+
+namespace Dortevan.Tests
+{
+    using System.Drawing;
+    using System.Linq;
+    using System.Windows.Forms;
+    using Dortevan.Devices;
+    using Dortevan.Display.Image;
+    using Dortevan.Steps;
+    using Xunit;
+
+    public class FilmstripTests
+    {
+        class Strip : Filmstrip
+        {
+            public List<BufferDmPicture> Pictures { get { return listPictures; } }
+        }
+
+        static Color At(Control control, int x, int y)
+        {
+            Point p = control.PointToScreen(new Point(x, y));
+            using (var bmp = new Bitmap(1, 1))
+            {
+                using (Graphics g = Graphics.FromImage(bmp))
+                    g.CopyFromScreen(p, Point.Empty, new Size(1, 1));
+                return bmp.GetPixel(0, 0);
+            }
+        }
+
+        [Fact]
+        public void ShowsTheNewestImagesWithTheirPassOrFailBorderAndDropsTheOldest()
+        {
+            StandIn.Engine.Start(DeviceTests.Here("devices.txt"));
+            VsDevice cam1 = DeviceFinder.FindDeviceByName("Camera1");
+            cam1.DownloadAVP(DeviceTests.Here("jobs/Inspect.job"), true);
+            JobStep job = new JobStepClass();
+            cam1.Upload(job);
+            var image = (BufferDm)job.VisionSystemStep().FindByName("Top view").Datum("Image");
+            var form = new Form { Width = 440, Height = 160, StartPosition = FormStartPosition.Manual, Location = new Point(0, 0) };
+            var strip = new Strip { Dock = DockStyle.Fill };
+            form.Controls.Add(strip);
+            form.Show();
+            Application.DoEvents();
+            strip.NewBufferDm(image, false);
+            strip.NewBufferDm(image, true);
+            Application.DoEvents();
+            Assert.Equal(Color.FromArgb(0, 255, 0), At(strip, 5, 5));
+            Assert.Equal(Color.FromArgb(255, 0, 0), At(strip, 5 + strip.Height * 4 / 3, 5));
+            for (int i = 0; i < 31; i++)
+                strip.NewBufferDm(image, true);
+            Assert.Equal(31, strip.Pictures.Count);
+            Assert.All(strip.Pictures, p => Assert.True(p.bPassed));
+            form.Close();
+        }
+    }
+}

@@ -170,7 +170,7 @@ namespace Dortevan.Display.Image
                     if (buffer.BufferWidth > 0 && buffer.BufferHeight > 0)
                     {
                         //Copy the buffer to the stage area.
-                        buffer.Render(context.hDC, 0, 0, width, height, true, 100, Dortevan.Steps.EnumChannelFormat.CH_NO_CHANNEL_FORMAT);
+                        buffer.Render(context.hDC, 0, 0, width, height, true, 100, Dortevan.Steps.EnumChannelFormat.CH_RAW_DATA);
 
                         bHasImage = true;
                     }
@@ -466,12 +466,12 @@ namespace Dortevan.Display.Image
                 // Null buffers and buffers with no pixels are ignored and cause no repaint.
                 if (buf.BufferHeight > 0 && buf.BufferWidth > 0)
                 {
-                    // Once more than MAX_RECORDS entries are held, the one at index MAX_RECORDS−1
-                    // is removed before the insert, so the list never grows past MAX_RECORDS+1
+                    // Once more than MAX_RECORDS entries are held, the oldest (the last) is
+                    // removed before the insert, so the list never grows past MAX_RECORDS+1
                     // entries.
                     if (listPictures.Count > MAX_RECORDS)
                     {
-                        listPictures.RemoveAt(MAX_RECORDS - 1);
+                        listPictures.RemoveAt(listPictures.Count - 1);
                     }
 
                     listPictures.Insert(0, new BufferDmPicture(buf, bPassed));
