@@ -11,6 +11,16 @@ using Dortevan.Steps;
 
 static class Program
 {
+    // Saves a picture of the form as it stands on the screen.
+    static void SaveWindow(Form form, string file)
+    {
+        var bmp = new Bitmap(form.Width, form.Height);
+        using (Graphics g = Graphics.FromImage(bmp))
+            g.CopyFromScreen(form.Location, Point.Empty, form.Size);
+        bmp.Save(Here(file));
+        Console.WriteLine("saved " + Here(file));
+    }
+
     static string Here(string file)
     {
         return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, file);
@@ -80,11 +90,7 @@ static class Program
             close.Tick += (s2, e2) =>
             {
                 close.Stop();
-                var bmp = new Bitmap(form.Width, form.Height);
-                using (Graphics g = Graphics.FromImage(bmp))
-                    g.CopyFromScreen(form.Location, Point.Empty, form.Size);
-                bmp.Save(Here("filmstrip.png"));
-                Console.WriteLine("saved " + Here("filmstrip.png"));
+                SaveWindow(form, "filmstrip.png");
                 form.Close();
             };
             close.Start();
@@ -272,11 +278,7 @@ static class Program
                 form.Refresh();
                 Application.DoEvents();
                 Console.WriteLine("IOView buttons lit: " + string.Join(",", ioView.Controls.Cast<Button>().Where(b => b.BackColor == Color.LightGreen).Select(b => b.Text)));
-                var bmp = new Bitmap(form.Width, form.Height);
-                using (Graphics g = Graphics.FromImage(bmp))
-                    g.CopyFromScreen(form.Location, Point.Empty, form.Size);
-                bmp.Save(Here("io-views.png"));
-                Console.WriteLine("saved " + Here("io-views.png"));
+                SaveWindow(form, "io-views.png");
                 triggerView.Disconnect();
                 ioView.Disconnect();
                 form.Close();

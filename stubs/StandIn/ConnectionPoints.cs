@@ -5,12 +5,32 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Runtime.InteropServices.ComTypes;
+using System.Threading;
 
 namespace Dortevan.StandIn
 {
     public class ConnectionPoints : IConnectionPointContainer
     {
         readonly Dictionary<Guid, Point> points = new Dictionary<Guid, Point>();
+        SynchronizationContext windowThread;
+
+        /// <summary>
+        /// Like a COM object of a window's apartment, raise events from now on on the calling
+        /// thread when it is a window's thread.
+        /// </summary>
+        protected void UseWindowThread()
+        {
+            windowThread = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
+        }
+
+        /// <summary>Runs raise on the window's thread if UseWindowThread found one, else at once.</summary>
+        protected void Raise(Action raise)
+        {
+            if (windowThread != null)
+                windowThread.Post(_ => raise(), null);
+            else
+                raise();
+        }
 
         public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
         {

@@ -39,19 +39,23 @@ namespace Dortevan.StandIn
 
         protected virtual void Parse(string text)
         {
-            switch (Kind)
+            value = ParseValue(Kind, text);
+        }
+
+        /// <summary>A value of a datum kind from its text in a job or report file.</summary>
+        public static object ParseValue(string kind, string text)
+        {
+            switch (kind)
             {
-                case "Status": value = bool.Parse(text); break;
-                case "Int": value = int.Parse(text, CultureInfo.InvariantCulture); break;
-                case "Double": value = double.Parse(text, CultureInfo.InvariantCulture); break;
-                case "String": case "Buffer": value = text; break;
+                case "Status": return bool.Parse(text);
+                case "Int": return int.Parse(text, CultureInfo.InvariantCulture);
+                case "Double": return double.Parse(text, CultureInfo.InvariantCulture);
+                case "String": case "Buffer": return text;
                 case "Point": case "Line": case "Rect": case "Angle": case "Area": case "Distance": case "Parabola":
-                    value = text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
-                    break;
+                    return text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
                 case "BlobTree": case "DMRResults":
-                    value = Table(text);
-                    break;
-                default: throw new FormatException("Unknown datum kind " + Kind);
+                    return Table(text);
+                default: throw new FormatException("Unknown datum kind " + kind);
             }
         }
 
@@ -109,6 +113,12 @@ namespace Dortevan.StandIn
         public virtual string NameSym
         {
             get { return Name; }
+        }
+
+        /// <summary>Its step's symbolic name and its own: the path a report's record gives it.</summary>
+        public string Path
+        {
+            get { return Owner.SymName + "." + Name; }
         }
 
         /// <summary>A Buffer's size from its value "WxH".</summary>

@@ -287,11 +287,6 @@ namespace Dortevan.StandIn
             return status == null || (bool)status.Value;
         }
 
-        static string PathOf(DatumNode datum)
-        {
-            return datum.Owner.SymName + "." + datum.Name;
-        }
-
         /// <summary>
         /// The record for a datum's path, "StepSym.DatumSym" after the symbolic names of any steps
         /// above, or "SnapSym.BufOut" for a snapshot's buffer; null if the job has none.
@@ -300,7 +295,7 @@ namespace Dortevan.StandIn
         {
             int dot = path.LastIndexOf('.');
             string stepSym = dot > 0 ? path.Substring(0, dot).Split('.').Last() : "";
-            StepNode step = Job?.OfKind(stepSym.TrimEnd("0123456789".ToCharArray())).FirstOrDefault(s => s.SymName == stepSym);
+            StepNode step = Job?.Descendants().FirstOrDefault(s => s.SymName == stepSym);
             string name = dot > 0 ? path.Substring(dot + 1) : "";
             DatumNode datum = step?.Datums.FirstOrDefault(d => name == "BufOut" ? d.Kind == "Buffer" : d.Name == name);
             return datum == null ? null : StandIn.Record.Make(datum.Type, path, datum.Name, datum.Value);
@@ -312,14 +307,14 @@ namespace Dortevan.StandIn
             lock (sync)
             {
                 StepNode inspection = visionSystem.OfKind("Inspection").ElementAt(index - 1);
-                var datums = new[] { inspection }.Concat(AllBelow(inspection)).SelectMany(s => s.Datums).ToList();
+                var datums = new[] { inspection }.Concat(inspection.Descendants()).SelectMany(s => s.Datums).ToList();
                 var report = (Report)Implement.New(typeof(Report), typeof(AvpInspReport));
                 report.name = inspection.Name;
                 report.nameSym = inspection.SymName;
                 report.inspIndex = index;
                 report.timestamp = DateTime.Now.ToOADate();
                 double calibration = double.Parse(Setting("calibration", "1"), System.Globalization.CultureInfo.InvariantCulture);
-                report.records = datums.Where(d => d.Kind != "Buffer").Select(d => StandIn.Record.Make(d.Type, PathOf(d), d.Name, d.Value, calibration))
+                report.records = datums.Where(d => d.Kind != "Buffer").Select(d => StandIn.Record.Make(d.Type, d.Path, d.Name, d.Value, calibration))
                     .Concat(extra.Select(Record)).ToList();
                 report.images = images ? datums.Where(d => d.Kind == "Buffer").Cast<object>().ToList() : new List<object>();
                 InspStats stats = report.stats;
@@ -333,11 +328,6 @@ namespace Dortevan.StandIn
                 stats.PerMinuteMax = cycleTime > 0 ? 60000 / Math.Max(1, cycleTime) : 0;
                 return report;
             }
-        }
-
-        static IEnumerable<StepNode> AllBelow(StepNode step)
-        {
-            return step.Children.SelectMany(c => new[] { c }.Concat(AllBelow(c)));
         }
     }
 

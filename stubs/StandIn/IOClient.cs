@@ -15,7 +15,6 @@ namespace Dortevan.StandIn
         static int nextTimer = 1;
         static readonly Dictionary<int, Timer> Timers = new Dictionary<int, Timer>();
         Device device;
-        SynchronizationContext ui;
         readonly HashSet<Tuple<AvpIOType, int>> watched = new HashSet<Tuple<AvpIOType, int>>();
 
         public virtual void MessengerConnect(string bszSystem)
@@ -24,8 +23,7 @@ namespace Dortevan.StandIn
             if (device == null)
                 throw new ArgumentException("No device " + bszSystem);
             device.PointChanged += OnPointChanged;
-            // Like a COM object of the window's apartment, it raises its events on the window's thread.
-            ui = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
+            UseWindowThread();
         }
 
         public virtual void MessengerDisconnect(string bszSystem)
@@ -89,15 +87,11 @@ namespace Dortevan.StandIn
             Device dev = device;
             if (dev == null || !watched.Contains(Tuple.Create(ioType, ioPoint)))
                 return;
-            SendOrPostCallback raise = _ =>
+            Raise(() =>
             {
                 foreach (_IAvpIOClientEvents sink in Sinks<_IAvpIOClientEvents>())
                     sink.OnTransition(dev.Name, ioType, ioPoint, newValue);
-            };
-            if (ui != null)
-                ui.Post(raise, null);
-            else
-                raise(null);
+            });
         }
 
         /// <summary>Pulses the digital point nPoint every intervalMS for widthMS; returns the timer's id.</summary>

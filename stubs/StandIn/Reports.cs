@@ -79,7 +79,7 @@ namespace Dortevan.StandIn
         public virtual void Add(object pObj)
         {
             var datum = (DatumNode)pObj;
-            records.Add(Record.Make(datum.Type, datum.Owner.SymName + "." + datum.Name, datum.Name, datum.Value));
+            records.Add(Record.Make(datum.Type, datum.Path, datum.Name, datum.Value));
         }
     }
 
@@ -165,20 +165,7 @@ namespace Dortevan.StandIn
             stats.Passed = bool.Parse(head[4]);
             stats.Cycles = int.Parse(head[5]);
             stats.PassedCycles = int.Parse(head[6]);
-            records = lines.Skip(1).Select(l => Record.Make(l[0], l[1], l[2], Parse(l[0], l[3]))).ToList();
-        }
-
-        static object Parse(string type, string text)
-        {
-            switch (type)
-            {
-                case "Datum.Status.1": return bool.Parse(text);
-                case "Datum.Int.1": return int.Parse(text, CultureInfo.InvariantCulture);
-                case "Datum.Double.1": return double.Parse(text, CultureInfo.InvariantCulture);
-                case "Datum.String.1": case "Datum.Buffer.1": return text;
-                case "Datum.BlobTree.1": case "Datum.DMRResults.1": return DatumNode.Table(text);
-                default: return text.Split(',').Select(v => (object)double.Parse(v, CultureInfo.InvariantCulture)).ToArray();
-            }
+            records = lines.Skip(1).Select(l => Record.Make(l[0], l[1], l[2], DatumNode.ParseValue(l[0].Split('.')[1], l[3]))).ToList();
         }
 
         /// <summary>The report as a line of the log: the add-ins that the options ask for, then the results.</summary>
@@ -206,7 +193,6 @@ namespace Dortevan.StandIn
         int inspIndex;
         readonly List<string> extra = new List<string>();
         readonly Stopwatch sinceLast = new Stopwatch();
-        SynchronizationContext ui;
         bool busy;
         string logPath;
         AvpLogOptions logOptions;
@@ -233,7 +219,7 @@ namespace Dortevan.StandIn
                 throw new ArgumentException("No inspection " + inspNameOrIndex + " on " + dev.Name);
             device = dev;
             inspIndex = index;
-            ui = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
+            UseWindowThread();
             device.Cycled += OnCycled;
         }
 
@@ -282,16 +268,12 @@ namespace Dortevan.StandIn
             bool freeze = FreezeMode == AvpReportFreezeMode.FREEZE_THIS
                 || (FreezeMode == AvpReportFreezeMode.FREEZE_NEXT_FAILED && !report.stats.Passed);
             busy = true;
-            SendOrPostCallback raise = _ =>
+            Raise(() =>
             {
                 foreach (_IAvpReportConnectionEvents sink in Sinks<_IAvpReportConnectionEvents>())
                     sink.OnNewReport((AvpInspReport)report, freeze);
                 busy = false;
-            };
-            if (ui != null)
-                ui.Post(raise, null);
-            else
-                raise(null);
+            });
         }
     }
 }

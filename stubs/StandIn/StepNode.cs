@@ -139,7 +139,7 @@ namespace Dortevan.StandIn
             return Descendants().Where(s => s.Kind == kind);
         }
 
-        IEnumerable<StepNode> Descendants()
+        public IEnumerable<StepNode> Descendants()
         {
             return Children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
         }
@@ -208,7 +208,7 @@ namespace Dortevan.StandIn
             for (int i = 0; i < results.Length; i++)
             {
                 rows[i, 0] = results[i].Handle;
-                rows[i, 1] = results[i].Owner.SymName + "." + results[i].Name;
+                rows[i, 1] = results[i].Path;
                 rows[i, 2] = true;
             }
             DatumNode table = DatumNode.Make("String", name, "");
