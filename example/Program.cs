@@ -68,6 +68,36 @@ static class Program
         IOViews(cam1);
         Zoom();
         FilmstripView(cam1);
+        SetupJobs(vs);
+    }
+
+    // The setup model of the setup manager: its item list, a tryout of one cycle and of a single
+    // step through the step hooks, and training of the selected tool.
+    static void SetupJobs(VisionSystemStep vs)
+    {
+        Console.WriteLine("== Setup and Tryout");
+        var setup = new Dortevan.Gui.Setup();
+        setup.RootStep = (Step)vs;
+        Console.WriteLine("SetupSteps: " + string.Join(",", setup.SetupSteps.Select(i => i.StepCurrent.Name)));
+        setup.SelectedStep = vs.FindByName("Lot code");
+        Console.WriteLine("selected Lot code: previous " + setup.PreviousStep.Name + ", next " + (setup.NextStep == null ? "none" : setup.NextStep.Name)
+            + ", inspection " + setup.Inspection.Name + ", snapshot " + ((Step)setup.SelectedSnap).Name);
+        var tryout = new Dortevan.Gui.Tryout(setup, (sender, e) => Console.WriteLine("  hook " + e.Operation
+            + (e.Operation == Dortevan.Gui.EnumHook.HOOK_POST_EXECUTE ? " " + e.TryoutStep.Name + (e.Passed ? " passed" : " failed") : "")));
+        tryout.RootStep = vs.FindByName("Label check");
+        tryout.SetupSteps = setup.SetupSteps;
+        Console.WriteLine("Start(1) on Label check:");
+        tryout.Start(1);
+        while (tryout.IsRunning)
+            Application.DoEvents();
+        tryout.TryoutStep = vs.FindByName("Cap blobs");
+        Console.WriteLine("Try() on Cap blobs: " + tryout.Try() + ", done " + tryout.TryWaitForComplete(5000));
+        Step blob = vs.FindByName("Cap blobs");
+        Console.Write("Cap blobs trainable " + blob.Trainable + ", trained " + blob.Trained);
+        blob.Train();
+        Console.Write("; after Train(): trained " + blob.Trained);
+        blob.Untrain();
+        Console.WriteLine("; after Untrain(): trained " + blob.Trained + "; Top view trainable " + vs.FindByName("Top view").Trainable);
     }
 
     // Shows a Filmstrip with three images (the newest first: passed, failed, passed) and saves a

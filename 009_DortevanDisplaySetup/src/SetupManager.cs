@@ -86,7 +86,7 @@ namespace Dortevan.Display.Setup
         /// and device. Disconnect clears its root and EditStep sets a new one, and nearly every
         /// other method reads from it.
         /// </summary>
-        private Setup _setup = new Setup();
+        private Dortevan.Gui.Setup _setup = new Dortevan.Gui.Setup();
         /// <summary>
         /// Runs single tries and multi-cycle tryouts and calls TryoutNotification from its hooks;
         /// its IsRunning flag gates most toolbar buttons and Can values.
@@ -307,7 +307,8 @@ namespace Dortevan.Display.Setup
                 ListViewItem i = lstSteps.Items.Add( s.Handle.ToString(), s.Name, "nada" );
                 i.Tag = s;
             }
-            lstSteps.Items[0].Checked = true;
+            if (lstSteps.Items.Count > 0)
+                lstSteps.Items[0].Checked = true;
         }
 
         private void Disconnect()
@@ -917,7 +918,7 @@ namespace Dortevan.Display.Setup
 			_can.TryoutStart = okToTry;
 			_can.TryoutStop = _tryout.IsRunning;
 			_can.TrainCurrentItem = this.IsCurrentItemTrainable;
-			_can.UntrainCurrentItem = this.IsCurrentItemTrained;
+			_can.UntrainCurrentItem = this.IsCurrentItemUntrainable;
 			// Zoom limits come from the zoom helper, so they change after every zoom call.
 			_can.ZoomIn = _zoomHelper.CanZoomIn;
 			_can.ZoomOut = _zoomHelper.CanZoomOut;

@@ -17,6 +17,9 @@ using Dortevan.Display.Core;
 
 namespace Dortevan.Display.Setup
 {
+	public delegate void StepEventHandler(Step step);
+	public delegate void DatumEventHandler(Step step, Datum datum);
+
 	/// <summary>
 	/// A GUI control for browsing and editing Step Trees (programs)
 	/// </summary>    
@@ -439,7 +442,7 @@ namespace Dortevan.Display.Setup
 		/// Insert a new step
 		/// </summary>
 		/// <param name="option">Into, Before or After</param>
-        public void InsertStep(InsertStepOption option)
+        public void InsertStep(StepInsertOption option)
         {
             // Both the step and its node are required. A selected node without a Step tag, such as
             // a datum node, makes the insert do nothing.
@@ -551,7 +554,7 @@ namespace Dortevan.Display.Setup
 			if (!images.Images.ContainsKey(key))
 			{
 				stdole.IPictureDisp disp = comp.Picture;
-				Image imag = Image.FromHbitmap((IntPtr)disp.Handle);
+				System.Drawing.Image imag = System.Drawing.Image.FromHbitmap((IntPtr)disp.Handle);
 				this.tree.ImageList.Images.Add(key,imag);
 			}
 
@@ -639,12 +642,12 @@ namespace Dortevan.Display.Setup
         {
             // Hides invisible steps, job steps and vision-system steps. The root passed to
             // RefreshTree is never filtered, because the root is added without this check.
-            bool retVal = (  theStep.Visibility != EnumVisiblityFlags.eInvisible &&
-                            theStep.Category != EnumAvpStepCategory.ejob );
+            bool retVal = (  theStep.Visibility != EnumVisiblityFlags.VF_NEVER &&
+                            !(theStep is JobStep) );
 
             if (retVal)
             {
-                if (theStep.Category == EnumAvpStepCategory.evisionsystem)
+                if (theStep is VisionSystemStep)
                 {
                     retVal = false;
                 }
@@ -663,13 +666,13 @@ namespace Dortevan.Display.Setup
 
             switch (option)
             {
-                case StepInsertOption.Into:
+                case StepInsertOption.INSERT_INTO_AT_END:
                 {
                     retVal = AddToTree(nodeBase.Nodes, comp);
                     break;
                 }
 
-                case StepInsertOption.Before:
+                case StepInsertOption.INSERT_BEFORE:
                 {
                     // The new node takes the base node's index, so the base shifts down. With the
                     // base at index 2, the new node goes to 2 and the base moves to 3.
@@ -677,7 +680,7 @@ namespace Dortevan.Display.Setup
                     break;
                 }
 
-                case StepInsertOption.After:
+                case StepInsertOption.INSERT_AFTER:
                 {
                     // One past the base's index. With the base at index 2, the new node lands at
                     // 3, and any later siblings shift down.
@@ -713,17 +716,17 @@ namespace Dortevan.Display.Setup
 
 		private void cmdInsertInto_Click(object sender, System.EventArgs e)
 		{
-			InsertStep(InsertStepOption.Into);
+			InsertStep(StepInsertOption.INSERT_INTO_AT_END);
 		}
 
 		private void cmdInsertBefore_Click(object sender, System.EventArgs e)
 		{
-			InsertStep(InsertStepOption.Before);
+			InsertStep(StepInsertOption.INSERT_BEFORE);
 		}
 
 		private void cmdInsertAfter_Click(object sender, System.EventArgs e)
 		{
-			InsertStep(InsertStepOption.After);
+			InsertStep(StepInsertOption.INSERT_AFTER);
 		}
 		
 		private void cmdDelete_Click(object sender, System.EventArgs e)

@@ -4,13 +4,17 @@
 // line a step, "Kind Name", indented by two spaces a level below its parent; a line
 // "@Kind SymName = value" at a step's children's level is a datum of that step; '#' starts a
 // comment. Kinds Job, VisionSystem, Inspection and Snapshot stand for those steps, any other kind
-// for a plain step. Datum kinds: Status (true/false), Int, Double, String, Buffer, and CamDef (the
+// for a tool, which is trainable. A run or try executes steps in turn on a thread of its own and
+// reports to the hooks registered on a step or the steps above it. Datum kinds: Status (true/false), Int, Double, String, Buffer, and CamDef (the
 // cameras of the channels, ';' between them).
 using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
+using Dortevan.Gui;
 using Dortevan.Internals;
 using Dortevan.Steps;
 
@@ -270,6 +274,129 @@ namespace Dortevan.StandIn
         public virtual Steps.IAvpCollection get_DatumList(EnumAvpDatumCategory cat)
         {
             return Collection.Of(Datums);
+        }
+
+        // Hooks, runs, tries and training
+        readonly Dictionary<int, List<Hook>> hooks = new Dictionary<int, List<Hook>>();
+        volatile bool stopRequested;
+        public static TimeSpan StepTime = TimeSpan.FromMilliseconds(20);
+
+        public virtual void RegisterHook(int op, Hook pHook)
+        {
+            lock (hooks)
+            {
+                if (!hooks.TryGetValue(op, out List<Hook> list))
+                    hooks[op] = list = new List<Hook>();
+                list.Add(pHook);
+            }
+        }
+
+        public virtual void UnregisterHook(int op, Hook pHook)
+        {
+            lock (hooks)
+                if (hooks.TryGetValue(op, out List<Hook> list))
+                    list.Remove(pHook);
+        }
+
+        /// <summary>Calls the hooks registered for op on this step and on the steps above it.</summary>
+        public virtual void DoHook(int op, object pObjParam)
+        {
+            var called = new List<Hook>();
+            for (StepNode s = this; s != null; s = s.Owner)
+                lock (s.hooks)
+                    if (s.hooks.TryGetValue(op, out List<Hook> list))
+                        called.AddRange(list);
+            foreach (Hook hook in called)
+                hook.OnHook(op, (IComposite)this, pObjParam);
+        }
+
+        /// <summary>Runs this step and the steps below it numIterations times (0: until stopped).</summary>
+        public virtual int RunStart(int numIterations)
+        {
+            Go(report =>
+            {
+                for (int i = 0; (numIterations == 0 || i < numIterations) && !stopRequested; i++)
+                {
+                    foreach (StepNode step in new[] { this }.Concat(Descendants()))
+                        step.Execute(report);
+                    report(this, EnumHook.HOOK_RUN_ITER_DONE, null);
+                }
+                report(this, EnumHook.HOOK_RUN_DONE, null);
+            });
+            return 0;
+        }
+
+        public virtual int RunStop()
+        {
+            stopRequested = true;
+            return 0;
+        }
+
+        /// <summary>Runs this step once.</summary>
+        public virtual bool TryStart(bool bDoAcquire, bool bUseTriggers)
+        {
+            Go(report =>
+            {
+                Execute(report);
+                report(this, EnumHook.HOOK_TRY_DONE, null);
+            });
+            return true;
+        }
+
+        public virtual int TryStop()
+        {
+            stopRequested = true;
+            return 0;
+        }
+
+        /// <summary>
+        /// Does work on a thread of its own; its reports reach the hooks on the caller's window
+        /// thread when it has one, else at once.
+        /// </summary>
+        void Go(Action<Action<StepNode, EnumHook, object>> work)
+        {
+            stopRequested = false;
+            var window = SynchronizationContext.Current as WindowsFormsSynchronizationContext;
+            Action<StepNode, EnumHook, object> report = (step, op, param) =>
+            {
+                if (window != null)
+                    window.Post(_ => step.DoHook((int)op, param), null);
+                else
+                    step.DoHook((int)op, param);
+            };
+            new Thread(() => work(report)) { IsBackground = true }.Start();
+        }
+
+        /// <summary>Reports the step's start and end; it passes unless its Status datum is false.</summary>
+        void Execute(Action<StepNode, EnumHook, object> report)
+        {
+            report(this, EnumHook.HOOK_PRE_EXECUTE, null);
+            Thread.Sleep(StepTime);
+            report(this, EnumHook.HOOK_POST_EXECUTE, !Datums.Any(d => d.Kind == "Status" && false.Equals(d.Value)));
+        }
+
+        public virtual int Trainable
+        {
+            get { return Kinds.ContainsKey(Kind) ? 0 : -1; }
+        }
+
+        public virtual int Untrainable
+        {
+            get { return Trainable; }
+        }
+
+        public virtual int Trained { get; private set; }
+
+        public virtual int Train()
+        {
+            Trained = Trainable;
+            return 0;
+        }
+
+        public virtual int Untrain()
+        {
+            Trained = 0;
+            return 0;
         }
 
         public virtual void ApplyChanges(bool doingPaste)

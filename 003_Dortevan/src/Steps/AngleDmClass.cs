@@ -9,6 +9,9 @@ namespace Dortevan.Steps
     [ComImport, ComSourceInterfaces(typeof(_IAvpComponentEvents)), TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("6C7EC341-F01D-11D1-91DA-006008AD5027"), ClassInterface(ClassInterfaceType.None)]
     public class AngleDmClass : IAngleDm, AngleDm, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

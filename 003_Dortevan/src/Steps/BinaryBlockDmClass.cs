@@ -9,6 +9,9 @@ namespace Dortevan.Steps
 [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class BinaryBlockDmClass : IBinaryBlockDm, BinaryBlockDm, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
+    [System.Runtime.InteropServices.DispId(0x60050017)]
+    public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
     [System.Runtime.InteropServices.DispId(8006)]
     public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -13,6 +13,9 @@ namespace Dortevan.Steps
     [ComSourceInterfaces("Dortevan.Steps._IBufferDmEvents")]
     public class BufferDmClass : IBufferDm, BufferDm, _IBufferDmEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(1611071491)]
         public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
 

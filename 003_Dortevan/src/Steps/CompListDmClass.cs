@@ -11,6 +11,9 @@ namespace Dortevan.Steps
     [Guid("FFEAC440-CDAA-11D2-9A52-00A0C9561608")]
     public class CompListDmClass : ICompListDm, CompListDm, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

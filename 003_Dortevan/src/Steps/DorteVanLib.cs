@@ -7,6 +7,9 @@ namespace Dortevan.Steps
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class DblDmListDmClass : object, IDblDmListDm, DblDmListDm, _IAvpComponentEvents_Event, global::System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 
@@ -148,6 +151,9 @@ namespace Dortevan.Steps
     [global::System.Runtime.InteropServices.ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class DblListDmClass : object, IDblListDm, DblListDm, _IAvpComponentEvents_Event, global::System.Collections.IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -8,6 +8,9 @@ namespace Dortevan.Steps
     [ComImport, Guid("182A2A40-0D37-11D2-894D-006097C3ED04"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISnapshotStep : IStep
     {
+        [System.Runtime.InteropServices.DispId(0x60070009)]
+        BufferDm BufferOutput { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60070009)] get; }
+
         [System.Runtime.InteropServices.DispId(0x60050001)]
         IStep ParentInspection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050001)] get; }
 

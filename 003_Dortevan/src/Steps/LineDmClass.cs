@@ -8,6 +8,9 @@ namespace Dortevan.Steps
     [ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate), Guid("2ADD9191-DC12-11D0-9EAE-00A024941E70"), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class LineDmClass : ILineDm, LineDm, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(1611071600)]
         public virtual extern int NumScalars { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071600)] get; }
 

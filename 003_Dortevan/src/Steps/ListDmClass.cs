@@ -8,6 +8,9 @@ namespace Dortevan.Steps
     [ComImport, ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0"), Guid("C66DD7C5-8EFA-11D0-AA2E-0020AF63DBFE"), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ListDmClass : IListDm, ListDm, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -8,6 +8,9 @@ namespace Dortevan.Steps
     [ComImport, ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0"), Guid("5DD87032-377A-11D2-B971-0060970C4FFA"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None)]
     public class MatrixDmClass : IMatrixDm, Steps.MatrixDm, Steps._IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -11,6 +11,9 @@ namespace Dortevan.Steps {
     [ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     [ComImport]
     public class PointDmClass : IPointDm, PointDm, _IAvpComponentEvents_Event, IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(1611071600)]
         public virtual extern int NumScalars { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071600)] get; }
 

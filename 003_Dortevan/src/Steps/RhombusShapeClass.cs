@@ -5,6 +5,9 @@ namespace Dortevan.Steps {
     [System.Runtime.InteropServices.ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class RhombusShapeClass : IRhombusShape, RhombusShape, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

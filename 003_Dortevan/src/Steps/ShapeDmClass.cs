@@ -10,6 +10,9 @@ namespace Dortevan.Steps {
     [System.Runtime.InteropServices.GuidAttribute("2F041BE1-54FA-11D0-AA2E-0020AF63DBFE")]
     [System.Runtime.InteropServices.ComImportAttribute()]
     public class ShapeDmClass : IShapeDm, ShapeDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -14,6 +14,36 @@ namespace Dortevan.Steps
     [ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
     public class ThreadStepClass : IThreadStep, ThreadStep, _IAvpComponentEvents_Event, IEnumerable
     {
+        [System.Runtime.InteropServices.DispId(0x60060046)]
+        public virtual extern EnumVisiblityFlags Visibility { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060046)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060043)]
+        public virtual extern int Untrainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060043)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060042)]
+        public virtual extern int Trained { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060042)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060041)]
+        public virtual extern int Trainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060041)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060044)]
+        public virtual extern string TrainInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060044)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060045)]
+        public virtual extern string RunInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060045)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060047)]
+        public virtual extern int Index { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060047)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060040)]
+        public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060040)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60060048)]
+        public virtual extern IAvpCollection Datums { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060048)] get; }
+
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -51,6 +51,9 @@ namespace Dortevan.Steps
 	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
 	public class EnumDmClass : IEnumDm, EnumDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(0x60050017)]
+		public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
 		[System.Runtime.InteropServices.DispId(8006)]
 		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 
@@ -217,6 +220,9 @@ namespace Dortevan.Steps
 	[ComSourceInterfaces("Dortevan.Steps._IAvpComponentEvents\0")]
 	public class ExpressionDmClass : IExpressionDm, ExpressionDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable
 	{
+		[System.Runtime.InteropServices.DispId(0x60050017)]
+		public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
 		[System.Runtime.InteropServices.DispId(8006)]
 		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

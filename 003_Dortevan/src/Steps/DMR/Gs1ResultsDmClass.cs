@@ -12,6 +12,9 @@ namespace Dortevan.Steps.DMR;
 [ClassInterface(ClassInterfaceType.None)]
 public class Gs1ResultsDmClass : IGs1ResultsDm, Gs1ResultsDm, _IAvpComponentEvents_Event, IEnumerable
 {
+    [System.Runtime.InteropServices.DispId(0x60050017)]
+    public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
     [System.Runtime.InteropServices.DispId(8006)]
     public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

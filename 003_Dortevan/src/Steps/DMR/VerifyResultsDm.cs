@@ -5,6 +5,9 @@ namespace Dortevan.Steps.DMR {
     [System.Runtime.InteropServices.ComSourceInterfaces(typeof(_IAvpComponentEvents))]
     [System.Runtime.InteropServices.TypeLibType(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class VerifyResultsDmClass : Dortevan.Steps.DMR.IVerifyResultsDm, Dortevan.Steps.DMR.VerifyResultsDm, Dortevan.Steps.DMR._IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 

@@ -12,6 +12,9 @@ namespace Dortevan.Steps.Verify {
     [TypeLibTypeAttribute(((short)(2)))]
     [GuidAttribute("F683ED09-6A0D-4BB3-9C45-72D796A7EAA5")]
     public class Verify1DResultsDmClass : IVerify1DResultsDm, Verify1DResultsDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 
@@ -180,6 +183,9 @@ namespace Dortevan.Steps.Verify {
     [TypeLibTypeAttribute(((short)(2)))]
     [GuidAttribute("85B8B6D2-9CD0-4C8D-807A-9DC307177368")]
     public class Verify1DScanResultsDmClass : IVerify1DScanResultsDm, Verify1DScanResultsDm, _IAvpComponentEvents_Event, System.Collections.IEnumerable {
+        [System.Runtime.InteropServices.DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+
         [System.Runtime.InteropServices.DispId(8006)]
         public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
 
