@@ -43,7 +43,8 @@ namespace Dortevan.Gui
 	/// Runs a single try of TryoutStep (Try) or a tryout of RootStep for a number of iterations
 	/// (Start). It registers itself as a hook of the step it runs for every EnumHook operation,
 	/// hands each report to the notification delegate (step reports only for steps of
-	/// SetupSteps), and unregisters when the try or run is done.
+	/// SetupSteps; after a step ran, the engine's parameter is whether it passed), and
+	/// unregisters when the try or run is done.
 	/// </summary>
 	public class Tryout : Hook
 	{
