@@ -20,11 +20,23 @@ namespace Dortevan.StandIn
         /// </summary>
         protected void UseWindowThread()
         {
-            windowThread = SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext;
+            windowThread = WindowThread;
+        }
+
+        /// <summary>The calling thread's context when it is a window's thread, else null.</summary>
+        public static SynchronizationContext WindowThread
+        {
+            get { return SynchronizationContext.Current as System.Windows.Forms.WindowsFormsSynchronizationContext; }
         }
 
         /// <summary>Runs raise on the window's thread if UseWindowThread found one, else at once.</summary>
         protected void Raise(Action raise)
+        {
+            Raise(windowThread, raise);
+        }
+
+        /// <summary>Runs raise on windowThread if there is one, else at once.</summary>
+        public static void Raise(SynchronizationContext windowThread, Action raise)
         {
             if (windowThread != null)
                 windowThread.Post(_ => raise(), null);

@@ -13,7 +13,6 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
-using System.Windows.Forms;
 using Dortevan.Gui;
 using Dortevan.Internals;
 using Dortevan.Steps;
@@ -356,14 +355,9 @@ namespace Dortevan.StandIn
         void Go(Action<Action<StepNode, EnumHook, object>> work)
         {
             stopRequested = false;
-            var window = SynchronizationContext.Current as WindowsFormsSynchronizationContext;
+            SynchronizationContext window = ConnectionPoints.WindowThread;
             Action<StepNode, EnumHook, object> report = (step, op, param) =>
-            {
-                if (window != null)
-                    window.Post(_ => step.DoHook((int)op, param), null);
-                else
-                    step.DoHook((int)op, param);
-            };
+                ConnectionPoints.Raise(window, () => step.DoHook((int)op, param));
             new Thread(() => work(report)) { IsBackground = true }.Start();
         }
 

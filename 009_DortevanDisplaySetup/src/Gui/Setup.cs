@@ -64,12 +64,12 @@ namespace Dortevan.Gui
 
 		public Step NextStep
 		{
-			get { return (SelectedItem == null) ? null : SelectedItem.StepNext; }
+			get { SetupItem item = SelectedItem; return (item == null) ? null : item.StepNext; }
 		}
 
 		public Step PreviousStep
 		{
-			get { return (SelectedItem == null) ? null : SelectedItem.StepPrev; }
+			get { SetupItem item = SelectedItem; return (item == null) ? null : item.StepPrev; }
 		}
 
 		public bool AtListStart
@@ -111,12 +111,12 @@ namespace Dortevan.Gui
 
 		public BufferDm ActiveBuffer
 		{
-			get { return (SelectedSnap == null) ? null : SelectedSnap.BufferOutput; }
+			get { SnapshotStep snap = SelectedSnap; return (snap == null) ? null : snap.BufferOutput; }
 		}
 
 		public BufferDm FirstBuffer
 		{
-			get { return (First<SnapshotStep>() == null) ? null : First<SnapshotStep>().BufferOutput; }
+			get { SnapshotStep snap = First<SnapshotStep>(); return (snap == null) ? null : snap.BufferOutput; }
 		}
 
 		/// <summary>
