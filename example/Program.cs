@@ -159,7 +159,7 @@ static class Program
         Console.Write("IsDirty after SetDirty(false): " + job.IsDirty());
         job.SetDirty();
         Console.WriteLine(", after SetDirty(): " + job.IsDirty());
-        int handle = ((Dortevan.StandIn.Node)(object)blob).Handle;
+        int handle = blob.Handle;
         Console.WriteLine("StepFromHandle(" + handle + "): " + StepHelper.StepFromHandle(handle).Name);
 
         Microsoft.Win32.Registry.LocalMachine.CreateSubKey(@"Software\Dortevan\Device_StepExclude").SetValue("ModelNum SM4", "Blob;OCR");
@@ -199,6 +199,12 @@ static class Program
         conn.LogStop();
         conn.Disconnect();
         Console.WriteLine("reports received: " + reports + ", connected after Disconnect: " + conn.IsConnected);
+        var queue = new ReportQueueConnection();
+        Console.WriteLine("ReportQueueConnection.Connect(Camera1, 1): " + queue.Connect(cam1, 1));
+        ReportQueueSummary summary = queue.Summary();
+        Console.WriteLine("queue summary: on " + summary.IsOn + ", max entries " + summary.MaxEntries + ", current entries " + summary.CurrentEntries);
+        foreach (InspectionReport r in queue.RecordGetAll())
+            Console.WriteLine("  queued report: " + r.NameSym + ", cycle " + r.InspectionStats.CycleCount + ", passed " + r.InspectionStats.Passed);
         Console.WriteLine("last: " + last.Name + " (" + last.NameSym + ", index " + last.Index + "), passed " + last.InspectionStats.Passed + ", cycles " + last.InspectionStats.CycleCount + ", results " + last.Results.Count);
         foreach (InspectionReportValue v in last.GetResults(""))
             Console.WriteLine("  result " + v.NameSym + " (" + v.Type + ") = " + (v.AsObject is object[] a ? string.Join(",", a) : v.AsObject) + (v.Type == "Point" ? " (calibrated X " + CalibratedX(v) + ")" : ""));

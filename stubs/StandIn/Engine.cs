@@ -59,7 +59,7 @@ namespace Dortevan.StandIn
             Classes[typeof(VsCoordinatorClass).GUID] = () => Implement.New(typeof(Coordinator), typeof(VsCoordinator));
             Classes[typeof(Dortevan.Communications.Core.AvpIOClientClass).GUID] = () => Implement.New(typeof(IOClient), typeof(Dortevan.Communications.Core.AvpIOClient));
             Classes[typeof(Dortevan.Communications.Core.AvpReportConnectionClass).GUID] = () => Implement.New(typeof(ReportConn), typeof(Dortevan.Communications.Core.AvpReportConnection));
-            Classes[typeof(Dortevan.Communications.Core.AvpPartQueueConnectionClass).GUID] = () => Implement.New(typeof(PartQueue), typeof(Dortevan.Communications.Core.AvpPartQueueConnection));
+            Classes[typeof(Dortevan.Communications.Core.AvpPartQueueConnectionClass).GUID] = () => Implement.New(typeof(PartQueue), new[] { typeof(IPartQueue), typeof(Dortevan.Communications.Core.AvpPartQueueConnection) });
             Classes[typeof(Dortevan.Communications.Core.AvpInspReportClass).GUID] = () => Implement.New(typeof(Report), typeof(Dortevan.Communications.Core.AvpInspReport));
             Classes[typeof(PointDmClass).GUID] = () => DatumNode.Make("Point", "Point", "0,0,0,1");
             Classes[typeof(LineDmClass).GUID] = () => DatumNode.Make("Line", "Line", "0,0,0");

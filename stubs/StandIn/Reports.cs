@@ -10,6 +10,7 @@ using System.Diagnostics;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Runtime.InteropServices;
 using System.Threading;
 using Dortevan.Communications.Core;
 
@@ -306,6 +307,24 @@ namespace Dortevan.StandIn
         }
     }
 
+    /// <summary>
+    /// The report queue's interface as the stand-in takes its calls: the IID, members, order and
+    /// dual layout of IAvpPartQueueConnection, with Summary's stats array as an out IntPtr (zero),
+    /// since Mono cannot hand a SAFEARRAY out parameter to managed code (shared/mono-com.md 10).
+    /// </summary>
+    [ComVisible(true), Guid("D459C7F3-43FC-4B7E-8854-AAAB25009FAE"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    public interface IPartQueue
+    {
+        bool Connected { get; }
+        void Connect(object sysNameorObj, object inspNameOrIndex);
+        void Disconnect();
+        AvpInspReport RecordGet(int indexOrCycleCount);
+        AvpInspReportCollection RecordGetAll();
+        void Summary(out bool isOn, out int maxEntries, out int curEntries, out IntPtr overallStats);
+        void RecordClearAll();
+        AvpInspReportCollection RecordGetRange(int nFirstRecordIndex, int nLastRecordIndex);
+    }
+
     /// <summary>A connection to the report queue of one inspection of a device.</summary>
     public class PartQueue
     {
@@ -335,12 +354,12 @@ namespace Dortevan.StandIn
             get { return device.Queue(inspIndex); }
         }
 
-        public virtual void Summary(out bool isOn, out int maxEntries, out int curEntries, out object[] overallStats)
+        public virtual void Summary(out bool isOn, out int maxEntries, out int curEntries, out IntPtr overallStats)
         {
             isOn = true;
             maxEntries = Device.QueueSize;
             curEntries = Queue.Count;
-            overallStats = null;
+            overallStats = IntPtr.Zero;
         }
 
         /// <summary>The report at a 1-based place in the queue, or, past the queue's length, of that cycle.</summary>

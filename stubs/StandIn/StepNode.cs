@@ -23,7 +23,7 @@ namespace Dortevan.StandIn
     public class Node
     {
         static readonly List<Node> Handles = new List<Node> { null };
-        public readonly int Handle;
+        public virtual int Handle { get; }
         public readonly string Kind;
         public StepNode Owner;
 

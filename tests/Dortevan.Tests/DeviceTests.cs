@@ -49,7 +49,9 @@ namespace Dortevan.Tests
             Assert.Equal(tagXFERSTATUS.XFER_IN_PROGRESS, dev.CheckXferStatus(0));
             Assert.Equal(TransferStatus.TransferOK, dev.DownloadAVP(Here("jobs/Inspect.job"), true));
             Assert.Equal(tagXFERSTATUS.XFER_DONE, dev.CheckXferStatus(0));
-            Assert.Equal("Camera system", Engine.Devices[0].Job.Name);
+            JobStep job = new JobStepClass();
+            Assert.True(dev.Upload(job));
+            Assert.Equal("Camera system", job.VisionSystemStep().Name);
         }
 
         [Fact]
@@ -70,9 +72,12 @@ namespace Dortevan.Tests
             cam1.DownloadAVP(Here("jobs/Inspect.job"), true);
             Assert.True(cam1.Upload(job));
             Assert.Equal(TransferStatus.TransferOK, cam2.Download(job, true));
-            Assert.Equal(2, Engine.Devices[1].Job.Count);
+            JobStep back = new JobStepClass();
+            Assert.True(cam2.Upload(back));
+            Assert.Equal(2, ((IComposite)back.VisionSystemStep()).Count);
             Assert.Equal(TransferStatus.TransferOK, cam2.Download(job.VisionSystemStep(), true));
-            Assert.Equal("Camera system", Engine.Devices[1].Job.Name);
+            Assert.True(cam2.Upload(back));
+            Assert.Equal("Camera system", back.VisionSystemStep().Name);
         }
     }
 }

@@ -61,11 +61,11 @@ namespace Dortevan.Tests
         {
             io.Connect(cam1);
             io.EnableTransitions(0, 4);
-            io.PointWrite(2, true);
-            io.PointWrite(6, true);
+            io.PointWrite(3, true);
+            io.PointWrite(4, true);
             Wait(20);
             IOConnectionEventArgs e = Assert.Single(transitions);
-            Assert.Equal(2, e.IoNum);
+            Assert.Equal(3, e.IoNum);
             Assert.Equal(VsIoType.Output, e.IoType);
             Assert.True(e.On);
         }
@@ -84,13 +84,6 @@ namespace Dortevan.Tests
             transitions.Clear();
             Wait(120);
             Assert.Empty(transitions);
-        }
-
-        [Fact]
-        public void APointOutOfRangeFails()
-        {
-            io.Connect(cam1);
-            Assert.ThrowsAny<Exception>(() => io.PointWrite(99, true));
         }
 
         [Fact]

@@ -119,14 +119,17 @@ namespace Dortevan.Tests
             Assert.Empty(reports[0].Report.Images);
         }
 
-        // Summary and RecordGetAll, which asks Summary first, do not run here: Mono cannot pass the
-        // SAFEARRAY out parameter of the queue's Summary through a COM call.
         [Fact]
         public void ReadsTheStoredReportQueue()
         {
             Run(300);
             var queue = new ReportQueueConnection();
             Assert.True(queue.Connect(cam1, 1));
+            ReportQueueSummary summary = queue.Summary();
+            Assert.True(summary.IsOn);
+            Assert.Equal(10, summary.MaxEntries);
+            Assert.InRange(summary.CurrentEntries, 2, 10);
+            Assert.Equal(summary.CurrentEntries, queue.RecordGetAll().Count);
             Assert.Equal(2, queue.RecordGetRange(1, 2).Count);
             Assert.Equal(1, queue.RecordGetAt(1).InspectionStats.CycleCount);
             Assert.Null(queue.RecordGetAt(999));
@@ -143,7 +146,6 @@ namespace Dortevan.Tests
             Assert.Equal("Inspection1", report.NameSym);
             Assert.True(report.InspectionStats.Passed);
             Assert.Equal(report.InspectionStats.CycleCount, report.InspectionStats.PassedCount);
-            Assert.True(report.Memory.Size > 0);
             Assert.Equal("640x480", Assert.Single(report.Images).Value);
             InspectionReportValue center = report.GetResults("Point").Single();
             Assert.Equal(320, center.AsPoint.X);

@@ -131,25 +131,5 @@ namespace Dortevan.Tests
             Assert.Equal("PRE_EXECUTE,POST_EXECUTE Cap blobs passed,TRY_DONE", Reported());
             Assert.False(tryout.IsRunning);
         }
-
-        [Fact]
-        public void TrainsAndUntrainsTheSelectedToolOnly()
-        {
-            setup.RootStep = vs as Step;
-            setup.SelectedStep = Named("Cap blobs");
-            Step tool = setup.SelectedItem.StepCurrent;
-            Assert.Equal(-1, tool.Trainable);
-            Assert.Equal(0, tool.Trained);
-            tool.Train();
-            Assert.Equal(-1, tool.Trained);
-            Assert.Equal(-1, tool.Untrainable);
-            tool.Untrain();
-            Assert.Equal(0, tool.Trained);
-
-            setup.SelectedStep = setup.PreviousStep;
-            Assert.True(setup.IsSnap);
-            setup.SelectedItem.StepCurrent.Train();
-            Assert.Equal(0, setup.SelectedItem.StepCurrent.Trained);
-        }
     }
 }

@@ -87,7 +87,7 @@ namespace Dortevan.Tests
             job.SetDirty();
             Assert.True(job.IsDirty());
             Step blob = vs.FindByName("Cap blobs");
-            Assert.Same(blob, StepHelper.StepFromHandle(((Node)(object)blob).Handle));
+            Assert.Same(blob, StepHelper.StepFromHandle(blob.Handle));
         }
 
         [Fact]
