@@ -8,6 +8,5 @@ namespace Dortevan.Devices
     [ComVisible(false)]
     public interface _IVsFunctionEvents_Event
     {
-        event _IVsFunctionEvents_OnFunctionEventEventHandler OnFunctionEvent;
     }
 }

@@ -278,31 +278,6 @@ namespace Dortevan.Devices {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(33)]
         public virtual extern void CleanupDownloadedAVP();
-
-        public virtual extern event _IVsDeviceEvents_OnFlashCompleteEventHandler OnFlashComplete;
-        public virtual extern event _IVsDeviceEvents_OnFlashStageChangeEventHandler OnFlashStageChange;
-        public virtual extern event _IVsDeviceEvents_OnFlashWriteProgressEventHandler OnFlashWriteProgress;
-        public virtual extern event _IVsDeviceEvents_OnFlashErrorEventHandler OnFlashError;
-        public virtual extern event _IVsDeviceEvents_OnInspectionFocusEventHandler OnInspectionFocus;
-        public virtual extern event _IVsDeviceEvents_OnDeviceStateChangingEventHandler OnDeviceStateChanging;
-        public virtual extern event _IVsDeviceEvents_OnDeviceStateChangedEventHandler OnDeviceStateChanged;
-        public virtual extern event _IVsDeviceEvents_OnProgramControlChangedEventHandler OnProgramControlChanged;
-        public virtual extern event _IVsDeviceEvents_OnAllowEditEventHandler OnAllowEdit;
-        public virtual extern event _IVsDeviceEvents_OnEnterTryoutEventHandler OnEnterTryout;
-        public virtual extern event _IVsDeviceEvents_OnExitTryoutEventHandler OnExitTryout;
-        public virtual extern event _IVsDeviceEvents_OnControlStatusChangedEventHandler OnControlStatusChanged;
-        public virtual extern event _IVsDeviceEvents_OnUDPInfoChangedEventHandler OnUDPInfoChanged;
-        public virtual extern event _IVsDeviceEvents_OnXferProgressEventHandler OnXferProgress;
-        public virtual extern event _IVsDeviceEvents_OnDownloadCompleteEventHandler OnDownloadComplete;
-        public virtual extern event _IVsDeviceEvents_OnUploadCompleteEventHandler OnUploadComplete;
-        public virtual extern event _IVsDeviceEvents_OnControlStatusChangingEventHandler OnControlStatusChanging;
-        public virtual extern event _IVsDeviceEvents_OnDevOpBeginEventHandler OnDevOpBegin;
-        public virtual extern event _IVsDeviceEvents_OnDevOpEndEventHandler OnDevOpEnd;
-        public virtual extern event _IVsDeviceEvents_OnProtectedModeSetEventHandler OnProtectedModeSet;
-        public virtual extern event _IVsDeviceEvents_OnProtectedModeUnsetEventHandler OnProtectedModeUnset;
-        public virtual extern event _IVsDeviceEvents_OnNeedSaveChangedEventHandler OnNeedSaveChanged;
-        public virtual extern event _IVsDeviceEvents_OnConnectionDroppedEventHandler OnConnectionDropped;
-        public virtual extern event _IVsDeviceEvents_OnReconnectEventHandler OnReconnect;
     }
 
     [ComImport]

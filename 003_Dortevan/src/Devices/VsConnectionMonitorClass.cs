@@ -17,6 +17,5 @@ namespace Dortevan.Devices
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(5)]
         public virtual extern void LogClear();
-
     }
 }

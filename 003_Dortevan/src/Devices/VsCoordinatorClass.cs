@@ -178,18 +178,5 @@ namespace Dortevan.Devices
         [MethodImpl(MethodImplOptions.InternalCall)]
         [return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string DoGDSCommand([In] [MarshalAs(UnmanagedType.BStr)] string command);
-
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceDiscoveredEventHandler OnDeviceDiscovered;
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceFocusEventHandler OnDeviceFocus;
-        public virtual extern event _IVsCoordinatorEvents_OnUpdateUIEventHandler OnUpdateUI;
-        public virtual extern event _IVsCoordinatorEvents_OnBroadcastMessageEventHandler OnBroadcastMessage;
-        public virtual extern event _IVsCoordinatorEvents_OnBroadcastObjEventHandler OnBroadcastObj;
-        public virtual extern event _IVsCoordinatorEvents_OnFunctionEventEventHandler OnFunctionEvent;
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceFocusExEventHandler OnDeviceFocusEx;
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceLostEventHandler OnDeviceLost;
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceFocusChangingEventHandler OnDeviceFocusChanging;
-        public virtual extern event _IVsCoordinatorEvents_OnNICChangeEventHandler OnNICChange;
-        public virtual extern event _IVsCoordinatorEvents_OnDeviceRediscoveredEventHandler OnDeviceRediscovered;
-        public virtual extern event _IVsCoordinatorEvents_OnCPUMonitorEventEventHandler OnCPUMonitorEvent;
     }
 }

@@ -35,7 +35,6 @@ namespace Dortevan.Devices {
         [DispId(4), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void LogEvent([In, Optional, MarshalAs(UnmanagedType.BStr), DefaultParameterValue("event")] string Tag, [In, Optional, DefaultParameterValue(0)] int Severity, [In, Optional, DefaultParameterValue(0)] int StartOfGroup, [In, Optional, DefaultParameterValue(0)] int InstId);
 
-
     }
 
 }

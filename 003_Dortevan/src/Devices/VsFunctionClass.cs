@@ -14,8 +14,6 @@ namespace Dortevan.Devices {
         [DispId(11), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Remove();
 
-
-        public virtual extern event _IVsFunctionEvents_OnFunctionEventEventHandler OnFunctionEvent;
     }
 
 }

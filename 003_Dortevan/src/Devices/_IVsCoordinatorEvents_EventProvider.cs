@@ -959,17 +959,5 @@ namespace Dortevan.Devices
         {
             GC.SuppressFinalize(this);
         }
-        event _IVsCoordinatorEvents_OnDeviceFocusEventHandler _IVsCoordinatorEvents_Event.OnDeviceFocus { add { add_OnDeviceFocus(value); } remove { remove_OnDeviceFocus(value); } }
-        event _IVsCoordinatorEvents_OnUpdateUIEventHandler _IVsCoordinatorEvents_Event.OnUpdateUI { add { add_OnUpdateUI(value); } remove { remove_OnUpdateUI(value); } }
-        event _IVsCoordinatorEvents_OnBroadcastMessageEventHandler _IVsCoordinatorEvents_Event.OnBroadcastMessage { add { add_OnBroadcastMessage(value); } remove { remove_OnBroadcastMessage(value); } }
-        event _IVsCoordinatorEvents_OnBroadcastObjEventHandler _IVsCoordinatorEvents_Event.OnBroadcastObj { add { add_OnBroadcastObj(value); } remove { remove_OnBroadcastObj(value); } }
-        event _IVsCoordinatorEvents_OnFunctionEventEventHandler _IVsCoordinatorEvents_Event.OnFunctionEvent { add { add_OnFunctionEvent(value); } remove { remove_OnFunctionEvent(value); } }
-        event _IVsCoordinatorEvents_OnDeviceFocusExEventHandler _IVsCoordinatorEvents_Event.OnDeviceFocusEx { add { add_OnDeviceFocusEx(value); } remove { remove_OnDeviceFocusEx(value); } }
-        event _IVsCoordinatorEvents_OnDeviceLostEventHandler _IVsCoordinatorEvents_Event.OnDeviceLost { add { add_OnDeviceLost(value); } remove { remove_OnDeviceLost(value); } }
-        event _IVsCoordinatorEvents_OnDeviceFocusChangingEventHandler _IVsCoordinatorEvents_Event.OnDeviceFocusChanging { add { add_OnDeviceFocusChanging(value); } remove { remove_OnDeviceFocusChanging(value); } }
-        event _IVsCoordinatorEvents_OnDeviceDiscoveredEventHandler _IVsCoordinatorEvents_Event.OnDeviceDiscovered { add { add_OnDeviceDiscovered(value); } remove { remove_OnDeviceDiscovered(value); } }
-        event _IVsCoordinatorEvents_OnNICChangeEventHandler _IVsCoordinatorEvents_Event.OnNICChange { add { add_OnNICChange(value); } remove { remove_OnNICChange(value); } }
-        event _IVsCoordinatorEvents_OnDeviceRediscoveredEventHandler _IVsCoordinatorEvents_Event.OnDeviceRediscovered { add { add_OnDeviceRediscovered(value); } remove { remove_OnDeviceRediscovered(value); } }
-        event _IVsCoordinatorEvents_OnCPUMonitorEventEventHandler _IVsCoordinatorEvents_Event.OnCPUMonitorEvent { add { add_OnCPUMonitorEvent(value); } remove { remove_OnCPUMonitorEvent(value); } }
     }
 }

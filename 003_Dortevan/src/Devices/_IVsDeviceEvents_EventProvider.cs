@@ -1612,29 +1612,5 @@ namespace Dortevan.Devices {
             // has already done the work.
             System.GC.SuppressFinalize(this);
         }
-        event _IVsDeviceEvents_OnDownloadCompleteEventHandler _IVsDeviceEvents_Event.OnDownloadComplete { add { add_OnDownloadComplete(value); } remove { remove_OnDownloadComplete(value); } }
-        event _IVsDeviceEvents_OnUploadCompleteEventHandler _IVsDeviceEvents_Event.OnUploadComplete { add { add_OnUploadComplete(value); } remove { remove_OnUploadComplete(value); } }
-        event _IVsDeviceEvents_OnControlStatusChangingEventHandler _IVsDeviceEvents_Event.OnControlStatusChanging { add { add_OnControlStatusChanging(value); } remove { remove_OnControlStatusChanging(value); } }
-        event _IVsDeviceEvents_OnDevOpBeginEventHandler _IVsDeviceEvents_Event.OnDevOpBegin { add { add_OnDevOpBegin(value); } remove { remove_OnDevOpBegin(value); } }
-        event _IVsDeviceEvents_OnDevOpEndEventHandler _IVsDeviceEvents_Event.OnDevOpEnd { add { add_OnDevOpEnd(value); } remove { remove_OnDevOpEnd(value); } }
-        event _IVsDeviceEvents_OnProtectedModeSetEventHandler _IVsDeviceEvents_Event.OnProtectedModeSet { add { add_OnProtectedModeSet(value); } remove { remove_OnProtectedModeSet(value); } }
-        event _IVsDeviceEvents_OnProtectedModeUnsetEventHandler _IVsDeviceEvents_Event.OnProtectedModeUnset { add { add_OnProtectedModeUnset(value); } remove { remove_OnProtectedModeUnset(value); } }
-        event _IVsDeviceEvents_OnNeedSaveChangedEventHandler _IVsDeviceEvents_Event.OnNeedSaveChanged { add { add_OnNeedSaveChanged(value); } remove { remove_OnNeedSaveChanged(value); } }
-        event _IVsDeviceEvents_OnConnectionDroppedEventHandler _IVsDeviceEvents_Event.OnConnectionDropped { add { add_OnConnectionDropped(value); } remove { remove_OnConnectionDropped(value); } }
-        event _IVsDeviceEvents_OnReconnectEventHandler _IVsDeviceEvents_Event.OnReconnect { add { add_OnReconnect(value); } remove { remove_OnReconnect(value); } }
-        event _IVsDeviceEvents_OnFlashStageChangeEventHandler _IVsDeviceEvents_Event.OnFlashStageChange { add { add_OnFlashStageChange(value); } remove { remove_OnFlashStageChange(value); } }
-        event _IVsDeviceEvents_OnFlashWriteProgressEventHandler _IVsDeviceEvents_Event.OnFlashWriteProgress { add { add_OnFlashWriteProgress(value); } remove { remove_OnFlashWriteProgress(value); } }
-        event _IVsDeviceEvents_OnFlashErrorEventHandler _IVsDeviceEvents_Event.OnFlashError { add { add_OnFlashError(value); } remove { remove_OnFlashError(value); } }
-        event _IVsDeviceEvents_OnInspectionFocusEventHandler _IVsDeviceEvents_Event.OnInspectionFocus { add { add_OnInspectionFocus(value); } remove { remove_OnInspectionFocus(value); } }
-        event _IVsDeviceEvents_OnDeviceStateChangingEventHandler _IVsDeviceEvents_Event.OnDeviceStateChanging { add { add_OnDeviceStateChanging(value); } remove { remove_OnDeviceStateChanging(value); } }
-        event _IVsDeviceEvents_OnDeviceStateChangedEventHandler _IVsDeviceEvents_Event.OnDeviceStateChanged { add { add_OnDeviceStateChanged(value); } remove { remove_OnDeviceStateChanged(value); } }
-        event _IVsDeviceEvents_OnProgramControlChangedEventHandler _IVsDeviceEvents_Event.OnProgramControlChanged { add { add_OnProgramControlChanged(value); } remove { remove_OnProgramControlChanged(value); } }
-        event _IVsDeviceEvents_OnAllowEditEventHandler _IVsDeviceEvents_Event.OnAllowEdit { add { add_OnAllowEdit(value); } remove { remove_OnAllowEdit(value); } }
-        event _IVsDeviceEvents_OnFlashCompleteEventHandler _IVsDeviceEvents_Event.OnFlashComplete { add { add_OnFlashComplete(value); } remove { remove_OnFlashComplete(value); } }
-        event _IVsDeviceEvents_OnEnterTryoutEventHandler _IVsDeviceEvents_Event.OnEnterTryout { add { add_OnEnterTryout(value); } remove { remove_OnEnterTryout(value); } }
-        event _IVsDeviceEvents_OnExitTryoutEventHandler _IVsDeviceEvents_Event.OnExitTryout { add { add_OnExitTryout(value); } remove { remove_OnExitTryout(value); } }
-        event _IVsDeviceEvents_OnControlStatusChangedEventHandler _IVsDeviceEvents_Event.OnControlStatusChanged { add { add_OnControlStatusChanged(value); } remove { remove_OnControlStatusChanged(value); } }
-        event _IVsDeviceEvents_OnUDPInfoChangedEventHandler _IVsDeviceEvents_Event.OnUDPInfoChanged { add { add_OnUDPInfoChanged(value); } remove { remove_OnUDPInfoChanged(value); } }
-        event _IVsDeviceEvents_OnXferProgressEventHandler _IVsDeviceEvents_Event.OnXferProgress { add { add_OnXferProgress(value); } remove { remove_OnXferProgress(value); } }
     }
 }

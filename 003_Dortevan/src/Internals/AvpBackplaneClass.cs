@@ -47,6 +47,4 @@ public class AvpBackplaneClass : IAvpBackplane, AvpBackplane, _IAvpBackplaneEven
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1610743822)]
 	public virtual extern void CleanUpResources();
-
-        public virtual extern event _IAvpBackplaneEvents_OnBackplaneChangeEventHandler OnBackplaneChange;
 }

@@ -18,6 +18,4 @@ public class AvpBoardClass : IAvpBoard, AvpBoard, _IAvpBoardEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(3)]
 	public virtual extern void CreateBoardEx([In][MarshalAs(UnmanagedType.Interface)] AvpBoardInfo boardInfoObj);
-
-        public virtual extern event _IAvpBoardEvents_OnAvpBoardChangeEventHandler OnAvpBoardChange;
 }

@@ -53,9 +53,4 @@ public class AvpCollectionClass : IAvpCollection, AvpCollection, _IAvpComponentE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(509)]
 	public virtual extern void FireEvent_ObjectNotify([In] int notifyCode, [In][MarshalAs(UnmanagedType.Struct)] ref object param);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }

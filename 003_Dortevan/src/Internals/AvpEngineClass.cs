@@ -78,8 +78,4 @@ public class AvpEngineClass : IAvpEngine, AvpEngine, _IAvpEngineEvents_Event
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(29)]
 	public virtual extern void SetCounters([In] int Total, [In] int Pass);
-
-        public virtual extern event _IAvpEngineEvents_OnCycleEventHandler OnCycle;
-        public virtual extern event _IAvpEngineEvents_OnStateChangingEventHandler OnStateChanging;
-        public virtual extern event _IAvpEngineEvents_OnStateChangedEventHandler OnStateChanged;
 }

@@ -32,8 +32,4 @@ public class AvpEngineCollectionClass : IAvpEngineCollection, AvpEngineCollectio
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(1006)]
 	public virtual extern void Insert([In][MarshalAs(UnmanagedType.IDispatch)] object pDisp, [In] int insertAt = -1);
-
-        public virtual extern event _IAvpEngineEvents_OnCycleEventHandler OnCycle;
-        public virtual extern event _IAvpEngineEvents_OnStateChangingEventHandler OnStateChanging;
-        public virtual extern event _IAvpEngineEvents_OnStateChangedEventHandler OnStateChanged;
 }

@@ -254,20 +254,5 @@ namespace Dortevan.Internals {
         [System.Runtime.InteropServices.PreserveSig()]
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void AboutBox();
-        public virtual extern event _DBufMgrEvents_ToolTrainedEventHandler ToolTrained;
-        public virtual extern event _DBufMgrEvents_ToolSelectedEventHandler ToolSelected;
-        public virtual extern event _DBufMgrEvents_LiveModeChangedEventHandler LiveModeChanged;
-        public virtual extern event _DBufMgrEvents_ToolMovedEventHandler ToolMoved;
-        public virtual extern event _DBufMgrEvents_AcquireDoneEventHandler AcquireDone;
-        public virtual extern event _DBufMgrEvents_KeyDownEventHandler KeyDown;
-        public virtual extern event _DBufMgrEvents_KeyPressEventHandler KeyPress;
-        public virtual extern event _DBufMgrEvents_KeyUpEventHandler KeyUp;
-        public virtual extern event _DBufMgrEvents_ToolToBeDeletedEventHandler ToolToBeDeleted;
-        public virtual extern event _DBufMgrEvents_MouseDownEventHandler MouseDown;
-        public virtual extern event _DBufMgrEvents_MouseUpEventHandler MouseUp;
-        public virtual extern event _DBufMgrEvents_MouseMoveEventHandler MouseMove;
-        public virtual extern event _DBufMgrEvents_ToolInsertedEventHandler ToolInserted;
-        public virtual extern event _DBufMgrEvents_ToolRegeneratedEventHandler ToolRegenerated;
-        public virtual extern event _DBufMgrEvents_ZoomChangedEventHandler ZoomChanged;
     }
 }

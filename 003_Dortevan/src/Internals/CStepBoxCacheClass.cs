@@ -14,7 +14,5 @@ namespace Dortevan.Internals
         public virtual extern bool get_SendProgressEvents();
         [DispId(0x60030013), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void CacheStepsIfNecessary();
-
-        public virtual extern event __CStepBoxCache_ProgressEventHandler Progress;
     }
 }

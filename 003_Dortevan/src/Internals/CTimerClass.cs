@@ -21,7 +21,5 @@ namespace Dortevan.Internals
         public virtual extern void set_Interval([In, Out] ref int p0);
         [DispId(0x60030003), TypeLibFunc(TypeLibFuncFlags.FHidden), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void PulseTimer();
-
-        public virtual extern event __CTimer_ThatTimeEventHandler ThatTime;
     }
 }

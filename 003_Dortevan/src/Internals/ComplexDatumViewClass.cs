@@ -41,6 +41,5 @@ namespace Dortevan.Internals
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809369)]
         public virtual extern void SetMaxWidth([In, Out] ref int lngWidth);
-
     }
 }

@@ -219,8 +219,6 @@ namespace Dortevan.Internals {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(22)]
         public virtual extern void RefreshDataAll();
-
-        public virtual extern event _IMiViewportEvents_RefreshNeededEventHandler RefreshNeeded;
     }
     
     [ComImportAttribute()]
@@ -322,7 +320,6 @@ namespace Dortevan.Internals {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispIdAttribute(30)]
         public virtual extern int get_VisionSystemStep(int index);
-
     }
     
     [ComImportAttribute()]

@@ -147,9 +147,5 @@ namespace Dortevan.Internals
     	public virtual extern bool Attached([In, Out, MarshalAs(UnmanagedType.Interface)] ref Dortevan.Devices.VsDevice dev);
     	[DispId(0x6003018f), MethodImpl(MethodImplOptions.InternalCall)]
     	public virtual extern void ResultWorldPrecisionSet([In, Out] ref short nNumDecimalPlaces);
-
-        public virtual extern event __VsRunView_OnFilterDeviceButtonEventHandler OnFilterDeviceButton;
-        public virtual extern event __VsRunView_OnNewReportEventHandler OnNewReport;
-        public virtual extern event __VsRunView_OnShowProgressEventHandler OnShowProgress;
     }
 }

@@ -263,8 +263,6 @@ namespace Dortevan.Internals
         {
             GC.SuppressFinalize(this);
         }
-        event __VsStepBox_DblClickEventHandler __VsStepBox_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
-        event __VsStepBox_ClickEventHandler __VsStepBox_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
     }
     #endregion
     #endregion
@@ -410,7 +408,6 @@ namespace Dortevan.Internals
         {
             GC.SuppressFinalize(this);
         }
-        event __CStepBoxCache_ProgressEventHandler __CStepBoxCache_Event.Progress { add { add_Progress(value); } remove { remove_Progress(value); } }
     }
     #endregion
     #endregion
@@ -813,11 +810,6 @@ namespace Dortevan.Internals
         {
             GC.SuppressFinalize(this);
         }
-        event _IMiGraphicStateEvents_OnMoveHandleRelativeEventHandler _IMiGraphicStateEvents_Event.OnMoveHandleRelative { add { add_OnMoveHandleRelative(value); } remove { remove_OnMoveHandleRelative(value); } }
-        event _IMiGraphicStateEvents_OnDrawHandleEventHandler _IMiGraphicStateEvents_Event.OnDrawHandle { add { add_OnDrawHandle(value); } remove { remove_OnDrawHandle(value); } }
-        event _IMiGraphicStateEvents_OnApplyChangesEventHandler _IMiGraphicStateEvents_Event.OnApplyChanges { add { add_OnApplyChanges(value); } remove { remove_OnApplyChanges(value); } }
-        event _IMiGraphicStateEvents_OnRefreshDataEventHandler _IMiGraphicStateEvents_Event.OnRefreshData { add { add_OnRefreshData(value); } remove { remove_OnRefreshData(value); } }
-        event _IMiGraphicStateEvents_OnMoveEventHandler _IMiGraphicStateEvents_Event.OnMove { add { add_OnMove(value); } remove { remove_OnMove(value); } }
     }
     #endregion
     #endregion
@@ -955,7 +947,6 @@ namespace Dortevan.Internals
         {
             GC.SuppressFinalize(this);
         }
-        event _IMiViewportEvents_RefreshNeededEventHandler _IMiViewportEvents_Event.RefreshNeeded { add { add_RefreshNeeded(value); } remove { remove_RefreshNeeded(value); } }
     }
     #endregion
     #endregion

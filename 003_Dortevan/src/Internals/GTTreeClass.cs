@@ -31,31 +31,5 @@ namespace Dortevan.Internals
         public virtual extern short HitTestNode(float X, float Y, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object Node, [In, Out, MarshalAs(UnmanagedType.IDispatch)] ref object SubItem);
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall), DispId(-552)]
         public virtual extern void AboutBox();
-
-        public virtual extern event _DGTTreeEvents_ClickEventHandler Click;
-        public virtual extern event _DGTTreeEvents_ExtendTipBeginEventHandler ExtendTipBegin;
-        public virtual extern event _DGTTreeEvents_ExtendTipEndEventHandler ExtendTipEnd;
-        public virtual extern event _DGTTreeEvents_DblClickEventHandler DblClick;
-        public virtual extern event _DGTTreeEvents_KeyDownEventHandler KeyDown;
-        public virtual extern event _DGTTreeEvents_KeyPressEventHandler KeyPress;
-        public virtual extern event _DGTTreeEvents_KeyUpEventHandler KeyUp;
-        public virtual extern event _DGTTreeEvents_MouseDownEventHandler MouseDown;
-        public virtual extern event _DGTTreeEvents_MouseMoveEventHandler MouseMove;
-        public virtual extern event _DGTTreeEvents_MouseUpEventHandler MouseUp;
-        public virtual extern event _DGTTreeEvents_NodeDragBeginEventHandler NodeDragBegin;
-        public virtual extern event _DGTTreeEvents_ClickColumnEventHandler ClickColumn;
-        public virtual extern event _DGTTreeEvents_ClickNodeEventHandler ClickNode;
-        public virtual extern event _DGTTreeEvents_ColumnAfterMoveEventHandler ColumnAfterMove;
-        public virtual extern event _DGTTreeEvents_ColumnBeforeMoveEventHandler ColumnBeforeMove;
-        public virtual extern event _DGTTreeEvents_HorzScrollEventHandler HorzScroll;
-        public virtual extern event _DGTTreeEvents_NodeDataRequestEventHandler NodeDataRequest;
-        public virtual extern event _DGTTreeEvents_ScrollTipBeginEventHandler ScrollTipBegin;
-        public virtual extern event _DGTTreeEvents_ScrollTipEndEventHandler ScrollTipEnd;
-        public virtual extern event _DGTTreeEvents_VertScrollEventHandler VertScroll;
-        public virtual extern event _DGTTreeEvents_ColumnResizeEventHandler ColumnResize;
-        public virtual extern event _DGTTreeEvents_NodeDragDropEventHandler NodeDragDrop;
-        public virtual extern event _DGTTreeEvents_NodeDragOverEventHandler NodeDragOver;
-        public virtual extern event _DGTTreeEvents_ExpandEventHandler Expand;
-        public virtual extern event _DGTTreeEvents_CollapseEventHandler Collapse;
     }
 }

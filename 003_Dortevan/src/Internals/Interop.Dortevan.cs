@@ -81,8 +81,6 @@ namespace Dortevan.Internals {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(0x60030000)]
         public virtual extern void Connect([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bszNameOrIP, [System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object vInspNameOrIndex, [System.Runtime.InteropServices.In()] tagRPT_CATEGORY catFlags);
-
-        public virtual extern event _IVSReportTransportEvents_OnNewReportEventHandler OnNewReport;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -134,8 +132,6 @@ namespace Dortevan.Internals {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(6)]
         public virtual extern void SetCallbackCookie([System.Runtime.InteropServices.In()] int cookie);
-
-        public virtual extern event _IVSReportTransportEvents_OnNewReportEventHandler OnNewReport;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -211,10 +207,6 @@ namespace Dortevan.Internals {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(11)]
         public virtual extern void SetThreadComment([System.Runtime.InteropServices.In()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string bstrComment);
-
-        public virtual extern event _IVsDirectoryMonitorEvents_OnDeviceEventEventHandler OnDeviceEvent;
-        public virtual extern event _IVsDirectoryMonitorEvents_OnProcessEventEventHandler OnProcessEvent;
-        public virtual extern event _IVsDirectoryMonitorEvents_OnEventWindowEventEventHandler OnEventWindowEvent;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]

@@ -208,8 +208,6 @@ namespace Dortevan.Internals
             [DispIdAttribute(1610809370)]
             [return: MarshalAsAttribute(UnmanagedType.Interface)]
             public virtual extern VsDataStrip AddText([In()] [MarshalAsAttribute(UnmanagedType.BStr)] string inName);
-
-        public virtual extern event __VsDataCanvas_RenderOverlayEventHandler RenderOverlay;
         }
         
         [ComImportAttribute()]

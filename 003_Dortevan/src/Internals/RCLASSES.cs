@@ -121,9 +121,6 @@ namespace Dortevan.Internals
         [DispId(205)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object getProperty([In, MarshalAs(UnmanagedType.BStr)] string name);
-
-        public virtual extern event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
-        public virtual extern event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]
@@ -153,9 +150,6 @@ namespace Dortevan.Internals
         
         [DispId(1610809358)]
         public virtual extern void StoreDatum([In, Out, Optional, DefaultParameterValue(true)] ref bool bStore, [In, Out, Optional, DefaultParameterValue(true)] ref bool bHideEditor);
-
-        public virtual extern event __EdDatum_ApplyEditEventHandler ApplyEdit;
-        public virtual extern event __EdDatum_CancelEditEventHandler CancelEdit;
     }
     [ClassInterface(ClassInterfaceType.None)]
     [ComImport]

@@ -568,36 +568,6 @@ namespace Dortevan.Internals
 		[MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
 
-		public virtual extern event _DRuntimemgrEvents_ImageUploadDoneEventHandler ImageUploadDone;
-		public virtual extern event _DRuntimemgrEvents_ResultsUploadDoneEventHandler ResultsUploadDone;
-		public virtual extern event _DRuntimemgrEvents_IOTransitionEventHandler IOTransition;
-		public virtual extern event _DRuntimemgrEvents_SystemConnectedEventHandler SystemConnected;
-		public virtual extern event _DRuntimemgrEvents_SystemDisconnectedEventHandler SystemDisconnected;
-		public virtual extern event _DRuntimemgrEvents_JobStartedEventHandler JobStarted;
-		public virtual extern event _DRuntimemgrEvents_JobStoppedEventHandler JobStopped;
-		public virtual extern event _DRuntimemgrEvents_JobDownloadedEventHandler JobDownloaded;
-		public virtual extern event _DRuntimemgrEvents_SnapshotSelectedEventHandler SnapshotSelected;
-		public virtual extern event _DRuntimemgrEvents_InspSelectedEventHandler InspSelected;
-		public virtual extern event _DRuntimemgrEvents_TargFreezeFailChangeEventHandler TargFreezeFailChange;
-		public virtual extern event _DRuntimemgrEvents_HostFreezeFailChangeEventHandler HostFreezeFailChange;
-		public virtual extern event _DRuntimemgrEvents_TargetGraphicsEventEventHandler TargetGraphicsEvent;
-		public virtual extern event _DRuntimemgrEvents_HostGraphicsEventEventHandler HostGraphicsEvent;
-		public virtual extern event _DRuntimemgrEvents_StatusBarActiveEventHandler StatusBarActive;
-		public virtual extern event _DRuntimemgrEvents_ToolbarActiveEventHandler ToolbarActive;
-		public virtual extern event _DRuntimemgrEvents_HostDisplayActiveEventHandler HostDisplayActive;
-		public virtual extern event _DRuntimemgrEvents_TargetDisplayActiveEventHandler TargetDisplayActive;
-		public virtual extern event _DRuntimemgrEvents_ResultsDisplayUpEventHandler ResultsDisplayUp;
-		public virtual extern event _DRuntimemgrEvents_KeyDownEventHandler KeyDown;
-		public virtual extern event _DRuntimemgrEvents_KeyPressEventHandler KeyPress;
-		public virtual extern event _DRuntimemgrEvents_KeyUpEventHandler KeyUp;
-		public virtual extern event _DRuntimemgrEvents_MouseDownEventHandler MouseDown;
-		public virtual extern event _DRuntimemgrEvents_MouseMoveEventHandler MouseMove;
-		public virtual extern event _DRuntimemgrEvents_MouseUpEventHandler MouseUp;
-		public virtual extern event _DRuntimemgrEvents_JobPreDownloadEventHandler JobPreDownload;
-		public virtual extern event _DRuntimemgrEvents_JobGoingToStartEventHandler JobGoingToStart;
-		public virtual extern event _DRuntimemgrEvents_StringResultsUploadDoneEventHandler StringResultsUploadDone;
-		public virtual extern event _DRuntimemgrEvents_ResultsUploadDoneExEventHandler ResultsUploadDoneEx;
-		public virtual extern event _DRuntimemgrEvents_ImageUploadDoneExEventHandler ImageUploadDoneEx;
 		public extern virtual event DRuntimemgrEvents_OnUploadSnapshotEventHandler OnUploadSnapshot;
 		public extern virtual event DRuntimemgrEvents_OnUploadSnapshotNarrowEventHandler OnUploadSnapshotNarrow;
 		public extern virtual event DRuntimemgrEvents_OnEndDownloadImageNarrowEventHandler OnEndDownloadImageNarrow;

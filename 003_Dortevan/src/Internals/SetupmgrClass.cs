@@ -258,32 +258,5 @@ namespace Dortevan.Internals {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
-
-        public virtual extern event _DSetupmgrEvents_TryoutStartEventEventHandler TryoutStartEvent;
-        public virtual extern event _DSetupmgrEvents_TryoutPauseEventEventHandler TryoutPauseEvent;
-        public virtual extern event _DSetupmgrEvents_TryoutStopEventEventHandler TryoutStopEvent;
-        public virtual extern event _DSetupmgrEvents_ItemSelectedEventEventHandler ItemSelectedEvent;
-        public virtual extern event _DSetupmgrEvents_UpdateItemEventEventHandler UpdateItemEvent;
-        public virtual extern event _DSetupmgrEvents_WizardDoneEventEventHandler WizardDoneEvent;
-        public virtual extern event _DSetupmgrEvents_ToolTrainedEventHandler ToolTrained;
-        public virtual extern event _DSetupmgrEvents_ToolMovedEventHandler ToolMoved;
-        public virtual extern event _DSetupmgrEvents_MouseDownEventHandler MouseDown;
-        public virtual extern event _DSetupmgrEvents_MouseMoveEventHandler MouseMove;
-        public virtual extern event _DSetupmgrEvents_MouseUpEventHandler MouseUp;
-        public virtual extern event _DSetupmgrEvents_KeyDownEventHandler KeyDown;
-        public virtual extern event _DSetupmgrEvents_KeyPressEventHandler KeyPress;
-        public virtual extern event _DSetupmgrEvents_KeyUpEventHandler KeyUp;
-        public virtual extern event _DSetupmgrEvents_ShapeSelectedEventEventHandler ShapeSelectedEvent;
-        public virtual extern event _DSetupmgrEvents_ToolToBeDeletedEventHandler ToolToBeDeleted;
-        public virtual extern event _DSetupmgrEvents_DatumsChangedEventHandler DatumsChanged;
-        public virtual extern event _DSetupmgrEvents_TryoutFlagsChangedEventHandler TryoutFlagsChanged;
-        public virtual extern event _DSetupmgrEvents_LiveModeChangedEventHandler LiveModeChanged;
-        public virtual extern event _DSetupmgrEvents_AcquireDoneEventHandler AcquireDone;
-        public virtual extern event _DSetupmgrEvents_AcquireStartedEventHandler AcquireStarted;
-        public virtual extern event _DSetupmgrEvents_ItemOrShapeSelectedEventHandler ItemOrShapeSelected;
-        public virtual extern event _DSetupmgrEvents_TryoutIterationDoneEventHandler TryoutIterationDone;
-        public virtual extern event _DSetupmgrEvents_ToolInsertedEventHandler ToolInserted;
-        public virtual extern event _DSetupmgrEvents_ToolRegeneratedEventHandler ToolRegenerated;
-        public virtual extern event _DSetupmgrEvents_DatumGotFocusEventHandler DatumGotFocus;
     }
 }

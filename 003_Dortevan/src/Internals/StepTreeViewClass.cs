@@ -378,19 +378,5 @@ namespace Dortevan.Internals
 			set;
 		} // AutoUpdateEnable
 
-        public virtual extern event __StepTreeView_CompositeNameChangedEventHandler CompositeNameChanged;
-        public virtual extern event __StepTreeView_ClickEventHandler Click;
-        public virtual extern event __StepTreeView_DblClickEventHandler DblClick;
-        public virtual extern event __StepTreeView_KeyDownEventHandler KeyDown;
-        public virtual extern event __StepTreeView_KeyPressEventHandler KeyPress;
-        public virtual extern event __StepTreeView_KeyUpEventHandler KeyUp;
-        public virtual extern event __StepTreeView_MouseDownEventHandler MouseDown;
-        public virtual extern event __StepTreeView_MouseMoveEventHandler MouseMove;
-        public virtual extern event __StepTreeView_MouseUpEventHandler MouseUp;
-        public virtual extern event __StepTreeView_NodeOpenedEventHandler NodeOpened;
-        public virtual extern event __StepTreeView_NodeClosedEventHandler NodeClosed;
-        public virtual extern event __StepTreeView_NodeSelectedEventHandler NodeSelected;
-        public virtual extern event __StepTreeView_NameChangeBeginEventHandler NameChangeBegin;
-        public virtual extern event __StepTreeView_NameChangeEndEventHandler NameChangeEnd;
 	} // StepTreeViewClass
 }

@@ -366,13 +366,5 @@ namespace Dortevan.Internals {
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(-552)]
         public virtual extern void AboutBox();
-
-        public virtual extern event _DTargetmgrEvents_IOTransitionEventHandler IOTransition;
-        public virtual extern event _DTargetmgrEvents_ResultsUploadDoneEventHandler ResultsUploadDone;
-        public virtual extern event _DTargetmgrEvents_JobPreDownloadEventHandler JobPreDownload;
-        public virtual extern event _DTargetmgrEvents_JobPostDownloadEventHandler JobPostDownload;
-        public virtual extern event _DTargetmgrEvents_SystemDisconnectedEventHandler SystemDisconnected;
-        public virtual extern event _DTargetmgrEvents_StringResultsUploadDoneEventHandler StringResultsUploadDone;
-        public virtual extern event _DTargetmgrEvents_ResultsUploadDoneExEventHandler ResultsUploadDoneEx;
     }
 }

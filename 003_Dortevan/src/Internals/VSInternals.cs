@@ -109,12 +109,6 @@ namespace Dortevan.Internals
         [DispId(15)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern double CalcAngle([In] double dy, [In] double dx);
-
-        public virtual extern event _IMiGraphicStateEvents_OnMoveHandleRelativeEventHandler OnMoveHandleRelative;
-        public virtual extern event _IMiGraphicStateEvents_OnDrawHandleEventHandler OnDrawHandle;
-        public virtual extern event _IMiGraphicStateEvents_OnApplyChangesEventHandler OnApplyChanges;
-        public virtual extern event _IMiGraphicStateEvents_OnRefreshDataEventHandler OnRefreshData;
-        public virtual extern event _IMiGraphicStateEvents_OnMoveEventHandler OnMove;
     }
 
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]

@@ -23,9 +23,6 @@ namespace Dortevan.Internals
         [DispId(1610809365)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ShowMiscTab([In()] [Out()] ref bool bShow);
-
-        public virtual extern event __VsStepBox_DblClickEventHandler DblClick;
-        public virtual extern event __VsStepBox_ClickEventHandler Click;
     }
     
     [ComImport()]

@@ -10,7 +10,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface XMLDOMDocumentEvents_Event
     {
-        event XMLDOMDocumentEvents_ondataavailableEventHandler ondataavailable;
-        event XMLDOMDocumentEvents_onreadystatechangeEventHandler onreadystatechange;
     }
 }

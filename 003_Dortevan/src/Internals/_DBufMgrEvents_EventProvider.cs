@@ -1334,20 +1334,5 @@ namespace Dortevan.Internals
 		/// helper is removed.
 		/// </summary>
 		private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
-        event _DBufMgrEvents_ToolInsertedEventHandler _DBufMgrEvents_Event.ToolInserted { add { add_ToolInserted(value); } remove { remove_ToolInserted(value); } }
-        event _DBufMgrEvents_ToolRegeneratedEventHandler _DBufMgrEvents_Event.ToolRegenerated { add { add_ToolRegenerated(value); } remove { remove_ToolRegenerated(value); } }
-        event _DBufMgrEvents_ZoomChangedEventHandler _DBufMgrEvents_Event.ZoomChanged { add { add_ZoomChanged(value); } remove { remove_ZoomChanged(value); } }
-        event _DBufMgrEvents_ToolSelectedEventHandler _DBufMgrEvents_Event.ToolSelected { add { add_ToolSelected(value); } remove { remove_ToolSelected(value); } }
-        event _DBufMgrEvents_LiveModeChangedEventHandler _DBufMgrEvents_Event.LiveModeChanged { add { add_LiveModeChanged(value); } remove { remove_LiveModeChanged(value); } }
-        event _DBufMgrEvents_ToolMovedEventHandler _DBufMgrEvents_Event.ToolMoved { add { add_ToolMoved(value); } remove { remove_ToolMoved(value); } }
-        event _DBufMgrEvents_AcquireDoneEventHandler _DBufMgrEvents_Event.AcquireDone { add { add_AcquireDone(value); } remove { remove_AcquireDone(value); } }
-        event _DBufMgrEvents_KeyDownEventHandler _DBufMgrEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
-        event _DBufMgrEvents_ToolTrainedEventHandler _DBufMgrEvents_Event.ToolTrained { add { add_ToolTrained(value); } remove { remove_ToolTrained(value); } }
-        event _DBufMgrEvents_KeyPressEventHandler _DBufMgrEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
-        event _DBufMgrEvents_KeyUpEventHandler _DBufMgrEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
-        event _DBufMgrEvents_ToolToBeDeletedEventHandler _DBufMgrEvents_Event.ToolToBeDeleted { add { add_ToolToBeDeleted(value); } remove { remove_ToolToBeDeleted(value); } }
-        event _DBufMgrEvents_MouseDownEventHandler _DBufMgrEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
-        event _DBufMgrEvents_MouseUpEventHandler _DBufMgrEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
-        event _DBufMgrEvents_MouseMoveEventHandler _DBufMgrEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
 	}
 }

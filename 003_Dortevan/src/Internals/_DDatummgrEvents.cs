@@ -217,7 +217,5 @@ namespace Dortevan.Internals
             // are until their remove_ calls.
             System.GC.SuppressFinalize(this);
         }
-        event _DDatummgrEvents_OnApplyEventHandler _DDatummgrEvents_Event.OnApply { add { add_OnApply(value); } remove { remove_OnApply(value); } }
-        event _DDatummgrEvents_DatumGotFocusEventHandler _DDatummgrEvents_Event.DatumGotFocus { add { add_DatumGotFocus(value); } remove { remove_DatumGotFocus(value); } }
     }
 }

@@ -8,7 +8,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _DDatummgrEvents_Event
     {
-        event _DDatummgrEvents_OnApplyEventHandler OnApply;
-        event _DDatummgrEvents_DatumGotFocusEventHandler DatumGotFocus;
     }
 }

@@ -1372,30 +1372,5 @@ public void Dispose()
 {
 GC.SuppressFinalize(this);
 }
-        event _DGTTreeEvents_ScrollTipEndEventHandler _DGTTreeEvents_Event.ScrollTipEnd { add { add_ScrollTipEnd(value); } remove { remove_ScrollTipEnd(value); } }
-        event _DGTTreeEvents_VertScrollEventHandler _DGTTreeEvents_Event.VertScroll { add { add_VertScroll(value); } remove { remove_VertScroll(value); } }
-        event _DGTTreeEvents_ColumnResizeEventHandler _DGTTreeEvents_Event.ColumnResize { add { add_ColumnResize(value); } remove { remove_ColumnResize(value); } }
-        event _DGTTreeEvents_NodeDragDropEventHandler _DGTTreeEvents_Event.NodeDragDrop { add { add_NodeDragDrop(value); } remove { remove_NodeDragDrop(value); } }
-        event _DGTTreeEvents_NodeDragOverEventHandler _DGTTreeEvents_Event.NodeDragOver { add { add_NodeDragOver(value); } remove { remove_NodeDragOver(value); } }
-        event _DGTTreeEvents_ExpandEventHandler _DGTTreeEvents_Event.Expand { add { add_Expand(value); } remove { remove_Expand(value); } }
-        event _DGTTreeEvents_ExtendTipBeginEventHandler _DGTTreeEvents_Event.ExtendTipBegin { add { add_ExtendTipBegin(value); } remove { remove_ExtendTipBegin(value); } }
-        event _DGTTreeEvents_CollapseEventHandler _DGTTreeEvents_Event.Collapse { add { add_Collapse(value); } remove { remove_Collapse(value); } }
-        event _DGTTreeEvents_ExtendTipEndEventHandler _DGTTreeEvents_Event.ExtendTipEnd { add { add_ExtendTipEnd(value); } remove { remove_ExtendTipEnd(value); } }
-        event _DGTTreeEvents_DblClickEventHandler _DGTTreeEvents_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
-        event _DGTTreeEvents_KeyDownEventHandler _DGTTreeEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
-        event _DGTTreeEvents_KeyPressEventHandler _DGTTreeEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
-        event _DGTTreeEvents_KeyUpEventHandler _DGTTreeEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
-        event _DGTTreeEvents_MouseDownEventHandler _DGTTreeEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
-        event _DGTTreeEvents_MouseMoveEventHandler _DGTTreeEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
-        event _DGTTreeEvents_MouseUpEventHandler _DGTTreeEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
-        event _DGTTreeEvents_NodeDragBeginEventHandler _DGTTreeEvents_Event.NodeDragBegin { add { add_NodeDragBegin(value); } remove { remove_NodeDragBegin(value); } }
-        event _DGTTreeEvents_ClickEventHandler _DGTTreeEvents_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
-        event _DGTTreeEvents_ClickColumnEventHandler _DGTTreeEvents_Event.ClickColumn { add { add_ClickColumn(value); } remove { remove_ClickColumn(value); } }
-        event _DGTTreeEvents_ClickNodeEventHandler _DGTTreeEvents_Event.ClickNode { add { add_ClickNode(value); } remove { remove_ClickNode(value); } }
-        event _DGTTreeEvents_ColumnAfterMoveEventHandler _DGTTreeEvents_Event.ColumnAfterMove { add { add_ColumnAfterMove(value); } remove { remove_ColumnAfterMove(value); } }
-        event _DGTTreeEvents_ColumnBeforeMoveEventHandler _DGTTreeEvents_Event.ColumnBeforeMove { add { add_ColumnBeforeMove(value); } remove { remove_ColumnBeforeMove(value); } }
-        event _DGTTreeEvents_HorzScrollEventHandler _DGTTreeEvents_Event.HorzScroll { add { add_HorzScroll(value); } remove { remove_HorzScroll(value); } }
-        event _DGTTreeEvents_NodeDataRequestEventHandler _DGTTreeEvents_Event.NodeDataRequest { add { add_NodeDataRequest(value); } remove { remove_NodeDataRequest(value); } }
-        event _DGTTreeEvents_ScrollTipBeginEventHandler _DGTTreeEvents_Event.ScrollTipBegin { add { add_ScrollTipBegin(value); } remove { remove_ScrollTipBegin(value); } }
 }
 }

@@ -1929,36 +1929,6 @@ namespace Dortevan.Internals
 		{
 			GC.SuppressFinalize(this);
 		}
-        event _DRuntimemgrEvents_ToolbarActiveEventHandler _DRuntimemgrEvents_Event.ToolbarActive { add { add_ToolbarActive(value); } remove { remove_ToolbarActive(value); } }
-        event _DRuntimemgrEvents_HostDisplayActiveEventHandler _DRuntimemgrEvents_Event.HostDisplayActive { add { add_HostDisplayActive(value); } remove { remove_HostDisplayActive(value); } }
-        event _DRuntimemgrEvents_TargetDisplayActiveEventHandler _DRuntimemgrEvents_Event.TargetDisplayActive { add { add_TargetDisplayActive(value); } remove { remove_TargetDisplayActive(value); } }
-        event _DRuntimemgrEvents_ResultsDisplayUpEventHandler _DRuntimemgrEvents_Event.ResultsDisplayUp { add { add_ResultsDisplayUp(value); } remove { remove_ResultsDisplayUp(value); } }
-        event _DRuntimemgrEvents_KeyDownEventHandler _DRuntimemgrEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
-        event _DRuntimemgrEvents_KeyPressEventHandler _DRuntimemgrEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
-        event _DRuntimemgrEvents_KeyUpEventHandler _DRuntimemgrEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
-        event _DRuntimemgrEvents_MouseDownEventHandler _DRuntimemgrEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
-        event _DRuntimemgrEvents_MouseMoveEventHandler _DRuntimemgrEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
-        event _DRuntimemgrEvents_ResultsUploadDoneEventHandler _DRuntimemgrEvents_Event.ResultsUploadDone { add { add_ResultsUploadDone(value); } remove { remove_ResultsUploadDone(value); } }
-        event _DRuntimemgrEvents_MouseUpEventHandler _DRuntimemgrEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
-        event _DRuntimemgrEvents_JobPreDownloadEventHandler _DRuntimemgrEvents_Event.JobPreDownload { add { add_JobPreDownload(value); } remove { remove_JobPreDownload(value); } }
-        event _DRuntimemgrEvents_JobGoingToStartEventHandler _DRuntimemgrEvents_Event.JobGoingToStart { add { add_JobGoingToStart(value); } remove { remove_JobGoingToStart(value); } }
-        event _DRuntimemgrEvents_StringResultsUploadDoneEventHandler _DRuntimemgrEvents_Event.StringResultsUploadDone { add { add_StringResultsUploadDone(value); } remove { remove_StringResultsUploadDone(value); } }
-        event _DRuntimemgrEvents_ResultsUploadDoneExEventHandler _DRuntimemgrEvents_Event.ResultsUploadDoneEx { add { add_ResultsUploadDoneEx(value); } remove { remove_ResultsUploadDoneEx(value); } }
-        event _DRuntimemgrEvents_ImageUploadDoneExEventHandler _DRuntimemgrEvents_Event.ImageUploadDoneEx { add { add_ImageUploadDoneEx(value); } remove { remove_ImageUploadDoneEx(value); } }
-        event _DRuntimemgrEvents_IOTransitionEventHandler _DRuntimemgrEvents_Event.IOTransition { add { add_IOTransition(value); } remove { remove_IOTransition(value); } }
-        event _DRuntimemgrEvents_SystemConnectedEventHandler _DRuntimemgrEvents_Event.SystemConnected { add { add_SystemConnected(value); } remove { remove_SystemConnected(value); } }
-        event _DRuntimemgrEvents_SystemDisconnectedEventHandler _DRuntimemgrEvents_Event.SystemDisconnected { add { add_SystemDisconnected(value); } remove { remove_SystemDisconnected(value); } }
-        event _DRuntimemgrEvents_JobStartedEventHandler _DRuntimemgrEvents_Event.JobStarted { add { add_JobStarted(value); } remove { remove_JobStarted(value); } }
-        event _DRuntimemgrEvents_JobStoppedEventHandler _DRuntimemgrEvents_Event.JobStopped { add { add_JobStopped(value); } remove { remove_JobStopped(value); } }
-        event _DRuntimemgrEvents_JobDownloadedEventHandler _DRuntimemgrEvents_Event.JobDownloaded { add { add_JobDownloaded(value); } remove { remove_JobDownloaded(value); } }
-        event _DRuntimemgrEvents_SnapshotSelectedEventHandler _DRuntimemgrEvents_Event.SnapshotSelected { add { add_SnapshotSelected(value); } remove { remove_SnapshotSelected(value); } }
-        event _DRuntimemgrEvents_InspSelectedEventHandler _DRuntimemgrEvents_Event.InspSelected { add { add_InspSelected(value); } remove { remove_InspSelected(value); } }
-        event _DRuntimemgrEvents_ImageUploadDoneEventHandler _DRuntimemgrEvents_Event.ImageUploadDone { add { add_ImageUploadDone(value); } remove { remove_ImageUploadDone(value); } }
-        event _DRuntimemgrEvents_TargFreezeFailChangeEventHandler _DRuntimemgrEvents_Event.TargFreezeFailChange { add { add_TargFreezeFailChange(value); } remove { remove_TargFreezeFailChange(value); } }
-        event _DRuntimemgrEvents_HostFreezeFailChangeEventHandler _DRuntimemgrEvents_Event.HostFreezeFailChange { add { add_HostFreezeFailChange(value); } remove { remove_HostFreezeFailChange(value); } }
-        event _DRuntimemgrEvents_TargetGraphicsEventEventHandler _DRuntimemgrEvents_Event.TargetGraphicsEvent { add { add_TargetGraphicsEvent(value); } remove { remove_TargetGraphicsEvent(value); } }
-        event _DRuntimemgrEvents_HostGraphicsEventEventHandler _DRuntimemgrEvents_Event.HostGraphicsEvent { add { add_HostGraphicsEvent(value); } remove { remove_HostGraphicsEvent(value); } }
-        event _DRuntimemgrEvents_StatusBarActiveEventHandler _DRuntimemgrEvents_Event.StatusBarActive { add { add_StatusBarActive(value); } remove { remove_StatusBarActive(value); } }
 	}
 
 }

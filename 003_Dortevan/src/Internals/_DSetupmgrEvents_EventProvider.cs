@@ -1661,31 +1661,5 @@ namespace Dortevan.Internals {
             // repeated by the finalizer thread.
             System.GC.SuppressFinalize(this);
         }
-        event _DSetupmgrEvents_MouseMoveEventHandler _DSetupmgrEvents_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
-        event _DSetupmgrEvents_DatumsChangedEventHandler _DSetupmgrEvents_Event.DatumsChanged { add { add_DatumsChanged(value); } remove { remove_DatumsChanged(value); } }
-        event _DSetupmgrEvents_TryoutFlagsChangedEventHandler _DSetupmgrEvents_Event.TryoutFlagsChanged { add { add_TryoutFlagsChanged(value); } remove { remove_TryoutFlagsChanged(value); } }
-        event _DSetupmgrEvents_LiveModeChangedEventHandler _DSetupmgrEvents_Event.LiveModeChanged { add { add_LiveModeChanged(value); } remove { remove_LiveModeChanged(value); } }
-        event _DSetupmgrEvents_AcquireDoneEventHandler _DSetupmgrEvents_Event.AcquireDone { add { add_AcquireDone(value); } remove { remove_AcquireDone(value); } }
-        event _DSetupmgrEvents_AcquireStartedEventHandler _DSetupmgrEvents_Event.AcquireStarted { add { add_AcquireStarted(value); } remove { remove_AcquireStarted(value); } }
-        event _DSetupmgrEvents_ItemOrShapeSelectedEventHandler _DSetupmgrEvents_Event.ItemOrShapeSelected { add { add_ItemOrShapeSelected(value); } remove { remove_ItemOrShapeSelected(value); } }
-        event _DSetupmgrEvents_TryoutIterationDoneEventHandler _DSetupmgrEvents_Event.TryoutIterationDone { add { add_TryoutIterationDone(value); } remove { remove_TryoutIterationDone(value); } }
-        event _DSetupmgrEvents_ToolInsertedEventHandler _DSetupmgrEvents_Event.ToolInserted { add { add_ToolInserted(value); } remove { remove_ToolInserted(value); } }
-        event _DSetupmgrEvents_ToolRegeneratedEventHandler _DSetupmgrEvents_Event.ToolRegenerated { add { add_ToolRegenerated(value); } remove { remove_ToolRegenerated(value); } }
-        event _DSetupmgrEvents_DatumGotFocusEventHandler _DSetupmgrEvents_Event.DatumGotFocus { add { add_DatumGotFocus(value); } remove { remove_DatumGotFocus(value); } }
-        event _DSetupmgrEvents_TryoutPauseEventEventHandler _DSetupmgrEvents_Event.TryoutPauseEvent { add { add_TryoutPauseEvent(value); } remove { remove_TryoutPauseEvent(value); } }
-        event _DSetupmgrEvents_TryoutStopEventEventHandler _DSetupmgrEvents_Event.TryoutStopEvent { add { add_TryoutStopEvent(value); } remove { remove_TryoutStopEvent(value); } }
-        event _DSetupmgrEvents_ItemSelectedEventEventHandler _DSetupmgrEvents_Event.ItemSelectedEvent { add { add_ItemSelectedEvent(value); } remove { remove_ItemSelectedEvent(value); } }
-        event _DSetupmgrEvents_UpdateItemEventEventHandler _DSetupmgrEvents_Event.UpdateItemEvent { add { add_UpdateItemEvent(value); } remove { remove_UpdateItemEvent(value); } }
-        event _DSetupmgrEvents_WizardDoneEventEventHandler _DSetupmgrEvents_Event.WizardDoneEvent { add { add_WizardDoneEvent(value); } remove { remove_WizardDoneEvent(value); } }
-        event _DSetupmgrEvents_ToolTrainedEventHandler _DSetupmgrEvents_Event.ToolTrained { add { add_ToolTrained(value); } remove { remove_ToolTrained(value); } }
-        event _DSetupmgrEvents_ToolMovedEventHandler _DSetupmgrEvents_Event.ToolMoved { add { add_ToolMoved(value); } remove { remove_ToolMoved(value); } }
-        event _DSetupmgrEvents_KeyDownEventHandler _DSetupmgrEvents_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
-        event _DSetupmgrEvents_KeyPressEventHandler _DSetupmgrEvents_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
-        event _DSetupmgrEvents_KeyUpEventHandler _DSetupmgrEvents_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
-        event _DSetupmgrEvents_TryoutStartEventEventHandler _DSetupmgrEvents_Event.TryoutStartEvent { add { add_TryoutStartEvent(value); } remove { remove_TryoutStartEvent(value); } }
-        event _DSetupmgrEvents_ShapeSelectedEventEventHandler _DSetupmgrEvents_Event.ShapeSelectedEvent { add { add_ShapeSelectedEvent(value); } remove { remove_ShapeSelectedEvent(value); } }
-        event _DSetupmgrEvents_ToolToBeDeletedEventHandler _DSetupmgrEvents_Event.ToolToBeDeleted { add { add_ToolToBeDeleted(value); } remove { remove_ToolToBeDeleted(value); } }
-        event _DSetupmgrEvents_MouseDownEventHandler _DSetupmgrEvents_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
-        event _DSetupmgrEvents_MouseUpEventHandler _DSetupmgrEvents_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
     }
 }

@@ -515,12 +515,5 @@ namespace Dortevan.Internals
             // their remove_ calls.
             System.GC.SuppressFinalize(this);
         }
-        event _DTargetmgrEvents_IOTransitionEventHandler _DTargetmgrEvents_Event.IOTransition { add { add_IOTransition(value); } remove { remove_IOTransition(value); } }
-        event _DTargetmgrEvents_ResultsUploadDoneEventHandler _DTargetmgrEvents_Event.ResultsUploadDone { add { add_ResultsUploadDone(value); } remove { remove_ResultsUploadDone(value); } }
-        event _DTargetmgrEvents_JobPreDownloadEventHandler _DTargetmgrEvents_Event.JobPreDownload { add { add_JobPreDownload(value); } remove { remove_JobPreDownload(value); } }
-        event _DTargetmgrEvents_JobPostDownloadEventHandler _DTargetmgrEvents_Event.JobPostDownload { add { add_JobPostDownload(value); } remove { remove_JobPostDownload(value); } }
-        event _DTargetmgrEvents_SystemDisconnectedEventHandler _DTargetmgrEvents_Event.SystemDisconnected { add { add_SystemDisconnected(value); } remove { remove_SystemDisconnected(value); } }
-        event _DTargetmgrEvents_StringResultsUploadDoneEventHandler _DTargetmgrEvents_Event.StringResultsUploadDone { add { add_StringResultsUploadDone(value); } remove { remove_StringResultsUploadDone(value); } }
-        event _DTargetmgrEvents_ResultsUploadDoneExEventHandler _DTargetmgrEvents_Event.ResultsUploadDoneEx { add { add_ResultsUploadDoneEx(value); } remove { remove_ResultsUploadDoneEx(value); } }
     }
 }

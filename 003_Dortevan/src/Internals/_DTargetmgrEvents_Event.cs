@@ -11,12 +11,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _DTargetmgrEvents_Event
     {
-        event _DTargetmgrEvents_IOTransitionEventHandler IOTransition;
-        event _DTargetmgrEvents_ResultsUploadDoneEventHandler ResultsUploadDone;
-        event _DTargetmgrEvents_JobPreDownloadEventHandler JobPreDownload;
-        event _DTargetmgrEvents_JobPostDownloadEventHandler JobPostDownload;
-        event _DTargetmgrEvents_SystemDisconnectedEventHandler SystemDisconnected;
-        event _DTargetmgrEvents_StringResultsUploadDoneEventHandler StringResultsUploadDone;
-        event _DTargetmgrEvents_ResultsUploadDoneExEventHandler ResultsUploadDoneEx;
     }
 }

@@ -9,6 +9,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IAvpBackplaneEvents_Event
     {
-        event _IAvpBackplaneEvents_OnBackplaneChangeEventHandler OnBackplaneChange;
     }
 }

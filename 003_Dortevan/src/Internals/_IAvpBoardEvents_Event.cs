@@ -9,6 +9,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IAvpBoardEvents_Event
     {
-        event _IAvpBoardEvents_OnAvpBoardChangeEventHandler OnAvpBoardChange;
     }
 }

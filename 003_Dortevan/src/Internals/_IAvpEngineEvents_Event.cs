@@ -9,8 +9,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IAvpEngineEvents_Event
     {
-        event _IAvpEngineEvents_OnCycleEventHandler OnCycle;
-        event _IAvpEngineEvents_OnStateChangingEventHandler OnStateChanging;
-        event _IAvpEngineEvents_OnStateChangedEventHandler OnStateChanged;
     }
 }

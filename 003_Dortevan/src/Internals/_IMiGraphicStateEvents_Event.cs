@@ -9,10 +9,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IMiGraphicStateEvents_Event
     {
-        event _IMiGraphicStateEvents_OnMoveHandleRelativeEventHandler OnMoveHandleRelative;
-        event _IMiGraphicStateEvents_OnDrawHandleEventHandler OnDrawHandle;
-        event _IMiGraphicStateEvents_OnApplyChangesEventHandler OnApplyChanges;
-        event _IMiGraphicStateEvents_OnRefreshDataEventHandler OnRefreshData;
-        event _IMiGraphicStateEvents_OnMoveEventHandler OnMove;
     }
 }

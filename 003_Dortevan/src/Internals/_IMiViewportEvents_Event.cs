@@ -9,6 +9,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IMiViewportEvents_Event
     {
-        event _IMiViewportEvents_RefreshNeededEventHandler RefreshNeeded;
     }
 }

@@ -11,6 +11,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IVSReportTransportEvents_Event
     {
-        event _IVSReportTransportEvents_OnNewReportEventHandler OnNewReport;
     }
 }

@@ -121,6 +121,5 @@ namespace Dortevan.Internals
         {
             GC.SuppressFinalize(this);
         }
-        event _IVSReportTransportEvents_OnNewReportEventHandler _IVSReportTransportEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }
     }
 }

@@ -17,8 +17,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface _IVsDirectoryMonitorEvents_Event
     {
-        event _IVsDirectoryMonitorEvents_OnDeviceEventEventHandler OnDeviceEvent;
-        event _IVsDirectoryMonitorEvents_OnProcessEventEventHandler OnProcessEvent;
-        event _IVsDirectoryMonitorEvents_OnEventWindowEventEventHandler OnEventWindowEvent;
     }
 }

@@ -13,6 +13,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __CStepBoxCache_Event
     {
-        event __CStepBoxCache_ProgressEventHandler Progress;
     }
 }

@@ -10,6 +10,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __CTimer_Event
     {
-        event __CTimer_ThatTimeEventHandler ThatTime;
     }
 }

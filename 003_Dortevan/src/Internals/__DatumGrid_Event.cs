@@ -20,8 +20,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __DatumGrid_Event
     {
-        event __DatumGrid_DatumChangedEventHandler DatumChanged;
-        event __DatumGrid_OnDatumEditorShownEventHandler OnDatumEditorShown;
-        event __DatumGrid_OnDatumEditorClosedEventHandler OnDatumEditorClosed;
     }
 }

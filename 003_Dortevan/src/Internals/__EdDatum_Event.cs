@@ -10,7 +10,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __EdDatum_Event
     {
-        event __EdDatum_ApplyEditEventHandler ApplyEdit;
-        event __EdDatum_CancelEditEventHandler CancelEdit;
     }
 }

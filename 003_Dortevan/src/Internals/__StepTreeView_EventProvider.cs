@@ -869,19 +869,5 @@ namespace Dortevan.Internals {
         public void Dispose() {
             System.GC.SuppressFinalize(this);
         } // Dispose
-        event __StepTreeView_ClickEventHandler __StepTreeView_Event.Click { add { add_Click(value); } remove { remove_Click(value); } }
-        event __StepTreeView_DblClickEventHandler __StepTreeView_Event.DblClick { add { add_DblClick(value); } remove { remove_DblClick(value); } }
-        event __StepTreeView_KeyDownEventHandler __StepTreeView_Event.KeyDown { add { add_KeyDown(value); } remove { remove_KeyDown(value); } }
-        event __StepTreeView_KeyPressEventHandler __StepTreeView_Event.KeyPress { add { add_KeyPress(value); } remove { remove_KeyPress(value); } }
-        event __StepTreeView_KeyUpEventHandler __StepTreeView_Event.KeyUp { add { add_KeyUp(value); } remove { remove_KeyUp(value); } }
-        event __StepTreeView_MouseDownEventHandler __StepTreeView_Event.MouseDown { add { add_MouseDown(value); } remove { remove_MouseDown(value); } }
-        event __StepTreeView_MouseMoveEventHandler __StepTreeView_Event.MouseMove { add { add_MouseMove(value); } remove { remove_MouseMove(value); } }
-        event __StepTreeView_MouseUpEventHandler __StepTreeView_Event.MouseUp { add { add_MouseUp(value); } remove { remove_MouseUp(value); } }
-        event __StepTreeView_NodeOpenedEventHandler __StepTreeView_Event.NodeOpened { add { add_NodeOpened(value); } remove { remove_NodeOpened(value); } }
-        event __StepTreeView_NodeClosedEventHandler __StepTreeView_Event.NodeClosed { add { add_NodeClosed(value); } remove { remove_NodeClosed(value); } }
-        event __StepTreeView_CompositeNameChangedEventHandler __StepTreeView_Event.CompositeNameChanged { add { add_CompositeNameChanged(value); } remove { remove_CompositeNameChanged(value); } }
-        event __StepTreeView_NodeSelectedEventHandler __StepTreeView_Event.NodeSelected { add { add_NodeSelected(value); } remove { remove_NodeSelected(value); } }
-        event __StepTreeView_NameChangeBeginEventHandler __StepTreeView_Event.NameChangeBegin { add { add_NameChangeBegin(value); } remove { remove_NameChangeBegin(value); } }
-        event __StepTreeView_NameChangeEndEventHandler __StepTreeView_Event.NameChangeEnd { add { add_NameChangeEnd(value); } remove { remove_NameChangeEnd(value); } }
     } // class __StepTreeView_EventProvider
 } // Dortevan.Internals

@@ -69,10 +69,6 @@ namespace Dortevan.Internals
         [DispId(1610809448)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void SetStatus([In] [MarshalAs(UnmanagedType.BStr)] string sText);
-
-        public virtual extern event __cBrowseForFolder_InitializedEventHandler Initialized;
-        public virtual extern event __cBrowseForFolder_SelectionChangedEventHandler SelectionChanged;
-        public virtual extern event __cBrowseForFolder_ValidationFailedEventHandler ValidationFailed;
     }
 
     [Guid("CE8421F1-9F66-480C-A278-9F8393306598")]

@@ -17,8 +17,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __VsRunView_Event
     {
-        event __VsRunView_OnFilterDeviceButtonEventHandler OnFilterDeviceButton;
-        event __VsRunView_OnNewReportEventHandler OnNewReport;
-        event __VsRunView_OnShowProgressEventHandler OnShowProgress;
     }
 }

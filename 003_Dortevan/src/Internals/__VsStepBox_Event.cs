@@ -14,7 +14,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __VsStepBox_Event
     {
-        event __VsStepBox_DblClickEventHandler DblClick;
-        event __VsStepBox_ClickEventHandler Click;
     }
 }

@@ -301,9 +301,6 @@ namespace Dortevan.Internals
 		}
 
 		#endregion
-        event __DatumGrid_OnDatumEditorShownEventHandler __DatumGrid_Event.OnDatumEditorShown { add { add_OnDatumEditorShown(value); } remove { remove_OnDatumEditorShown(value); } }
-        event __DatumGrid_OnDatumEditorClosedEventHandler __DatumGrid_Event.OnDatumEditorClosed { add { add_OnDatumEditorClosed(value); } remove { remove_OnDatumEditorClosed(value); } }
-        event __DatumGrid_DatumChangedEventHandler __DatumGrid_Event.DatumChanged { add { add_DatumChanged(value); } remove { remove_DatumChanged(value); } }
 	}
 	#endregion DatumGridEvents_EventProvider class
 
@@ -665,8 +662,6 @@ namespace Dortevan.Internals
 		}
 
 		#endregion
-        event __EdDatum_ApplyEditEventHandler __EdDatum_Event.ApplyEdit { add { add_ApplyEdit(value); } remove { remove_ApplyEdit(value); } }
-        event __EdDatum_CancelEditEventHandler __EdDatum_Event.CancelEdit { add { add_CancelEdit(value); } remove { remove_CancelEdit(value); } }
 	}
 	#endregion EdDatumEvents_SinkHelper class
 
@@ -1001,9 +996,6 @@ namespace Dortevan.Internals
 		}
 
 		#endregion
-        event __VsRunView_OnFilterDeviceButtonEventHandler __VsRunView_Event.OnFilterDeviceButton { add { add_OnFilterDeviceButton(value); } remove { remove_OnFilterDeviceButton(value); } }
-        event __VsRunView_OnNewReportEventHandler __VsRunView_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }
-        event __VsRunView_OnShowProgressEventHandler __VsRunView_Event.OnShowProgress { add { add_OnShowProgress(value); } remove { remove_OnShowProgress(value); } }
 	}
 	#endregion VsRunViewEvents_SinkHelper class
 

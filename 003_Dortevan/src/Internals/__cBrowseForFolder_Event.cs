@@ -16,8 +16,5 @@ namespace Dortevan.Internals
     [ComVisible(false)]
     public interface __cBrowseForFolder_Event
     {
-        event __cBrowseForFolder_InitializedEventHandler Initialized;
-        event __cBrowseForFolder_SelectionChangedEventHandler SelectionChanged;
-        event __cBrowseForFolder_ValidationFailedEventHandler ValidationFailed;
     }
 }

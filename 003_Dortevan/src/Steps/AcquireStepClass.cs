@@ -279,10 +279,5 @@ namespace Dortevan.Steps
 		[DispId(1611071492)]
 		public virtual extern bool ApplyWhiteBal([In] int rgain, [In] int bgain, [In] int ggain);
 
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

@@ -78,10 +78,5 @@ namespace Dortevan.Steps
         public virtual extern object get_ValueEx([MarshalAs(UnmanagedType.Struct), In] object param);
         [DispId(0x60060011)]
         public virtual extern int TagForUpload([In, Optional, DefaultParameterValue(1)] int bAdd);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -219,10 +219,5 @@ namespace Dortevan.Steps
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1611006006)]
 		public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

@@ -115,10 +115,5 @@ public class BinaryBlockDmClass : IBinaryBlockDm, BinaryBlockDm, global::Dorteva
     
     [global::System.Runtime.InteropServices.DispIdAttribute(1611005969)]
     public virtual extern int TagForUpload([global::System.Runtime.InteropServices.In()] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }
 }

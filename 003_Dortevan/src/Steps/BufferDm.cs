@@ -227,8 +227,6 @@ namespace Dortevan.Steps
 
         [DispId(1611071524)]
         public virtual extern void EllipseFilled([InAttribute()] double x, [InAttribute()] double y, [InAttribute()] double x2, [InAttribute()] double y2, [InAttribute()] int red, [InAttribute()] int green, [InAttribute()] int blue);
-
-        public virtual extern event _IBufferDmEvents_OnNewDataEventHandler OnNewData;
     }
 
     [ComImport]
@@ -251,8 +249,6 @@ namespace Dortevan.Steps
 
         [DispId(1004)]
         public virtual extern void Clear();
-
-        public virtual extern event _IBufferDmEvents_OnNewDataEventHandler OnNewData;
     }
 
     public enum BufferDmDrawMode

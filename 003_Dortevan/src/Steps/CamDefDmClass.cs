@@ -189,10 +189,5 @@ namespace Dortevan.Steps
 		[DispId(12)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]
 		public virtual extern tagCAMDEF_PIXEL_FORMATS PixelFormatForCamera([In,  MarshalAs(UnmanagedType.BStr)] string bszCamera);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	} 
 }

@@ -134,10 +134,5 @@ namespace Dortevan.Steps
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1611005969)]
         public virtual extern int TagForUpload([In] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

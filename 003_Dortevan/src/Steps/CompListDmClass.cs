@@ -138,10 +138,5 @@ namespace Dortevan.Steps
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1611071488)]
         public virtual extern int IsCompositeValid([In] [MarshalAs(UnmanagedType.Interface)] IComposite Composite);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -189,10 +189,5 @@ namespace Dortevan.Steps
 		[DispId(1611005969)]
 		public extern virtual int TagForUpload([In] int bAdd = 1);
 		#endregion
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

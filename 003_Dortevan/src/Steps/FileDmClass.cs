@@ -143,9 +143,4 @@ public class FileDmClass : FileDm, IFileDm, _IAvpComponentEvents_Event, IEnumera
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(unchecked(0x60060011))]
     public virtual extern int TagForUpload([In] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }

@@ -144,9 +144,4 @@ public class FileSpecDmClass : FileSpecDm, IFileSpecDm, _IAvpComponentEvents_Eve
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(unchecked(0x60060011))]
     public virtual extern int TagForUpload([In] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }

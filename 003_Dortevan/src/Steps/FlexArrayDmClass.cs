@@ -159,10 +159,5 @@ namespace Dortevan.Steps
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60070003)]
         public virtual extern void RemoveVar([In] int var);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -204,9 +204,4 @@ public class FtpOutputStepClass : IFtpOutputStep, FtpOutputStep, _IAvpComponentE
 
     [MethodImpl(MethodImplOptions.InternalCall), DispId(1611006006)]
     public extern virtual int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }

@@ -218,10 +218,5 @@ namespace Dortevan.Steps
         [DispId(0x60060036)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

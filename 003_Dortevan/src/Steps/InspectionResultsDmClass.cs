@@ -180,7 +180,5 @@ namespace Dortevan.Steps
 		[DispId(1611071495)]
 		[return: MarshalAs(UnmanagedType.Interface)]
 		public virtual extern IAvpCollection SelectedDatums();
-
-        public virtual extern event _IInspectionResultsDmEvents_OnNewDataEventHandler OnNewData;
 	}
 }

@@ -29,7 +29,5 @@ namespace Dortevan.Steps
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1004)]
 		public virtual extern void Clear();
-
-        public virtual extern event _IInspectionResultsDmEvents_OnNewDataEventHandler OnNewData;
 	}
 }

@@ -321,10 +321,5 @@ namespace Dortevan.Steps {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1611071511)]
         public virtual extern bool ApplyWhiteBal([System.Runtime.InteropServices.In()] int rgain, [System.Runtime.InteropServices.In()] int bgain, [System.Runtime.InteropServices.In()] int ggain);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

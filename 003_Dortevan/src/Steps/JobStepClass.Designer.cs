@@ -178,10 +178,5 @@ namespace Dortevan.Steps
         public virtual extern object AVPFileInfoGet([MarshalAs(UnmanagedType.BStr), In] string fileName);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611071499)] [return: MarshalAs(UnmanagedType.Interface)]
         public virtual extern VisionSystemStep UploadJobFrom([MarshalAs(UnmanagedType.BStr), In] string bszSystem);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

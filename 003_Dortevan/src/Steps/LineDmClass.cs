@@ -88,10 +88,5 @@ namespace Dortevan.Steps
         public virtual extern IDatum get_Reference([In, Optional] int followRefLinks);
         [MethodImpl(MethodImplOptions.InternalCall), SpecialName, DispId(0x60060005)]
         public virtual extern void set_Reference([In, Optional] int followRefLinks, [In, MarshalAs(UnmanagedType.Interface)] IDatum ppVal);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -177,10 +177,5 @@ namespace Dortevan.Steps
 		[DispId(1611071498)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		public extern virtual void PasteMask();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

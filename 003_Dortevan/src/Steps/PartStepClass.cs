@@ -273,10 +273,5 @@ namespace Dortevan.Steps
         [DispId(1611006006)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

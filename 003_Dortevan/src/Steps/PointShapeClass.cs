@@ -112,10 +112,5 @@ namespace Dortevan.Steps {
         public virtual extern int PreDrag();
         [DispId(1611071497)]
         public virtual extern int PostDrag([In] int flags = 0);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

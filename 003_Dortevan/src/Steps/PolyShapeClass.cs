@@ -174,10 +174,5 @@ namespace Dortevan.Steps
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1611137026)]
         public virtual extern void GetPoint([In] int nIndex, out double px, out double py);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -179,10 +179,5 @@ namespace Dortevan.Steps
         [DispId(0x60070009)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int PostDrag([In()] int flags = 0);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

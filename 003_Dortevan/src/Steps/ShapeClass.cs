@@ -147,10 +147,5 @@ namespace Dortevan.Steps
         [DispId(0x60060011)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern int TagForUpload([In()] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

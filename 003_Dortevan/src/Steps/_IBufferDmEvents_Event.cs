@@ -9,6 +9,5 @@ namespace Dortevan.Steps
     [ComVisible(false)]
     public interface _IBufferDmEvents_Event
     {
-        event _IBufferDmEvents_OnNewDataEventHandler OnNewData;
     }
 }

@@ -101,6 +101,5 @@ namespace Dortevan.Steps
         {
         }
 
-        event _IBufferDmEvents_OnNewDataEventHandler _IBufferDmEvents_Event.OnNewData { add { add_OnNewData(value); } remove { remove_OnNewData(value); } }
     }
 }

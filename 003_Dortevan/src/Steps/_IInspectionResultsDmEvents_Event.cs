@@ -9,6 +9,5 @@ namespace Dortevan.Steps
     [ComVisible(false)]
     public interface _IInspectionResultsDmEvents_Event
     {
-        event _IInspectionResultsDmEvents_OnNewDataEventHandler OnNewData;
     }
 }

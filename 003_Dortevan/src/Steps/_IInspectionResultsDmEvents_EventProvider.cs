@@ -106,6 +106,5 @@ namespace Dortevan.Steps
         {
         }
 
-        event _IInspectionResultsDmEvents_OnNewDataEventHandler _IInspectionResultsDmEvents_Event.OnNewData { add { add_OnNewData(value); } remove { remove_OnNewData(value); } }
     }
 }

@@ -159,11 +159,6 @@ namespace Dortevan.Steps
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1611071488)]
 		public virtual extern EnumDmEditorType GetEditorType();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 	public enum EnumDmEditorType
 	{
@@ -329,10 +324,5 @@ namespace Dortevan.Steps
 		[DispId(1611071490)]
 		[return: MarshalAs(UnmanagedType.BStr)]
 		public virtual extern string Compile();
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 	}
 }

@@ -50,7 +50,5 @@ namespace Dortevan.Communications.Core
 
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime), DispId(0x11)]
         public virtual extern void LogStop();
-
-        public virtual extern event _IAvpReportConnectionEvents_OnNewReportEventHandler OnNewReport;
     }
 }

@@ -8,6 +8,5 @@ namespace Dortevan.Communications.Core
     [ComVisible(false)]
     public interface _IAvpIOClientEvents_Event
     {
-        event _IAvpIOClientEvents_OnTransitionEventHandler OnTransition;
     }
 }

@@ -8,6 +8,5 @@ namespace Dortevan.Communications.Core
     [ComVisible(false)]
     public interface _IAvpReportConnectionEvents_Event
     {
-        event _IAvpReportConnectionEvents_OnNewReportEventHandler OnNewReport;
     }
 }

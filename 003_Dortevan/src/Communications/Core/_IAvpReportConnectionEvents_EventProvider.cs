@@ -129,6 +129,5 @@ namespace Dortevan.Communications.Core
         {
             GC.SuppressFinalize(this);
         }
-        event _IAvpReportConnectionEvents_OnNewReportEventHandler _IAvpReportConnectionEvents_Event.OnNewReport { add { add_OnNewReport(value); } remove { remove_OnNewReport(value); } }
     }
 }

@@ -14,10 +14,5 @@ namespace Dortevan.Internals.Core
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         extern void IMiGraphic.Render([In, MarshalAs(UnmanagedType.Interface)] MiRenderContext context);
 
-        public virtual extern event __VsDataViewport_RenderEventHandler Render;
-        public virtual extern event __VsDataViewport_MouseDownEventHandler MouseDown;
-        public virtual extern event __VsDataViewport_MouseUpEventHandler MouseUp;
-        public virtual extern event __VsDataViewport_MouseMoveEventHandler MouseMove;
-        public virtual extern event __VsDataViewport_ClickEventHandler Click;
     }
 }

@@ -10,6 +10,5 @@ namespace Dortevan.Internals.Core
     [ComVisible(false)]
     public interface __VsDataCanvas_Event
     {
-        event __VsDataCanvas_RenderOverlayEventHandler RenderOverlay;
     }
 }

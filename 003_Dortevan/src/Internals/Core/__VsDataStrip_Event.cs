@@ -10,6 +10,5 @@ namespace Dortevan.Internals.Core
     [ComVisible(false)]
     public interface __VsDataStrip_Event
     {
-        event __VsDataStrip_GetUserStripCaptionEventHandler GetUserStripCaption;
     }
 }

@@ -10,10 +10,5 @@ namespace Dortevan.Internals.Core
     [ComVisible(false)]
     public interface __VsDataViewport_Event
     {
-        event __VsDataViewport_RenderEventHandler Render;
-        event __VsDataViewport_MouseDownEventHandler MouseDown;
-        event __VsDataViewport_MouseUpEventHandler MouseUp;
-        event __VsDataViewport_MouseMoveEventHandler MouseMove;
-        event __VsDataViewport_ClickEventHandler Click;
     }
 }

@@ -135,9 +135,4 @@ public class Gs1ResultsDmClass : IGs1ResultsDm, Gs1ResultsDm, _IAvpComponentEven
     [MethodImpl(MethodImplOptions.InternalCall)]
     [DispId(1611005969)]
     public virtual extern int TagForUpload([In] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
 }

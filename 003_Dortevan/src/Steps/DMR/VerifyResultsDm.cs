@@ -133,11 +133,6 @@ namespace Dortevan.Steps.DMR {
         [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispId(1611005969)]
         public virtual extern int TagForUpload([System.Runtime.InteropServices.InAttribute()] int bAdd=1);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
     
     [System.Runtime.InteropServices.ComVisibleAttribute(false)]

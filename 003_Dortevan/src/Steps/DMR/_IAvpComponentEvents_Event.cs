@@ -8,9 +8,5 @@ namespace Dortevan.Steps.DMR
     [ComVisible(false)]
     public interface _IAvpComponentEvents_Event
     {
-        event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -373,11 +373,6 @@ namespace Dortevan.Steps.OCR
         [DispId(1611071513)]
         [return: MarshalAs(UnmanagedType.Struct)]
         public virtual extern object GetFeatures([In] [MarshalAs(UnmanagedType.Struct)] ref object pvSamples, [In] [MarshalAs(UnmanagedType.Struct)] ref object pvFeatures);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 
 }

@@ -261,10 +261,5 @@ namespace Dortevan.Steps.OCV
         /// <summary>CopyTimeStampFrom(pVal)</summary>
         [DispId(8805)]
         extern public virtual void CopyTimeStampFrom([In][MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

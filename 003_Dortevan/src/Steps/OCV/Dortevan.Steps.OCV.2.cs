@@ -267,10 +267,5 @@ namespace Dortevan.Steps.OCV
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(1611006006)]
 		public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
 	}
 }

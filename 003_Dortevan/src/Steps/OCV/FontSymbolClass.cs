@@ -261,9 +261,4 @@ public class FontSymbolClass : Dortevan.Steps.OCV.IFontSymbol, Dortevan.Steps.OC
     [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
     [System.Runtime.InteropServices.DispId(1611006006)]
     public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
 }

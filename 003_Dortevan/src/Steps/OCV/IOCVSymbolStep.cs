@@ -206,10 +206,5 @@ namespace Dortevan.Steps.OCV {
         public virtual extern object get_ValueEx([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Struct)] object param);
         [System.Runtime.InteropServices.DispId(1611005969)]
         public virtual extern int TagForUpload([System.Runtime.InteropServices.In] int bAdd = 1);
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

@@ -297,10 +297,5 @@ namespace Dortevan.Steps.OCV {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60070006)]
         public virtual extern void SelectFontByName([In] [MarshalAs(UnmanagedType.BStr)] string fontName);
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

@@ -258,10 +258,5 @@ namespace Dortevan.Steps.OCV
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60070007)]
         public virtual extern int GetSymbolIDByIndex([In] int index);
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

@@ -382,10 +382,5 @@ namespace Dortevan.Steps.OCV {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x60070018)]
         public virtual extern int GetScaleFontHandle();
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

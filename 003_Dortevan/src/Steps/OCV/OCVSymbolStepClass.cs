@@ -175,10 +175,5 @@ namespace Dortevan.Steps.OCV
         public virtual extern int TryStop();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x60060036)]
         public virtual extern int Draw();
-
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

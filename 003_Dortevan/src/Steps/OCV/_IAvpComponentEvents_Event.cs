@@ -13,9 +13,5 @@ namespace Dortevan.Steps.OCV
     [ComVisible(false)]
     public interface _IAvpComponentEvents_Event
     {
-        event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
-        event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
     }
 }

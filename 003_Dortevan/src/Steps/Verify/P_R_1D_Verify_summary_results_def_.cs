@@ -170,11 +170,6 @@ namespace Dortevan.Steps.Verify {
         public virtual extern void FireEvent_ObjectNotify(
                     [InAttribute()] int notifyCode, 
                     [InAttribute(), MarshalAs(UnmanagedType.Struct)] ref object param);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
     
     [ComImportAttribute()]
@@ -341,10 +336,5 @@ namespace Dortevan.Steps.Verify {
         public virtual extern void FireEvent_ObjectNotify(
                     [InAttribute()] int notifyCode, 
                     [InAttribute(), MarshalAs(UnmanagedType.Struct)] ref object param);
-
-        public virtual extern event _IAvpComponentEvents_OnPreExecuteEventHandler OnPreExecute;
-        public virtual extern event _IAvpComponentEvents_OnPostExecuteEventHandler OnPostExecute;
-        public virtual extern event _IAvpComponentEvents_OnDataChangedEventHandler OnDataChanged;
-        public virtual extern event _IAvpComponentEvents_OnObjectNotifyEventHandler OnObjectNotify;
     }
 }

@@ -363,9 +363,5 @@ namespace Dortevan.Steps.Verify
         {
             GC.SuppressFinalize(this);
         }
-        event _IAvpComponentEvents_OnPostExecuteEventHandler _IAvpComponentEvents_Event.OnPostExecute { add { add_OnPostExecute(value); } remove { remove_OnPostExecute(value); } }
-        event _IAvpComponentEvents_OnDataChangedEventHandler _IAvpComponentEvents_Event.OnDataChanged { add { add_OnDataChanged(value); } remove { remove_OnDataChanged(value); } }
-        event _IAvpComponentEvents_OnObjectNotifyEventHandler _IAvpComponentEvents_Event.OnObjectNotify { add { add_OnObjectNotify(value); } remove { remove_OnObjectNotify(value); } }
-        event _IAvpComponentEvents_OnPreExecuteEventHandler _IAvpComponentEvents_Event.OnPreExecute { add { add_OnPreExecute(value); } remove { remove_OnPreExecute(value); } }
     }
 }
