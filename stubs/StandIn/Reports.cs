@@ -199,7 +199,7 @@ namespace Dortevan.StandIn
         AvpLogOptions logOptions;
 
         public virtual bool DropWhenBusy { get; set; }
-        public virtual AvpReportFreezeMode FreezeMode { get; set; }
+        public virtual Internals.tagRPT_FREEZE_MODE FreezeMode { get; set; }
         public virtual bool GraphicsOn { get; set; }
         /// <summary>At most this many reports a second; 0 for no limit.</summary>
         public virtual int MaxRate { get; set; }
@@ -266,8 +266,8 @@ namespace Dortevan.StandIn
             Report report = device.MakeReport(index, extra, !ExcludeImages);
             if (logPath != null)
                 File.AppendAllText(logPath, report.ReportString(logOptions) + Environment.NewLine);
-            bool freeze = FreezeMode == AvpReportFreezeMode.FREEZE_THIS
-                || (FreezeMode == AvpReportFreezeMode.FREEZE_NEXT_FAILED && !report.stats.Passed);
+            bool freeze = FreezeMode == Internals.tagRPT_FREEZE_MODE.RFRZ_FREEZE_THIS
+                || (FreezeMode == Internals.tagRPT_FREEZE_MODE.RFRZ_FREEZE_NEXT_FAILED && !report.stats.Passed);
             busy = true;
             Raise(() =>
             {

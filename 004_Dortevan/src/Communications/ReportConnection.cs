@@ -6,6 +6,8 @@ using System.ComponentModel;
 
 namespace Dortevan.Communications
 {
+  using AvpReportFreezeMode = Dortevan.Internals.tagRPT_FREEZE_MODE;
+
   /// <summary>
   /// An extendable EventArgs derived class to include the native report object
   /// </summary>

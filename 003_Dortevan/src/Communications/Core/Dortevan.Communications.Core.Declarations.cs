@@ -28,17 +28,6 @@ namespace Dortevan.Communications.Core
         public virtual tagLOG_TERMINATE_OPT TerminateOption { get; set; }
     }
 
-    // How a report connection freezes its display (ReportConnection.FreezeModeOptions casts to it).
-    public enum AvpReportFreezeMode
-    {
-        SHOW_ALL,
-        SHOW_FAILED,
-        FREEZE_THIS,
-        FREEZE_NEXT_FAILED,
-        FREEZE_LAST_FAILED,
-        FREEZE_NEXT_QUAL,
-    }
-
     [ComImport, Guid("08933CFD-CAD2-54AE-9A79-551A3ED058BE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface AvpInspDataRecord
     {
