@@ -1608,8 +1608,7 @@ namespace Dortevan.Devices {
         }
 
         public void Dispose() {
-            // Keeps the garbage collector from running a finalizer for this object after Dispose
-            // has already done the work.
+            // Keeps the garbage collector from running a finalizer for this object once it is disposed.
             System.GC.SuppressFinalize(this);
         }
     }

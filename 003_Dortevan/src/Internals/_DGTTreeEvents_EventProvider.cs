@@ -5,8 +5,7 @@
  * calls from any thread and for any event run one at a time. A remove finds the first helper
  * holding an equal delegate for that event and unadvises its cookie. When that helper was the last
  * one of any kind, the remove also releases the connection point and clears both fields, so the
- * next add starts over through Init. Dispose hands off to Finalize and then suppresses later
- * finalization.
+ * next add starts over through Init. Dispose suppresses later finalization.
  */
 namespace Dortevan.Internals 
 {
