@@ -31,7 +31,7 @@ namespace Dortevan.Gui
 		AutoRetrain = 16,
 		EditGraphics = 32,
 		RunGraphics = 64,
-		DefaultOptions = AllowContextMenu | AllowToolMovement | EditGraphics | RunGraphics,
+		DefaultOptions = AllowContextMenu | AllowToolMovement | AutoRegenerate | EditGraphics | RunGraphics,
 	}
 
 	/// <summary>

@@ -61,7 +61,7 @@ namespace Dortevan.Gui
 			_notification = notification;
 		}
 
-		public SetupManagerTryoutOptions Options { get; set; }
+		public SetupManagerTryoutOptions Options { get; set; } = SetupManagerTryoutOptions.DoAcquire | SetupManagerTryoutOptions.UseTriggers | SetupManagerTryoutOptions.UseIO;
 		public Step RootStep { get; set; }
 		public List<SetupItem> SetupSteps { get; set; }
 		public Step TryoutStep { get; set; }

@@ -808,29 +808,14 @@ namespace Dortevan.Display.Core
 			ocx.AcceptNameChange();
 		}
 
-		/// <summary>
-		/// The step at the root of the tree.
-		/// </summary>
-		public virtual IStep RootStep
+		public virtual IStep get_RootStep()
 		{
-			get
+			if (ocx == null)
 			{
-				if (ocx == null)
-				{
-					throw new AxHost.InvalidActiveXStateException("RootStep", AxHost.ActiveXInvokeKind.PropertyGet);
-				}
-				IStep result = ocx.get_RootStep();
-				return result;
+				throw new AxHost.InvalidActiveXStateException("get_RootStep", AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			set
-			{
-				if (ocx == null)
-				{
-					throw new AxHost.InvalidActiveXStateException("RootStep", AxHost.ActiveXInvokeKind.PropertySet);
-				}
-				IStep step = value;
-				ocx.set_RootStep(ref step);
-			}
+			IStep result = ocx.get_RootStep();
+			return result;
 		}
 
 		public virtual IStep get_SelectedStep()
