@@ -27,6 +27,12 @@ namespace Dortevan.StandIn
         /// <summary>The devices that the coordinator lists.</summary>
         public static List<Device> Devices { get; } = new List<Device>();
 
+        /// <summary>The device of that name; ArgumentException when there is none.</summary>
+        public static Device DeviceNamed(string name)
+        {
+            return Devices.FirstOrDefault(d => d.Name == name) ?? throw new ArgumentException("No device " + name);
+        }
+
         /// <summary>A camera that the engine knows: its name, digitizer model and image size.</summary>
         public class Camera
         {
@@ -103,22 +109,7 @@ namespace Dortevan.StandIn
 
         public virtual VsDeviceCollection Devices
         {
-            get { return (VsDeviceCollection)Implement.New(typeof(DeviceCollection), typeof(VsDeviceCollection), Engine.Devices.ToList()); }
-        }
-    }
-
-    public class DeviceCollection
-    {
-        readonly List<Device> devices;
-
-        public DeviceCollection(List<Device> devices)
-        {
-            this.devices = devices;
-        }
-
-        public virtual System.Collections.IEnumerator GetEnumerator()
-        {
-            return devices.GetEnumerator();
+            get { return Collection.Of<VsDeviceCollection>(Engine.Devices); }
         }
     }
 }

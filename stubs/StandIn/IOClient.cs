@@ -19,9 +19,7 @@ namespace Dortevan.StandIn
 
         public virtual void MessengerConnect(string bszSystem)
         {
-            device = Engine.Devices.FirstOrDefault(d => d.Name == bszSystem);
-            if (device == null)
-                throw new ArgumentException("No device " + bszSystem);
+            device = Engine.DeviceNamed(bszSystem);
             device.PointChanged += OnPointChanged;
             UseWindowThread();
         }

@@ -141,7 +141,7 @@ namespace Dortevan.StandIn
         public virtual double Timestamp { get { return timestamp; } }
         public virtual AvpInspStats Stats { get { return (AvpInspStats)stats; } }
         public virtual AvpMemStats StatsMem { get { return (AvpMemStats)Implement.New(typeof(MemStats), typeof(AvpMemStats)); } }
-        public virtual object Images { get { return Collection.Of(images); } }
+        public virtual object Images { get { return Collection.Of<Steps.IAvpCollection>(images); } }
 
         public virtual IAvpInspDataRecordCollection Results
         {
@@ -212,9 +212,7 @@ namespace Dortevan.StandIn
 
         public virtual void Connect(object sysNameorObj, object inspNameOrIndex, int categoryFlags)
         {
-            Device dev = Engine.Devices.FirstOrDefault(d => d.Name == (string)sysNameorObj);
-            if (dev == null)
-                throw new ArgumentException("No device " + sysNameorObj);
+            Device dev = Engine.DeviceNamed((string)sysNameorObj);
             int index = Convert.ToInt32(inspNameOrIndex);
             if (dev.Job == null || index < 1 || index > dev.Job.OfKind("Inspection").Count())
                 throw new ArgumentException("No inspection " + inspNameOrIndex + " on " + dev.Name);
@@ -281,32 +279,6 @@ namespace Dortevan.StandIn
 
 namespace Dortevan.StandIn
 {
-    /// <summary>The reports that a device keeps: the newest QueueSize of an inspection.</summary>
-    public class ReportCollection
-    {
-        readonly List<Report> reports;
-
-        public ReportCollection(List<Report> reports)
-        {
-            this.reports = reports;
-        }
-
-        public static AvpInspReportCollection Of(IEnumerable<Report> reports)
-        {
-            return (AvpInspReportCollection)Implement.New(typeof(ReportCollection), typeof(AvpInspReportCollection), reports.ToList());
-        }
-
-        public virtual IEnumerator GetEnumerator()
-        {
-            return reports.GetEnumerator();
-        }
-
-        public virtual int Count
-        {
-            get { return reports.Count; }
-        }
-    }
-
     /// <summary>
     /// The report queue's interface as the stand-in takes its calls: the IID, members, order and
     /// dual layout of IAvpPartQueueConnection, with Summary's stats array as an out IntPtr (zero),
@@ -338,9 +310,7 @@ namespace Dortevan.StandIn
 
         public virtual void Connect(object sysNameorObj, object inspNameOrIndex)
         {
-            device = Engine.Devices.FirstOrDefault(d => d.Name == (string)sysNameorObj);
-            if (device == null)
-                throw new ArgumentException("No device " + sysNameorObj);
+            device = Engine.DeviceNamed((string)sysNameorObj);
             inspIndex = Convert.ToInt32(inspNameOrIndex);
         }
 
@@ -375,7 +345,7 @@ namespace Dortevan.StandIn
 
         public virtual AvpInspReportCollection RecordGetAll()
         {
-            return ReportCollection.Of(Queue);
+            return Collection.Of<AvpInspReportCollection>(Queue);
         }
 
         /// <summary>The reports from the 1-based place nFirstRecordIndex to nLastRecordIndex (-1 for the ends).</summary>
@@ -383,7 +353,7 @@ namespace Dortevan.StandIn
         {
             List<Report> queue = Queue;
             int first = nFirstRecordIndex < 1 ? 1 : nFirstRecordIndex, last = nLastRecordIndex < 1 ? queue.Count : Math.Min(nLastRecordIndex, queue.Count);
-            return ReportCollection.Of(queue.Skip(first - 1).Take(Math.Max(0, last - first + 1)));
+            return Collection.Of<AvpInspReportCollection>(queue.Skip(first - 1).Take(Math.Max(0, last - first + 1)));
         }
 
         public virtual void RecordClearAll()

@@ -262,7 +262,7 @@ namespace Dortevan.StandIn
 
         public virtual Steps.IAvpCollection FindByType(string stepType, int findInAllChildren)
         {
-            return Collection.Of((findInAllChildren != 0 ? Descendants() : Children).Where(s => s.Type == stepType));
+            return Collection.Of<Steps.IAvpCollection>((findInAllChildren != 0 ? Descendants() : Children).Where(s => s.Type == stepType));
         }
 
         public virtual IDatum get_Datum(string symName)
@@ -272,7 +272,7 @@ namespace Dortevan.StandIn
 
         public virtual Steps.IAvpCollection get_DatumList(EnumAvpDatumCategory cat)
         {
-            return Collection.Of(Datums);
+            return Collection.Of<Steps.IAvpCollection>(Datums);
         }
 
         // Hooks, runs, tries and training
@@ -402,7 +402,7 @@ namespace Dortevan.StandIn
         }
     }
 
-    /// <summary>A list of steps or datums that the job model hands out.</summary>
+    /// <summary>A list that the stand-in hands out: steps, datums, images, reports or devices.</summary>
     public class Collection
     {
         readonly List<object> items;
@@ -412,9 +412,10 @@ namespace Dortevan.StandIn
             this.items = items;
         }
 
-        public static Steps.IAvpCollection Of(IEnumerable<object> items)
+        /// <summary>The items as an object of the collection interface T.</summary>
+        public static T Of<T>(IEnumerable<object> items)
         {
-            return (Steps.IAvpCollection)Implement.New(typeof(Collection), typeof(Steps.IAvpCollection), items.ToList());
+            return (T)Implement.New(typeof(Collection), typeof(T), items.ToList());
         }
 
         public virtual IEnumerator GetEnumerator()
