@@ -261,7 +261,7 @@ namespace Dortevan.StandIn
                     if (running[i])
                     {
                         Cycles[i]++;
-                        if (Passed(inspections[i]))
+                        if (inspections[i].Passes)
                             PassedCycles[i]++;
                         cycled.Add(i + 1);
                         if (cyclesLeft[i] > 0 && --cyclesLeft[i] == 0)
@@ -279,12 +279,6 @@ namespace Dortevan.StandIn
                 }
                 Cycled?.Invoke(index);
             }
-        }
-
-        static bool Passed(StepNode inspection)
-        {
-            DatumNode status = inspection.Datums.FirstOrDefault(d => d.Kind == "Status");
-            return status == null || (bool)status.Value;
         }
 
         /// <summary>
@@ -307,7 +301,7 @@ namespace Dortevan.StandIn
             lock (sync)
             {
                 StepNode inspection = visionSystem.OfKind("Inspection").ElementAt(index - 1);
-                var datums = new[] { inspection }.Concat(inspection.Descendants()).SelectMany(s => s.Datums).ToList();
+                var datums = inspection.Subtree().SelectMany(s => s.Datums).ToList();
                 var report = (Report)Implement.New(typeof(Report), typeof(AvpInspReport));
                 report.name = inspection.Name;
                 report.nameSym = inspection.SymName;
@@ -318,7 +312,7 @@ namespace Dortevan.StandIn
                     .Concat(extra.Select(Record)).ToList();
                 report.images = images ? datums.Where(d => d.Kind == "Buffer").Cast<object>().ToList() : new List<object>();
                 InspStats stats = report.stats;
-                stats.Passed = Passed(inspection);
+                stats.Passed = inspection.Passes;
                 stats.Snaps = inspection.OfKind("Snapshot").Count();
                 stats.Cycles = Cycles[index - 1];
                 stats.PassedCycles = PassedCycles[index - 1];

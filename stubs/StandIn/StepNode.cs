@@ -81,7 +81,7 @@ namespace Dortevan.StandIn
                 StepNode root = this;
                 while (root.Owner != null)
                     root = root.Owner;
-                return Kind + (new[] { root }.Concat(root.Descendants()).Where(s => s.Kind == Kind).ToList().IndexOf(this) + 1);
+                return Kind + (root.Subtree().Where(s => s.Kind == Kind).ToList().IndexOf(this) + 1);
             }
         }
 
@@ -144,7 +144,19 @@ namespace Dortevan.StandIn
 
         public IEnumerable<StepNode> Descendants()
         {
-            return Children.SelectMany(c => new[] { c }.Concat(c.Descendants()));
+            return Children.SelectMany(c => c.Subtree());
+        }
+
+        /// <summary>This step, then the steps below it in tree order.</summary>
+        public IEnumerable<StepNode> Subtree()
+        {
+            return new[] { this }.Concat(Descendants());
+        }
+
+        /// <summary>A step passes unless its Status datum is false.</summary>
+        public bool Passes
+        {
+            get { return !Datums.Any(d => d.Kind == "Status" && false.Equals(d.Value)); }
         }
 
         void AddDatum(DatumNode datum)
@@ -316,7 +328,7 @@ namespace Dortevan.StandIn
             {
                 for (int i = 0; (numIterations == 0 || i < numIterations) && !stopRequested; i++)
                 {
-                    foreach (StepNode step in new[] { this }.Concat(Descendants()))
+                    foreach (StepNode step in Subtree())
                         step.Execute(report);
                     report(this, EnumHook.HOOK_RUN_ITER_DONE, null);
                 }
@@ -361,12 +373,12 @@ namespace Dortevan.StandIn
             new Thread(() => work(report)) { IsBackground = true }.Start();
         }
 
-        /// <summary>Reports the step's start and end; it passes unless its Status datum is false.</summary>
+        /// <summary>Reports the step's start and end, and whether it passes.</summary>
         void Execute(Action<StepNode, EnumHook, object> report)
         {
             report(this, EnumHook.HOOK_PRE_EXECUTE, null);
             Thread.Sleep(StepTime);
-            report(this, EnumHook.HOOK_POST_EXECUTE, !Datums.Any(d => d.Kind == "Status" && false.Equals(d.Value)));
+            report(this, EnumHook.HOOK_POST_EXECUTE, Passes);
         }
 
         public virtual int Trainable
