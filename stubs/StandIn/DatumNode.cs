@@ -175,7 +175,7 @@ namespace Dortevan.StandIn
         protected override void Parse(string text)
         {
             saved = text.Split(';').Select(c => c.Trim()).ToArray();
-            chosen = saved.Select(c => Engine.Cameras.Any(k => k.Name == c) ? c : "").ToArray();
+            chosen = saved.Select(c => Camera(c) != null ? c : "").ToArray();
         }
 
         protected override string Text
@@ -200,7 +200,7 @@ namespace Dortevan.StandIn
 
         public virtual bool LastSavedCamDefWasFound(int nChannel)
         {
-            return nChannel < saved.Length && Engine.Cameras.Any(c => c.Name == saved[nChannel]);
+            return nChannel < saved.Length && Camera(saved[nChannel]) != null;
         }
 
         public virtual string get_Camera(int nChannel)
@@ -210,7 +210,7 @@ namespace Dortevan.StandIn
 
         public virtual void ChannelSelect(int nChannel, string bszCameraName, int BufPoolCount)
         {
-            if (!Engine.Cameras.Any(c => c.Name == bszCameraName))
+            if (Camera(bszCameraName) == null)
                 throw new ArgumentException("No camera " + bszCameraName);
             chosen[nChannel] = bszCameraName;
         }
