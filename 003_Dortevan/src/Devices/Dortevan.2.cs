@@ -174,15 +174,24 @@ namespace Dortevan.Devices
     [ComImport, TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)), Guid("6A8C7FF6-F3A0-4EB3-A9D4-1BB230DE01E9")]
     public interface IVsNameNode : IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(103)]
-        string ProgID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] get; }
-
-        [System.Runtime.InteropServices.DispId(102)]
-        VsNameNode Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] get; }
-
-        [System.Runtime.InteropServices.DispId(101)]
-        string SymbolicName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] get; }
-
+        [DispId(103)]
+        string ProgID
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(102)]
+        VsNameNode Parent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(101)]
+        string SymbolicName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][TypeLibFunc(TypeLibFuncFlags.FRestricted), DispId(-4), MethodImpl(MethodImplOptions.InternalCall)]
         new IEnumerator GetEnumerator();
         [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)]
@@ -206,12 +215,18 @@ namespace Dortevan.Devices
     [ComImport, Guid("C5B25E5F-3A7D-4BC9-8D20-16BC23A169B3"), TypeLibType((TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable))]
     public interface IVsNameNodeCollection : IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(0)]
-        VsNameNode this[[System.Runtime.InteropServices.In] object Index] { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] get; }
-
-        [System.Runtime.InteropServices.DispId(1)]
-        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
-
+        [DispId(0)]
+        VsNameNode this[[System.Runtime.InteropServices.In] object Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(1)]
+        int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")][TypeLibFunc(TypeLibFuncFlags.FRestricted)]
         new IEnumerator GetEnumerator();
         [DispId(0x3ea), MethodImpl(MethodImplOptions.InternalCall)]

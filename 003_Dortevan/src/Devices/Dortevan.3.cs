@@ -11,20 +11,35 @@ namespace Dortevan.Devices {
     [ComSourceInterfaces("Dortevan.Devices._IVsDeviceEvents\0")]
     [Guid("DD7DE080-8A61-4D1D-B98D-834E9E36717E")]
     public class VsDeviceClass : IVsDevice, VsDevice, _IVsDeviceEvents_Event {
-        [System.Runtime.InteropServices.DispId(0x4)]
-        public virtual extern int NumChannels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x4)] get; }
+        [DispId(0x4)]
+        public virtual extern int NumChannels {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(0x2)]
-        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x2)] get; }
+        [DispId(0x2)]
+        public virtual extern string Name {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(0x3)]
-        public virtual extern string HardwareName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x3)] get; }
+        [DispId(0x3)]
+        public virtual extern string HardwareName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(0x5)]
-        public virtual extern int DigitizerModel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x5)] get; }
+        [DispId(0x5)]
+        public virtual extern int DigitizerModel {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(0x6)]
-        public virtual extern tagDEVCLASS DeviceClass { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x6)] get; }
+        [DispId(0x6)]
+        public virtual extern tagDEVCLASS DeviceClass {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610743808)]

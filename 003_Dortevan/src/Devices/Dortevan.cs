@@ -33,18 +33,33 @@ namespace Dortevan.Devices {
     [System.Runtime.InteropServices.Guid("4467163B-422F-45CE-BD6A-A528C6D55841")]
     [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
     public interface IVsChannelInfo {
-        [System.Runtime.InteropServices.DispId(4)]
-        int ImageHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
-
-        [System.Runtime.InteropServices.DispId(3)]
-        int ImageWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
-
-        [System.Runtime.InteropServices.DispId(2)]
-        string ModelName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
-
-        [System.Runtime.InteropServices.DispId(1)]
-        string VendorName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
-
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
+        int ImageHeight {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(4)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
+        int ImageWidth {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(3)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
+        string ModelName {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(2)]
+            get;
+        }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string VendorName {
+            [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            [System.Runtime.InteropServices.DispIdAttribute(1)]
+            get;
+        }
         
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(7)]

@@ -9,8 +9,11 @@ namespace Dortevan.Devices {
 	[DefaultMember("Devices")]
 	public interface IVsCoordinator
 	{
-		[System.Runtime.InteropServices.DispId(0)]
-		VsDeviceCollection Devices { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0)] get; }
+		[DispId(0)]
+		VsDeviceCollection Devices
+		{
+			get;
+		}
 
 		[DispId(2)]
 		void ShowLogWindow(bool bShow = true);

@@ -8,21 +8,30 @@ namespace Dortevan.Devices {
   [System.Runtime.InteropServices.GuidAttribute("FFAD7035-37A9-4163-ADE8-F196C4A586FA")]
   [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(4160))]
   public interface IVsDevice : Dortevan.Devices.IFileXferClient {
-      [System.Runtime.InteropServices.DispId(0x6)]
-      tagDEVCLASS DeviceClass { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x6)] get; }
-
-      [System.Runtime.InteropServices.DispId(0x5)]
-      int DigitizerModel { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x5)] get; }
-
-      [System.Runtime.InteropServices.DispId(0x4)]
-      int NumChannels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x4)] get; }
-
-      [System.Runtime.InteropServices.DispId(0x3)]
-      string HardwareName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x3)] get; }
-
-      [System.Runtime.InteropServices.DispId(0x2)]
-      string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x2)] get; }
-
+    [System.Runtime.InteropServices.DispIdAttribute(0x6)]
+    tagDEVCLASS DeviceClass {
+      get;
+    }
+    
+    [System.Runtime.InteropServices.DispIdAttribute(0x5)]
+    int DigitizerModel {
+      get;
+    }
+    
+    [System.Runtime.InteropServices.DispIdAttribute(0x4)]
+    int NumChannels {
+      get;
+    }
+    
+    [System.Runtime.InteropServices.DispIdAttribute(0x3)]
+    string HardwareName {
+      get;
+    }
+    
+    [System.Runtime.InteropServices.DispIdAttribute(0x2)]
+    string Name {
+      get;
+    }
     
     [System.Runtime.InteropServices.DispIdAttribute(0x60020000)]
     [System.Runtime.InteropServices.TypeLibFuncAttribute((System.Int16)(64))]

@@ -6,18 +6,33 @@ namespace Dortevan.Devices
     [global::System.Runtime.InteropServices.ComImportAttribute()]
     public class VsChannelInfoClass : global::Dortevan.Devices.IVsChannelInfo, global::Dortevan.Devices.VsChannelInfo
     {
-        [System.Runtime.InteropServices.DispId(1)]
-        public virtual extern string VendorName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(1)]
+        public virtual extern string VendorName
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        public virtual extern string ModelName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(2)]
+        public virtual extern string ModelName
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        public virtual extern int ImageWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [global::System.Runtime.InteropServices.DispIdAttribute(3)]
+        public virtual extern int ImageWidth
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        public virtual extern int ImageHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
-
+        [global::System.Runtime.InteropServices.DispIdAttribute(4)]
+        public virtual extern int ImageHeight
+        {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispIdAttribute(7)]

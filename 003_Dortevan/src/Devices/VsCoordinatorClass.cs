@@ -14,8 +14,12 @@ namespace Dortevan.Devices
     [DefaultMember("Devices")]
     public class VsCoordinatorClass : IVsCoordinator, VsCoordinator, _IVsCoordinatorEvents_Event
     {
-        [System.Runtime.InteropServices.DispId(0)]
-        public virtual extern VsDeviceCollection Devices { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0)] get; }
+        [DispId(0)]
+        public virtual extern VsDeviceCollection Devices
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(2)]
         [MethodImpl(MethodImplOptions.InternalCall)]

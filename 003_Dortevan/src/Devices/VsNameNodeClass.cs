@@ -6,14 +6,23 @@ namespace Dortevan.Devices {
 
     [ClassInterface(ClassInterfaceType.None), Guid("6A9F7BB2-2ECC-4D75-B40E-581C2853809C"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class VsNameNodeClass : IVsNameNode, VsNameNode, IEnumerable {
-        [System.Runtime.InteropServices.DispId(101)]
-        public virtual extern string SymbolicName { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] get; }
+        [DispId(101)]
+        public virtual extern string SymbolicName {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(103)]
-        public virtual extern string ProgID { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] get; }
+        [DispId(103)]
+        public virtual extern string ProgID {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(102)]
-        public virtual extern VsNameNode Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] get; }
+        [DispId(102)]
+        public virtual extern VsNameNode Parent {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(1002), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);

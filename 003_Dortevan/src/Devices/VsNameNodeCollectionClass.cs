@@ -9,8 +9,11 @@ namespace Dortevan.Devices {
         [DispId(0)]
         public virtual extern VsNameNode this[[In] object Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        public virtual extern int Count {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(1002), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void Add([In, MarshalAs(UnmanagedType.IDispatch)] object pDisp);

@@ -153,15 +153,29 @@ namespace Dortevan.Internals {
     [TypeLibTypeAttribute(TypeLibTypeFlags.FCanCreate)]
     [ComSourceInterfacesAttribute("Dortevan.Internals._IMiViewportEvents\0")]
     public class MiViewportClass : IMiViewport, MiViewport, _IMiViewportEvents_Event {
-        [System.Runtime.InteropServices.DispId(101)]
-        public virtual extern int width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] set; }
-
-        [System.Runtime.InteropServices.DispId(103)]
-        public virtual extern IMiGraphic World { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] set; }
-
-        [System.Runtime.InteropServices.DispId(102)]
-        public virtual extern int Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] set; }
-
+        [DispIdAttribute(101)]
+        public virtual extern int width {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispIdAttribute(103)]
+        public virtual extern IMiGraphic World {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [DispIdAttribute(102)]
+        public virtual extern int Height {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispIdAttribute(5)]

@@ -91,9 +91,12 @@ namespace Dortevan.Internals
     [ComImport, Guid("F7EE63F7-7123-50B0-924D-5BE70012FBEF"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface MiHandle
     {
-        [System.Runtime.InteropServices.DispId(1)]
-        bool Visible { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] set; }
-
+        [DispId(1)]
+        bool Visible
+        {
+            get;
+            set;
+        }
     }
 
     [ComImport, Guid("2B4757EA-5461-5CAB-85F4-0968300BF74C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]

@@ -23,7 +23,11 @@ namespace Dortevan.Internals {
 public interface IMiGraphicState : System.Collections.IEnumerable
 {
     [System.Runtime.InteropServices.DispId(20)]
-    MiHandle Center { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(20)] get; }
+    MiHandle Center
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
 
     #region Methods
     [System.Runtime.InteropServices.DispId(-4)]

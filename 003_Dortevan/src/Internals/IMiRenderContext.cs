@@ -18,10 +18,18 @@ namespace Dortevan.Internals {
 public interface IMiRenderContext
 {
     [System.Runtime.InteropServices.DispId(105)]
-    int hDC { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(105)] get; }
+    int hDC
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
 
     [System.Runtime.InteropServices.DispId(104)]
-    MiViewport Viewport { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(104)] get; }
+    MiViewport Viewport
+    {
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
 
     #region Methods
     [System.Runtime.InteropServices.DispId(2)]

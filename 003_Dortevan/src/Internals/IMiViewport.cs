@@ -16,15 +16,24 @@ namespace Dortevan.Internals
     [ComImport]
     public interface IMiViewport
     {
-        [System.Runtime.InteropServices.DispId(103)]
-        IMiGraphic World { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(103)] set; }
-
-        [System.Runtime.InteropServices.DispId(102)]
-        int Height { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(102)] set; }
-
-        [System.Runtime.InteropServices.DispId(101)]
-        int width { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(101)] set; }
-
+        [DispId(103)]
+        IMiGraphic World
+        {
+            get;
+            set;
+        }
+        [DispId(102)]
+        int Height
+        {
+            get;
+            set;
+        }
+        [DispId(101)]
+        int width
+        {
+            get;
+            set;
+        }
         [DispId(5)]
         void Render([In] int hDC);
         [DispId(10)]

@@ -42,9 +42,13 @@ namespace Dortevan.Internals
     [ComImport]
     public class MiGraphicStateClass : IMiGraphicState, MiGraphicState, _IMiGraphicStateEvents_Event, IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(20)]
-        public virtual extern MiHandle Center { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(20)] get; }
-
+        [DispId(20)]
+        public virtual extern MiHandle Center
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1005)]
         public virtual extern void Clear();
@@ -146,12 +150,20 @@ namespace Dortevan.Internals
     [ComImport]
     public class MiRenderContextClass : IMiRenderContext, MiRenderContext
     {
-        [System.Runtime.InteropServices.DispId(105)]
-        public virtual extern int hDC { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(105)] get; }
-
-        [System.Runtime.InteropServices.DispId(104)]
-        public virtual extern MiViewport Viewport { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(104)] get; }
-
+        [DispId(105)]
+        public virtual extern int hDC
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [DispId(104)]
+        public virtual extern MiViewport Viewport
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(2)]
         public virtual extern void MoveTo([In] double x, [In] double y);

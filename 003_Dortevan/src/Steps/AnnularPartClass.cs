@@ -13,51 +13,98 @@ namespace Dortevan.Steps
 	[ComImport]
 	public class AnnularPartClass : IAnnularPart, AnnularPart, _IAvpComponentEvents_Event, IEnumerable
 	{
-		[System.Runtime.InteropServices.DispId(0x60060046)]
-		public virtual extern EnumVisiblityFlags Visibility { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060046)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060043)]
-		public virtual extern int Untrainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060043)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060042)]
-		public virtual extern int Trained { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060042)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060041)]
-		public virtual extern int Trainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060041)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060044)]
-		public virtual extern string TrainInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060044)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060045)]
-		public virtual extern string RunInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060045)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060047)]
-		public virtual extern int Index { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060047)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060040)]
-		public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060040)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060048)]
-		public virtual extern IAvpCollection Datums { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060048)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60050017)]
-		public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
-
-		[System.Runtime.InteropServices.DispId(8006)]
-		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
-
-		[System.Runtime.InteropServices.DispId(504)]
-		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
-
-		[System.Runtime.InteropServices.DispId(505)]
-		public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
-
-		[System.Runtime.InteropServices.DispId(8005)]
-		public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
-
-		[System.Runtime.InteropServices.DispId(500)]
-		public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
-
+		[DispId(0x60060046)]
+		public virtual extern EnumVisiblityFlags Visibility
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060043)]
+		public virtual extern int Untrainable
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060042)]
+		public virtual extern int Trained
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060041)]
+		public virtual extern int Trainable
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060044)]
+		public virtual extern string TrainInfo
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060045)]
+		public virtual extern string RunInfo
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060047)]
+		public virtual extern int Index
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060040)]
+		public virtual extern int Handle
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60060048)]
+		public virtual extern IAvpCollection Datums
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(0x60050017)]
+		public virtual extern stdole.IPictureDisp Picture
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(8006)]
+		public virtual extern string NameSym
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(504)]
+		public virtual extern string Type
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(505)]
+		public virtual extern IComposite Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		[DispId(8005)]
+		public virtual extern string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		[DispId(500)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8805)]
 		public virtual extern void CopyTimeStampFrom([In][MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);

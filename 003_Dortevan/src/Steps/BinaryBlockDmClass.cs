@@ -9,27 +9,51 @@ namespace Dortevan.Steps
 [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
 [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
 public class BinaryBlockDmClass : IBinaryBlockDm, BinaryBlockDm, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
-    [System.Runtime.InteropServices.DispId(0x60050017)]
-    public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
-
-    [System.Runtime.InteropServices.DispId(8006)]
-    public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
-
-    [System.Runtime.InteropServices.DispId(0x60060001)]
-    public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
-
-    [System.Runtime.InteropServices.DispId(504)]
-    public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
-
-    [System.Runtime.InteropServices.DispId(505)]
-    public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
-
-    [System.Runtime.InteropServices.DispId(8005)]
-    public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
-
-    [System.Runtime.InteropServices.DispId(500)]
-    public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
-
+    [global::System.Runtime.InteropServices.DispIdAttribute(0x60050017)]
+    public virtual extern stdole.IPictureDisp Picture {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(8006)]
+    public virtual extern string NameSym {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(0x60060001)]
+    public virtual extern object Value {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        set;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(504)]
+    public virtual extern string Type {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(505)]
+    public virtual extern IComposite Parent {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(8005)]
+    public virtual extern string Name {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        set;
+    }
+    
+    [global::System.Runtime.InteropServices.DispIdAttribute(500)]
+    public virtual extern int Count {
+        [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        get;
+    }
     
     [global::System.Runtime.InteropServices.DispIdAttribute(8805)]
     public virtual extern void CopyTimeStampFrom([global::System.Runtime.InteropServices.In()] [global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);

@@ -13,35 +13,79 @@ namespace Dortevan.Steps
     [ComSourceInterfaces("Dortevan.Steps._IBufferDmEvents")]
     public class BufferDmClass : IBufferDm, BufferDm, _IBufferDmEvents_Event, IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(0x60050017)]
-        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+        [DispId(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1611071491)]
-        public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
+        [DispId(1611071491)]
+        public virtual extern int Handle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1611071495)]
-        public virtual extern short BufferWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071495)] get; }
+        [DispId(1611071495)]
+        public virtual extern short BufferWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1611071496)]
-        public virtual extern short BufferHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071496)] get; }
+        [DispId(1611071496)]
+        public virtual extern short BufferHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8006)]
-        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+        [DispId(8006)]
+        public virtual extern string NameSym
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(0x60060001)]
-        public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
+        [DispId(0x60060001)]
+        public virtual extern object Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(504)]
-        public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+        [DispId(504)]
+        public virtual extern string Type
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(505)]
-        public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+        [DispId(505)]
+        public virtual extern IComposite Parent
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8005)]
-        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+        [DispId(8005)]
+        public virtual extern string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(500)]
-        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+        [DispId(500)]
+        public virtual extern int Count
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(8805)]
         public virtual extern void CopyTimeStampFrom([In][MarshalAsAttribute(UnmanagedType.Interface)] IAvpTimeStamp pVal);

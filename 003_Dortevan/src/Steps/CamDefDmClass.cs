@@ -17,32 +17,72 @@ namespace Dortevan.Steps
 		_IAvpComponentEvents_Event,
 		System.Collections.IEnumerable 
 	{
-		[System.Runtime.InteropServices.DispId(0x60050017)]
-		public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
+		[DispId(0x60050017)]
+		public virtual extern stdole.IPictureDisp Picture
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(8006)]
-		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
+		[DispId(8006)]
+		public virtual extern string NameSym
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(0x60060001)]
-		public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
+		[DispId(0x60060001)]
+		public virtual extern object Value
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
 
-		[System.Runtime.InteropServices.DispId(504)]
-		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
+		[DispId(504)]
+		public virtual extern string Type
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(505)]
-		public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
+		[DispId(505)]
+		public virtual extern IComposite Parent
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(8005)]
-		public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
+		[DispId(8005)]
+		public virtual extern string Name
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			set;
+		}
 
-		[System.Runtime.InteropServices.DispId(500)]
-		public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
+		[DispId(500)]
+		public virtual extern int Count
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(1611071491)]
-		public virtual extern int MaxCameraChannels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
+		[DispId(1611071491)]
+		public virtual extern int MaxCameraChannels
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
-		[System.Runtime.InteropServices.DispId(1611071492)]
-		public virtual extern object AvailCameras { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071492)] get; }
+		[DispId(1611071492)]
+		public virtual extern object AvailCameras
+		{
+			[MethodImplAttribute(MethodImplOptions.InternalCall)]
+			get;
+		}
 
 		[DispId(8805)]
 		[MethodImplAttribute(MethodImplOptions.InternalCall)]

@@ -29,27 +29,59 @@ namespace Dortevan.Steps
 		_IAvpComponentEvents_Event, 
 		IEnumerable
 	{
-		[System.Runtime.InteropServices.DispId(0x60050017)]
-		public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
-
-		[System.Runtime.InteropServices.DispId(8006)]
-		public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
-
-		[System.Runtime.InteropServices.DispId(0x60060001)]
-		public virtual extern object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
-
-		[System.Runtime.InteropServices.DispId(504)]
-		public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
-
-		[System.Runtime.InteropServices.DispId(505)]
-		public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
-
-		[System.Runtime.InteropServices.DispId(8005)]
-		public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
-
-		[System.Runtime.InteropServices.DispId(500)]
-		public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
-
+		[DispId(0x60050017)]
+		public virtual extern stdole.IPictureDisp Picture
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		[DispId(8006)]
+		public virtual extern string NameSym
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		[DispId(0x60060001)]
+		public virtual extern object Value
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		
+		[DispId(504)]
+		public virtual extern string Type
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		[DispId(505)]
+		public virtual extern IComposite Parent
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
+		[DispId(8005)]
+		public virtual extern string Name
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			set;
+		}
+		
+		[DispId(500)]
+		public virtual extern int Count
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
+		
 		#region Stubs
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(8805)]

@@ -7,57 +7,109 @@ namespace Dortevan.Steps {
     [global::System.Runtime.InteropServices.ComSourceInterfacesAttribute("Dortevan.Steps._IAvpComponentEvents\0")]
     [global::System.Runtime.InteropServices.TypeLibTypeAttribute(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class SnapshotStepClass : global::Dortevan.Steps.ISnapshotStep, global::Dortevan.Steps.SnapshotStep, global::Dortevan.Steps._IAvpComponentEvents_Event, global::System.Collections.IEnumerable {
-        [System.Runtime.InteropServices.DispId(0x60060046)]
-        public virtual extern EnumVisiblityFlags Visibility { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060046)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060043)]
-        public virtual extern int Untrainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060043)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060042)]
-        public virtual extern int Trained { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060042)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060041)]
-        public virtual extern int Trainable { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060041)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060044)]
-        public virtual extern string TrainInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060044)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060045)]
-        public virtual extern string RunInfo { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060045)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060047)]
-        public virtual extern int Index { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060047)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060040)]
-        public virtual extern int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060040)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60060048)]
-        public virtual extern IAvpCollection Datums { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060048)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60070009)]
-        public virtual extern BufferDm BufferOutput { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60070009)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60050017)]
-        public virtual extern stdole.IPictureDisp Picture { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050017)] get; }
-
-        [System.Runtime.InteropServices.DispId(8006)]
-        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8006)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60050001)]
-        public virtual extern IStep ParentInspection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050001)] get; }
-
-        [System.Runtime.InteropServices.DispId(504)]
-        public virtual extern string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(504)] get; }
-
-        [System.Runtime.InteropServices.DispId(505)]
-        public virtual extern IComposite Parent { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(505)] get; }
-
-        [System.Runtime.InteropServices.DispId(8005)]
-        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8005)] set; }
-
-        [System.Runtime.InteropServices.DispId(500)]
-        public virtual extern int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(500)] get; }
-
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060046)]
+        public virtual extern EnumVisiblityFlags Visibility {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060043)]
+        public virtual extern int Untrainable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060042)]
+        public virtual extern int Trained {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060041)]
+        public virtual extern int Trainable {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060044)]
+        public virtual extern string TrainInfo {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060045)]
+        public virtual extern string RunInfo {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060047)]
+        public virtual extern int Index {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060040)]
+        public virtual extern int Handle {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60060048)]
+        public virtual extern IAvpCollection Datums {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60070009)]
+        public virtual extern BufferDm BufferOutput {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60050017)]
+        public virtual extern stdole.IPictureDisp Picture {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8006)]
+        public virtual extern string NameSym {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(0x60050001)]
+        public virtual extern IStep ParentInspection {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(504)]
+        public virtual extern string Type {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(505)]
+        public virtual extern IComposite Parent {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(8005)]
+        public virtual extern string Name {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            set;
+        }
+        
+        [global::System.Runtime.InteropServices.DispIdAttribute(500)]
+        public virtual extern int Count {
+            [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            get;
+        }
         
         
         [global::System.Runtime.CompilerServices.MethodImplAttribute(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]

@@ -16,15 +16,24 @@ namespace Dortevan.Steps
     [TypeLibType(TypeLibTypeFlags.FDispatchable | TypeLibTypeFlags.FDual)]
     public interface IBufferDm : IDatum
     {
-        [System.Runtime.InteropServices.DispId(1611071496)]
-        short BufferHeight { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071496)] get; }
-
-        [System.Runtime.InteropServices.DispId(1611071495)]
-        short BufferWidth { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071495)] get; }
-
-        [System.Runtime.InteropServices.DispId(1611071491)]
-        int Handle { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
-
+        [DispId(1611071496)]
+        short BufferHeight
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(1611071495)]
+        short BufferWidth
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(1611071491)]
+        int Handle
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [DispId(8805)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)]

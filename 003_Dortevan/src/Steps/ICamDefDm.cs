@@ -10,11 +10,15 @@ namespace Dortevan.Steps
     public interface ICamDefDm : IDatum
     {
         [System.Runtime.InteropServices.DispId(1611071492)]
-        object AvailCameras { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071492)] get; }
-
+        object AvailCameras
+        {
+            get;
+        }
         [System.Runtime.InteropServices.DispId(1611071491)]
-        int MaxCameraChannels { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071491)] get; }
-
+        int MaxCameraChannels
+        {
+            get;
+        }
         [System.Runtime.InteropServices.DispId(8805)]
         void CopyTimeStampFrom([System.Runtime.InteropServices.In][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] IAvpTimeStamp pVal);
         [System.Runtime.InteropServices.DispId(-4)]

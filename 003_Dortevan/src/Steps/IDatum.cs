@@ -10,9 +10,14 @@ namespace Dortevan.Steps
     [Guid("1E0D6190-E587-11D3-BE1A-0060979FA091")]
     public interface IDatum : IComposite
     {
-        [System.Runtime.InteropServices.DispId(0x60060001)]
-        object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60060001)] set; }
-
+        [DispId(0x60060001)]
+        object Value
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            set;
+        }
         [DispId(8805)]
         void CopyTimeStampFrom([In][MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);
         [DispId(-4)]

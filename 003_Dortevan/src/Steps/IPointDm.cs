@@ -12,8 +12,12 @@ namespace Dortevan.Steps
 	[ComImport]
 	public interface IPointDm : IDatum
 	{
-		[System.Runtime.InteropServices.DispId(1611071600)]
-		int NumScalars { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071600)] get; }
+		[DispId(1611071600)]
+		int NumScalars
+		{
+			[MethodImpl(MethodImplOptions.InternalCall)]
+			get;
+		}
 
 		//
 		// Methods

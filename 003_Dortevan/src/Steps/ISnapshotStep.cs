@@ -8,12 +8,18 @@ namespace Dortevan.Steps
     [ComImport, Guid("182A2A40-0D37-11D2-894D-006097C3ED04"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface ISnapshotStep : IStep
     {
-        [System.Runtime.InteropServices.DispId(0x60070009)]
-        BufferDm BufferOutput { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60070009)] get; }
-
-        [System.Runtime.InteropServices.DispId(0x60050001)]
-        IStep ParentInspection { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(0x60050001)] get; }
-
+        [DispId(0x60070009)]
+        BufferDm BufferOutput
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
+        [DispId(0x60050001)]
+        IStep ParentInspection
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
         [DispId(0x2265), MethodImpl(MethodImplOptions.InternalCall)]
         void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] Dortevan.Internals.IAvpTimeStamp pVal);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(-4)][return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]

@@ -11,9 +11,12 @@ namespace Dortevan.Steps
     [System.Runtime.InteropServices.TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IVisionSystemStep : IStep
     {
-        [System.Runtime.InteropServices.DispId(1611005990)]
-        int IsDirty { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611005990)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611005990)] set; }
-
+        [DispId(1611005990)]
+        int IsDirty
+        {
+            get;
+            set;
+        }
 
         [DispId(8805)]
         void CopyTimeStampFrom([In, MarshalAs(UnmanagedType.Interface)] IAvpTimeStamp pVal);

@@ -7,8 +7,11 @@ namespace Dortevan.Steps
 	[TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
 	public interface ILineDm : Dortevan.Steps.IDatum
 	{
-		[System.Runtime.InteropServices.DispId(1611071600)]
-		int NumScalars { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1611071600)] get; }
+		[global::System.Runtime.InteropServices.DispIdAttribute(1611071600)]
+		int NumScalars
+		{
+			get;
+		}
 
 		[global::System.Runtime.InteropServices.DispIdAttribute(8805)]
 		new void CopyTimeStampFrom([MarshalAs(UnmanagedType.Interface)] [In] Dortevan.Internals.IAvpTimeStamp pVal);

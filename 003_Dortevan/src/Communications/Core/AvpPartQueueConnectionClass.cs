@@ -9,8 +9,12 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AvpPartQueueConnectionClass : IAvpPartQueueConnection, AvpPartQueueConnection
     {
-        [System.Runtime.InteropServices.DispId(1610743810)]
-        public virtual extern bool Connected { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1610743810)] get; }
+        [DispId(1610743810)]
+        public virtual extern bool Connected
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+            get;
+        }
 
         [DispId(0x60020000)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -55,29 +55,53 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspReport
     {
-        [System.Runtime.InteropServices.DispId(15)]
-        object Images { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+        [DispId(15)]
+        object Images
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8)]
-        AvpMemStats StatsMem { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+        [DispId(8)]
+        AvpMemStats StatsMem
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(6)]
-        AvpInspStats Stats { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+        [DispId(6)]
+        AvpInspStats Stats
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        IAvpInspDataRecordCollection Results { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+        [DispId(5)]
+        IAvpInspDataRecordCollection Results
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        double Timestamp { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+        [DispId(4)]
+        double Timestamp
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        int InspIndex { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [DispId(3)]
+        int InspIndex
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [DispId(2)]
+        string NameSym
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        string Name
+        {
+            get;
+        }
 
         [DispId(7)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
@@ -118,8 +142,11 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspReportCollection : System.Collections.IEnumerable
     {
-        [System.Runtime.InteropServices.DispId(1)]
-        int Count { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        int Count
+        {
+            get;
+        }
 
         [DispId(-4)]
         [return: MarshalAs(UnmanagedType.CustomMarshaler,
@@ -146,23 +173,46 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpReportConnection
     {
-        [System.Runtime.InteropServices.DispId(8)]
-        bool LoggingOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+        [DispId(8)]
+        bool LoggingOn
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(7)]
-        bool ExcludeImages { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] set; }
+        [DispId(7)]
+        bool ExcludeImages
+        {
+            get;
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        int MaxRate { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] set; }
+        [DispId(5)]
+        int MaxRate
+        {
+            get;
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        bool GraphicsOn { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] set; }
+        [DispId(4)]
+        bool GraphicsOn
+        {
+            get;
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        Dortevan.Internals.tagRPT_FREEZE_MODE FreezeMode { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] set; }
+        [DispId(3)]
+        Dortevan.Internals.tagRPT_FREEZE_MODE FreezeMode
+        {
+            get;
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        bool DropWhenBusy { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] set; }
+        [DispId(2)]
+        bool DropWhenBusy
+        {
+            get;
+            set;
+        }
 
         [DispId(1)]
         void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj,
@@ -212,8 +262,11 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpPartQueueConnection
     {
-        [System.Runtime.InteropServices.DispId(1610743810)]
-        bool Connected { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1610743810)] get; }
+        [DispId(1610743810)]
+        bool Connected
+        {
+            get;
+        }
 
         [DispId(1610743808)]
         void Connect([In, MarshalAs(UnmanagedType.Struct)] object sysNameorObj,
@@ -278,50 +331,96 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpInspStats
     {
-        [System.Runtime.InteropServices.DispId(15)]
-        int RatePPMMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+        [DispId(15)]
+        int RatePPMMax
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(14)]
-        int RatePPM { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(14)] get; }
+        [DispId(14)]
+        int RatePPM
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(13)]
-        int ProcessTimeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(13)] get; }
+        [DispId(13)]
+        int ProcessTimeMax
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(12)]
-        int ProcessTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(12)] get; }
+        [DispId(12)]
+        int ProcessTime
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(11)]
-        int PassedCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(11)] get; }
+        [DispId(11)]
+        int PassedCount
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(10)]
-        bool Passed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(10)] get; [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(10)] set; }
+        [DispId(10)]
+        bool Passed
+        {
+            get;
+            set;
+        }
 
-        [System.Runtime.InteropServices.DispId(9)]
-        int PartQSizeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(9)] get; }
+        [DispId(9)]
+        int PartQSizeMax
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8)]
-        int PartQSizeCur { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+        [DispId(8)]
+        int PartQSizeCur
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(7)]
-        int IdleTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+        [DispId(7)]
+        int IdleTime
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(6)]
-        int FailedCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+        [DispId(6)]
+        int FailedCount
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        int DrawTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+        [DispId(5)]
+        int DrawTime
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        int CycleTimeMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+        [DispId(4)]
+        int CycleTimeMax
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        int CycleTime { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [DispId(3)]
+        int CycleTime
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        int CycleCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [DispId(2)]
+        int CycleCount
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        int SnapCount { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        int SnapCount
+        {
+            get;
+        }
 
         [DispId(21)]
         void Clear();
@@ -378,32 +477,59 @@ namespace Dortevan.Communications.Core
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface IAvpMemStats
     {
-        [System.Runtime.InteropServices.DispId(9)]
-        int CoFrags { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(9)] get; }
+        [DispId(9)]
+        int CoFrags
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8)]
-        int CoContig { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+        [DispId(8)]
+        int CoContig
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(7)]
-        int CoAvail { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+        [DispId(7)]
+        int CoAvail
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(6)]
-        int GenUsedMax { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+        [DispId(6)]
+        int GenUsedMax
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        int GenUsed { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+        [DispId(5)]
+        int GenUsed
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        int GenSize { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+        [DispId(4)]
+        int GenSize
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        int GenFrags { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [DispId(3)]
+        int GenFrags
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        int GenContig { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [DispId(2)]
+        int GenContig
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        int GenAvail { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        int GenAvail
+        {
+            get;
+        }
 
         [DispId(11)]
         void Clear();

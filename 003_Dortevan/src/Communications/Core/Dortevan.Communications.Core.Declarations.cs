@@ -8,13 +8,32 @@ namespace Dortevan.Communications.Core
     public interface AvpLogOptions
     {
         [DispId(1)]
-        tagLOG_ADDIN_OPTIONS PrefixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        tagLOG_ADDIN_OPTIONS PrefixOptions
+        {
+            get;
+            set;
+        }
+
         [DispId(2)]
-        tagLOG_SAVE_MODE SaveMode { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        tagLOG_SAVE_MODE SaveMode
+        {
+            get;
+            set;
+        }
+
         [DispId(3)]
-        tagLOG_ADDIN_OPTIONS SuffixOptions { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        tagLOG_ADDIN_OPTIONS SuffixOptions
+        {
+            get;
+            set;
+        }
+
         [DispId(4)]
-        tagLOG_TERMINATE_OPT TerminateOption { [MethodImpl(MethodImplOptions.InternalCall)] get; [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        tagLOG_TERMINATE_OPT TerminateOption
+        {
+            get;
+            set;
+        }
     }
 
     // The log options: a plain holder of the four settings that a report log reads. It is no
@@ -31,27 +50,47 @@ namespace Dortevan.Communications.Core
     [ComImport, Guid("08933CFD-CAD2-54AE-9A79-551A3ED058BE"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
     public interface AvpInspDataRecord
     {
-        [System.Runtime.InteropServices.DispId(7)]
-        int Error { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(7)] get; }
+        [DispId(7)]
+        int Error
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(6)]
-        object ValueNonCalibrated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+        [DispId(6)]
+        object ValueNonCalibrated
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        object ValueCalibrated { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+        [DispId(5)]
+        object ValueCalibrated
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        object Value { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+        [DispId(4)]
+        object Value
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        string Type { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [DispId(3)]
+        string Type
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [DispId(2)]
+        string NameSym
+        {
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
-
+        [DispId(1)]
+        string Name
+        {
+            get;
+        }
     }
 
     [ComImport, Guid("674E6982-4679-11D6-8EE8-00B0D022C77C"), TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable), CoClass(typeof(AvpInspReportClass))]
@@ -64,29 +103,61 @@ namespace Dortevan.Communications.Core
     [ComImport, Guid("441B9118-8A16-5E1C-B2DC-A12B3B2FEC47"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class AvpInspReportClass : IAvpInspReport, AvpInspReport
     {
-        [System.Runtime.InteropServices.DispId(15)]
-        public virtual extern object Images { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(15)] get; }
+        [DispId(15)]
+        public virtual extern object Images
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(8)]
-        public virtual extern AvpMemStats StatsMem { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(8)] get; }
+        [DispId(8)]
+        public virtual extern AvpMemStats StatsMem
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(6)]
-        public virtual extern AvpInspStats Stats { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(6)] get; }
+        [DispId(6)]
+        public virtual extern AvpInspStats Stats
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(5)]
-        public virtual extern IAvpInspDataRecordCollection Results { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(5)] get; }
+        [DispId(5)]
+        public virtual extern IAvpInspDataRecordCollection Results
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(4)]
-        public virtual extern double Timestamp { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(4)] get; }
+        [DispId(4)]
+        public virtual extern double Timestamp
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(3)]
-        public virtual extern int InspIndex { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(3)] get; }
+        [DispId(3)]
+        public virtual extern int InspIndex
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(2)]
-        public virtual extern string NameSym { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(2)] get; }
+        [DispId(2)]
+        public virtual extern string NameSym
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
-        [System.Runtime.InteropServices.DispId(1)]
-        public virtual extern string Name { [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [System.Runtime.InteropServices.DispId(1)] get; }
+        [DispId(1)]
+        public virtual extern string Name
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(7)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
