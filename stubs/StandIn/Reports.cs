@@ -282,7 +282,7 @@ namespace Dortevan.StandIn
     /// <summary>
     /// The report queue's interface as the stand-in takes its calls: the IID, members, order and
     /// dual layout of IAvpPartQueueConnection, with Summary's stats array as an out IntPtr (zero),
-    /// since Mono cannot hand a SAFEARRAY out parameter to managed code (shared/mono-com.md 10).
+    /// since Mono cannot hand a SAFEARRAY out parameter to managed code.
     /// </summary>
     [ComVisible(true), Guid("D459C7F3-43FC-4B7E-8854-AAAB25009FAE"), InterfaceType(ComInterfaceType.InterfaceIsDual)]
     public interface IPartQueue
