@@ -7,7 +7,10 @@ namespace Dortevan.Devices {
     [Guid("0802D29D-B5F8-430C-B3BA-0169500F92C5"), ComImport, ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class VsNameNodeCollectionClass : IVsNameNodeCollection, VsNameNodeCollection, IEnumerable {
         [DispId(0)]
-        public virtual extern VsNameNode this[[In] object Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        public virtual extern VsNameNode this[[In] object Index] {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(1)]
         public virtual extern int Count {

@@ -11,7 +11,11 @@ namespace Dortevan.Internals
 	public interface _EdDatum
 	{
 		[DispId(1745027072)]
-		int hwnd { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)] [DispId(1745027072)] get; }
+		int hwnd
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			get;
+		}
 
 		[DispId(1610809345)]
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -10,7 +10,12 @@ namespace Dortevan.Steps
     {
         [DispId(0)]
         [IndexerName("AvpObject")]
-        object this[[In] int handle] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        object this[[In] int handle]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
     }
 
     [ComImport, Guid("C2DDBF36-762C-5B38-B3CF-64BF24A36EE3"), CoClass(typeof(AvpHandleConverterClass))]
@@ -23,6 +28,11 @@ namespace Dortevan.Steps
     {
         [DispId(0)]
         [IndexerName("AvpObject")]
-        public virtual extern object this[[In] int handle] { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        public virtual extern object this[[In] int handle]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
     }
 }

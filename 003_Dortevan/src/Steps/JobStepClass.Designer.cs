@@ -122,7 +122,11 @@ namespace Dortevan.Steps
         [DispId(0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)]
         public virtual extern object get_Item([In, MarshalAs(UnmanagedType.Struct)] object varIndex);
         [DispId(0)]
-        extern object IJobStep.this[[In, MarshalAs(UnmanagedType.Struct)] object varIndex] { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        extern object IJobStep.this[[In, MarshalAs(UnmanagedType.Struct)] object varIndex]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.IDispatch)]
+            get;
+        }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1611006006)]
         public virtual extern int Draw();
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(1610940438)]

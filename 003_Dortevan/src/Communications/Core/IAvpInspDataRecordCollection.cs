@@ -10,7 +10,11 @@ namespace Dortevan.Communications.Core
     public interface IAvpInspDataRecordCollection : IEnumerable
     {
         [DispId(0)]
-        AvpInspDataRecord this[[In, MarshalAs(UnmanagedType.Struct)] object Index] { [MethodImpl(MethodImplOptions.InternalCall)] get; }
+        AvpInspDataRecord this[[In, MarshalAs(UnmanagedType.Struct)] object Index]
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            get;
+        }
 
         [DispId(1)]
         int Count
