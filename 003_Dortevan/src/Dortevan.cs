@@ -467,6 +467,29 @@ namespace Dortevan
 
             public void Dispose()
             {
+                bool lockTaken = false;
+                try
+                {
+                    Monitor.Enter(this, ref lockTaken);
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                        {
+                            _IAvpComponentEvents_SinkHelper helper = (_IAvpComponentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(this);
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }
@@ -784,6 +807,19 @@ namespace Dortevan
 
             public void Dispose()
             {
+                lock (this)
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (_IAvpEngineEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }
@@ -924,6 +960,19 @@ namespace Dortevan
 
             public void Dispose()
             {
+                lock (this)
+                {
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        foreach (_IAvpBoardEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        {
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }
@@ -1102,6 +1151,29 @@ namespace Dortevan
 
             public void Dispose()
             {
+                bool lockTaken = false;
+                try
+                {
+                    Monitor.Enter(this, ref lockTaken);
+                    if (this.m_ConnectionPoint != null)
+                    {
+                        for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                        {
+                            __CTimer_SinkHelper helper = (__CTimer_SinkHelper)this.m_aEventSinkHelpers[i];
+                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                        this.m_ConnectionPoint = null;
+                        this.m_aEventSinkHelpers = null;
+                    }
+                }
+                finally
+                {
+                    if (lockTaken)
+                    {
+                        Monitor.Exit(this);
+                    }
+                }
                 GC.SuppressFinalize(this);
             }
         }
