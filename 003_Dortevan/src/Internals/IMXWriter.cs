@@ -9,7 +9,7 @@ namespace Dortevan.Internals
 {
     [ComImport]
     [Guid("4D7FF4BA-1565-4EA8-94E1-6E724A46F98D")]
-    [InterfaceType(ComInterfaceType.InterfaceIsDual)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     public interface IMXWriter
     {
