@@ -91,6 +91,22 @@ namespace Dortevan.Internals
         void send([In, Optional, MarshalAs(UnmanagedType.Struct)] object varBody);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(6)]
         void abort();
+        [DispId(7)]
+        int status { [MethodImpl(MethodImplOptions.InternalCall), DispId(7)] get; }
+        [DispId(8)]
+        string statusText { [MethodImpl(MethodImplOptions.InternalCall), DispId(8)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(9)]
+        object responseXML { [MethodImpl(MethodImplOptions.InternalCall), DispId(9)] [return: MarshalAs(UnmanagedType.IDispatch)] get; }
+        [DispId(10)]
+        object responseBody { [MethodImpl(MethodImplOptions.InternalCall), DispId(10)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        [DispId(11)]
+        string responseText { [MethodImpl(MethodImplOptions.InternalCall), DispId(11)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(12)]
+        object responseStream { [MethodImpl(MethodImplOptions.InternalCall), DispId(12)] [return: MarshalAs(UnmanagedType.Struct)] get; }
+        [DispId(13)]
+        int readyState { [MethodImpl(MethodImplOptions.InternalCall), DispId(13)] get; }
+        [DispId(14)]
+        object onreadystatechange { [param: In, MarshalAs(UnmanagedType.IDispatch)] [MethodImpl(MethodImplOptions.InternalCall), DispId(14)] set; }
         [DispId(15), MethodImpl(MethodImplOptions.InternalCall)]
         void setTimeouts([In] int resolveTimeout, [In] int connectTimeout, [In] int sendTimeout, [In] int receiveTimeout);
         /// <summary>
