@@ -213,8 +213,23 @@ namespace Dortevan.Internals
 
         public void Dispose()
         {
-            // Only suppresses finalization; advised sinks and the connection point stay as they
-            // are until their remove_ calls.
+            // Unadvises every remaining sink, releases the connection point and suppresses
+            // finalization.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    int eventArrayItemsCount = m_aEventSinkHelpers.Count;
+                    for (int i = 0; i < eventArrayItemsCount; i++)
+                    {
+                        var EventSink_Struct = (_DDatummgrEvents_SinkHelper)m_aEventSinkHelpers[i];
+                        m_ConnectionPoint.Unadvise(EventSink_Struct.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
