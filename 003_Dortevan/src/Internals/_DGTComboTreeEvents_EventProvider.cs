@@ -1624,8 +1624,26 @@ namespace Dortevan.Internals
 		#region IDisposable Members
 		public void Dispose()
 		{
-			// Only suppresses finalization. Advised sinks and the connection point are released
-			// only through the remove accessors.
+			// Unadvises every sink still registered and releases the connection point, then
+			// suppresses finalization.
+			lock(this)
+			{
+				if (m_ConnectionPoint!=null)
+				{
+					if (m_aEventSinkHelpers!=null)
+					{
+						for (int i = 0; i < m_aEventSinkHelpers.Count; i++)
+						{
+							_DGTComboTreeEvents_SinkHelper eventSinkHelper;
+							eventSinkHelper=(_DGTComboTreeEvents_SinkHelper) m_aEventSinkHelpers[i];
+							m_ConnectionPoint.Unadvise(eventSinkHelper.m_dwCookie);
+						}
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers=null;
+				}
+			}
 			GC.SuppressFinalize(this);
 		}
 		#endregion
