@@ -40,8 +40,9 @@ namespace Dortevan.Internals {
         private System.Collections.ArrayList m_aEventSinkHelpers;
         
         /// <summary>
-        /// The one connection point on which every sink is advised, whatever its event kind. It is
-        /// released only when the whole list empties, not when one event's handlers run out.
+        /// The one connection point on which every sink is advised, whatever its event kind. Apart
+        /// from disposal or finalization, it is released only when the whole list empties, not
+        /// when one event's handlers run out.
         /// </summary>
         private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
         
@@ -1432,7 +1433,7 @@ namespace Dortevan.Internals {
         
         /// <summary>
         /// Each sink's cookie goes to Unadvise once, because the sink leaves the list in the same
-        /// step. No other path in this class unadvises it.
+        /// step. Otherwise only disposal or finalization of the provider unadvises it.
         /// </summary>
         public void remove_TryoutIterationDone(_DSetupmgrEvents_TryoutIterationDoneEventHandler param0) {
             bool bInitialized = false;
@@ -1647,6 +1648,34 @@ namespace Dortevan.Internals {
             // and fails only later in Init. With trackResurrection false, the weak reference is
             // cleared as soon as the object can be collected, without waiting for its finalizer.
             this.m_wkConnectionPointContainer = new System.WeakReference(((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(param0)), false);
+        }
+        
+        /// <summary>
+        ///Unadvises every remaining sink and releases the connection point
+        ///</summary>
+        ~_DSetupmgrEvents_EventProvider() {
+            bool bInitialized = false;
+            try {
+                System.Threading.Monitor.Enter(this, ref bInitialized);
+                if ((m_ConnectionPoint == null)) {
+                    return;
+                }
+                int count = m_aEventSinkHelpers.Count;
+                for (int index = 0; (index < count); index = (index + 1)) {
+                    _DSetupmgrEvents_SinkHelper pEventSink = ((_DSetupmgrEvents_SinkHelper)(m_aEventSinkHelpers[index]));
+                    m_ConnectionPoint.Unadvise(pEventSink.m_dwCookie);
+                }
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+            catch (System.Exception) {
+            }
+            finally {
+                if (bInitialized) {
+                    System.Threading.Monitor.Exit(this);
+                }
+            }
         }
         
         /// <summary>
