@@ -511,8 +511,22 @@ namespace Dortevan.Internals
 
         public void Dispose()
         {
-            // Only suppresses finalization; advised sinks and the connection point stay until
-            // their remove_ calls.
+            // Unadvises every recorded sink and releases the connection point, then suppresses
+            // finalization.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    if (m_aEventSinkHelpers != null)
+                    {
+                        foreach (_DTargetmgrEvents_SinkHelper EventSink_Struct in m_aEventSinkHelpers)
+                            m_ConnectionPoint.Unadvise(EventSink_Struct.m_dwCookie);
+                        m_aEventSinkHelpers = null;
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         }
     }
