@@ -270,7 +270,20 @@ namespace Dortevan.Steps.OCR
         }
         public void Dispose()
         {
-            // Only suppresses finalization and does not unadvise anything.
+            // Unadvises every remaining sink, releases the connection point, then suppresses finalization.
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    foreach (_IAvpComponentEvents_SinkHelper tmp_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
         ~_IAvpComponentEvents_EventProvider()
