@@ -272,11 +272,26 @@ namespace Dortevan.Steps
             m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer)container,false);
         }
         /// <summary>
-        /// Only suppresses finalization; helpers still advised stay connected until their remove
-        /// methods run.
+        /// Unadvises every helper still in the list, releases the connection point and suppresses
+        /// finalization.
         /// </summary>
         public void Dispose()
         {
+            lock (this)
+            {
+                if (m_ConnectionPoint != null)
+                {
+                    Int32 count = m_aEventSinkHelpers.Count;
+                    for (Int32 index = 0; index < count; index++)
+                    {
+                        _IAvpComponentEvents_SinkHelper tmp_SinkHelper = (_IAvpComponentEvents_SinkHelper)m_aEventSinkHelpers[index];
+                        m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             GC.SuppressFinalize(this);
         }
         /// <summary>
