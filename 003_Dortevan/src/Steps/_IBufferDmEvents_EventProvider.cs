@@ -94,11 +94,40 @@ namespace Dortevan.Steps
         }
         public void Dispose()
         {
-            // Leaves advised sinks and the connection point in place.
+            // Unadvises every sink and releases the connection point.
+            Cleanup();
             GC.SuppressFinalize(this);
         }
         ~_IBufferDmEvents_EventProvider()
         {
+            Cleanup();
+        }
+
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                try
+                {
+                    if (m_ConnectionPoint != null)
+                    {
+                        for (Int32 index = 0; index < m_aEventSinkHelpers.Count; index++)
+                        {
+                            _IBufferDmEvents_SinkHelper tmp_SinkHelper = (_IBufferDmEvents_SinkHelper)m_aEventSinkHelpers[index];
+                            m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                        }
+                        Marshal.ReleaseComObject(m_ConnectionPoint);
+                    }
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
     }
