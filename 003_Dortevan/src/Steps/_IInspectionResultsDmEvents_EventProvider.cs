@@ -99,11 +99,40 @@ namespace Dortevan.Steps
         }
         public void Dispose()
         {
-            // Only stops finalization; any advised sinks remain connected.
+            // Unadvises every sink and releases the connection point, then stops finalization.
+            Cleanup();
             GC.SuppressFinalize(this);
         }
         ~_IInspectionResultsDmEvents_EventProvider()
         {
+            Cleanup();
+        }
+
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                {
+                    return;
+                }
+                try
+                {
+                    foreach (_IInspectionResultsDmEvents_SinkHelper tmp_SinkHelper in m_aEventSinkHelpers)
+                    {
+                        m_ConnectionPoint.Unadvise(tmp_SinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                }
+                catch (Exception)
+                {
+                }
+                finally
+                {
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
         }
 
     }
