@@ -192,6 +192,8 @@ namespace Dortevan.Tests
             var report = new InspectionReport(bottle);
             Assert.True(report.InspectionStats.Passed);
             Assert.Equal("Count,Minimum,Center,Box,Text", string.Join(",", report.GetResults("").Select(v => v.Name)));
+            report.Dispose();
+            report.Dispose();
         }
 
         [Fact]

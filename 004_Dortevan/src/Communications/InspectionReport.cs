@@ -46,6 +46,10 @@ namespace Dortevan.Communications
 
       public void Dispose()
       {
+         if (_report == null)
+         {
+            return;
+         }
          if (_results != null)
          {
             _results.Dispose();
