@@ -57,7 +57,7 @@ namespace Dortevan.Communications
                   var Results = new double[TheArray.Length];
                   for (int II = 0; II < TheArray.Length; ++II)
                   {
-                     var DblVal = TheArray.GetValue(II) as double?;
+                     var DblVal = (TheArray.GetValue(II) as double?) ?? (TheArray.GetValue(II) as int?);
                      if (!DblVal.HasValue)
                      {
                         throw new WrongTypeException(_record.Value.GetType().ToString(), "double");
