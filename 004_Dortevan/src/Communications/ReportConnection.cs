@@ -288,8 +288,9 @@ namespace Dortevan.Communications
 
         }
       }
-      catch (Exception)
+      catch (Exception e)
       {
+        Console.WriteLine("Exception thrown in AddSnapBuffers: " + e.Message);
       }
       return retVal;
     }
