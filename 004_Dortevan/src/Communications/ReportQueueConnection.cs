@@ -150,9 +150,9 @@ namespace Dortevan.Communications
                     coll = m_qconn.RecordGetRange(first, last);
                 }
             }
-            catch (System.Exception)
+            catch (System.Exception e)
             {
-
+                System.Console.WriteLine("Exception in RecordGetRange: " + e.Message);
             }
 
             return new InspectionReportList(coll);
