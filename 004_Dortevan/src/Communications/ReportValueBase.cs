@@ -44,7 +44,7 @@ namespace Dortevan.Communications
 
     protected double GetArrayIndex(int index)
     {
-      if (_reportValue.Is1DArray)
+      if (_reportValue.Is1DArray && GetValue() != null)
       {
         return (double)((object[])GetValue())[index];
       }
