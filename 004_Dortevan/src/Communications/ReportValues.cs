@@ -16,7 +16,7 @@ namespace Dortevan.Communications
     {
       get
       {
-        return (double)GetValue();
+        return (double)(GetValue() ?? 0d);
       }
     }
   }
@@ -31,7 +31,7 @@ namespace Dortevan.Communications
     {
       get
       {
-        return (double)GetValue();
+        return (double)(GetValue() ?? 0d);
       }
     }
   }
@@ -46,7 +46,7 @@ namespace Dortevan.Communications
     {
       get
       {
-        return (double)GetValue();
+        return (double)(GetValue() ?? 0d);
       }
     }
   }
