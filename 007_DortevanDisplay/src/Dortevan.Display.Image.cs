@@ -83,6 +83,7 @@ namespace Dortevan.Display
         public IntPtr FindWindowByName(IntPtr hWnd, string name)
         {
             __searchWindowName = name;
+            __foundWindow = IntPtr.Zero;
             EnumChildWindows((int)hWnd, __findWindowCallback, 0);
             return __foundWindow;
         }
@@ -306,7 +307,7 @@ namespace Dortevan.Display
                 _bufmgr.AutoZoom = false;
                 if (_fitCalcZoom < Zoom.Scale)
                 {
-                    ZoomFactor = _zoomFactor;
+                    _bufmgr.ZoomTo(Zoom.Numerator, Zoom.Denominator);
                 }
                 else
                 {
@@ -332,7 +333,7 @@ namespace Dortevan.Display
                 _bufmgr.AutoZoom = false;
                 if (_fitCalcZoom > Zoom.Scale)
                 {
-                    ZoomFactor = _zoomFactor;
+                    _bufmgr.ZoomTo(Zoom.Numerator, Zoom.Denominator);
                 }
                 else
                 {

@@ -29,6 +29,11 @@ namespace Dortevan.Tests
             Assert.Equal(-4, zoom.ZoomFactor);
             // Each zoom raises ZoomEvent from the setter and again from the manager's ZoomChanged.
             Assert.Equal(new[] { 1, 1, 0, 0, -1, -1, 0, 0, -4, -4 }, events);
+            // A fit between two factors (0.457, nearest -5 at 4/9): ZoomOut zooms to that factor.
+            bufmgr.BufferWidth = 700;
+            zoom.ZoomFit();
+            zoom.ZoomOut();
+            Assert.Equal(4.0 / 9, bufmgr.ZoomFactor);
             zoom.ZoomFactor = 40;
             Assert.Equal(17, zoom.ZoomFactor);
             Assert.False(zoom.CanZoomIn);
