@@ -306,10 +306,10 @@ namespace Dortevan.Display.Image
         private void ctlBufMgr_MouseDownEvent(object sender, _DBufMgrEvents_MouseDownEvent e)
         {
             m_mousedown = true;
-            Capture = true;
+            ctlBufMgr.Capture = true;
             // Raised again as this control's MouseDown, with a click count of 1 and a wheel delta
             // of 0.
-            OnMouseDown(new MouseEventArgs((MouseButtons)e.button, 1, e.x, e.y, 0));
+            OnMouseDown(new MouseEventArgs((MouseButtons)(e.button << 20), 1, e.x, e.y, 0));
         }
 
         private void ctlBufMgr_MouseMoveEvent(object sender, _DBufMgrEvents_MouseMoveEvent e)
@@ -320,10 +320,10 @@ namespace Dortevan.Display.Image
                 // The embedded control fills this one, so a position outside this control's Size
                 // is outside the image. Leaving cancels the pending Click.
                 m_mousedown = false;
-                Capture = false;
+                ctlBufMgr.Capture = false;
             }
             // Every move is forwarded, including moves outside the control.
-            OnMouseMove(new MouseEventArgs((MouseButtons)e.button, 1, e.x, e.y, 0));
+            OnMouseMove(new MouseEventArgs((MouseButtons)(e.button << 20), 1, e.x, e.y, 0));
         }
 
         private void ctlBufMgr_MouseUpEvent(object sender, _DBufMgrEvents_MouseUpEvent e)
@@ -337,8 +337,8 @@ namespace Dortevan.Display.Image
             // State is reset after Click and before MouseUp is raised, so handlers of either event
             // see no pending press.
             m_mousedown = false;
-            Capture = false;
-            OnMouseUp(new MouseEventArgs((MouseButtons)e.button, 1, e.x, e.y, 0));
+            ctlBufMgr.Capture = false;
+            OnMouseUp(new MouseEventArgs((MouseButtons)(e.button << 20), 1, e.x, e.y, 0));
         }
 
         protected override void Dispose(bool disposing)
