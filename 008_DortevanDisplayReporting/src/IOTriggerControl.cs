@@ -223,7 +223,9 @@ namespace Dortevan.Display.Reporting
             if(triggerId == 0)
             {
                 // Use the repetitive trigger to send our ION repetitively
-                triggerId = panel.IOConnection.StartTrigger(ioNum, Convert.ToInt32(textInterval.Text));
+                int interval;
+                if (int.TryParse(textInterval.Text, out interval))
+                    triggerId = panel.IOConnection.StartTrigger(ioNum, interval);
             }
             else
             {
