@@ -19,7 +19,7 @@ namespace Dortevan.Display.Reporting {
         private Color _colorDisabled = Color.WhiteSmoke;
         private Padding _buttonMargin = new Padding(0);
         private Font _buttonFont = new Font("Microsoft Sans Serif", 10);
-        private readonly Font _buttonFontTriggering = new Font("Ariel Bold", 10);
+        private Font _buttonFontTriggering = new Font("Ariel Bold", 10);
         private Color _colorFontOn = Color.Black;
         private Color _colorFontOff = Color.Black;
         private Color _colorFontDisabled = Color.Gray;
@@ -50,7 +50,7 @@ namespace Dortevan.Display.Reporting {
         public Color ColorDisabled { get { return _colorDisabled; } set { _colorDisabled = value; UpdateAll(); } }
         public Padding ButtonMargin { get { return _buttonMargin; } set { _buttonMargin = value; UpdateAll(); } }
         public Font ButtonFont { get { return _buttonFont; } set { _buttonFont = value; UpdateAll(); } }
-        public Font ButtonFontTriggering { get { return _buttonFontTriggering; } set { _buttonFont = value; UpdateAll(); } }
+        public Font ButtonFontTriggering { get { return _buttonFontTriggering; } set { _buttonFontTriggering = value; UpdateAll(); } }
         public Color ColorFontOn { get { return _colorFontOn; } set { _colorFontOn = value; UpdateAll(); } }
         public Color ColorFontOff { get { return _colorFontOff; } set { _colorFontOff = value; UpdateAll(); } }
         public Color ColorFontDisabled { get { return _colorFontDisabled; } set { _colorFontDisabled = value; UpdateAll(); } }
