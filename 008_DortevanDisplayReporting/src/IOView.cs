@@ -19,7 +19,7 @@ namespace Dortevan.Display.Reporting
 
         ~IOView()
         {
-            Disconnect();
+            DisconnectNoDisable();
         }
 
         private VsDevice device;
@@ -158,7 +158,9 @@ namespace Dortevan.Display.Reporting
                 {
                     for (int i = IOCount; i < ctrlCnt; i++)
                     {
+                        Control c = this.Controls[IOCount];
                         this.Controls.RemoveAt(IOCount);
+                        c.Dispose();
                     }
                 }
                 for (int i = 0; i < this.Controls.Count; i++)
