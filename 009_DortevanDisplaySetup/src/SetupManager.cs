@@ -776,10 +776,10 @@ namespace Dortevan.Display.Setup
 			// Runs from tmrDelete after the delete has finished: Setup, list and tree are rebuilt
 			// and the selection falls back to the root.
 			_setup.Update();
-			_selectedStep = _setup.RootStep;
+			_selectedStep = null;
 			UpdateList();
 			this.ctlStepTree.RefreshTree();
-			SelectItem( _selectedStep );
+			SelectItem( _setup.RootStep );
 			UpdateState();
 		}
 
@@ -1087,6 +1087,7 @@ namespace Dortevan.Display.Setup
 			{
 				AcquireStop();
                 ShowWaitForTrig(false);
+                _tryout.TriggerEnable( true );
                 try
                 {
                     if (this._setup.SelectedSnap != null)
@@ -1219,6 +1220,10 @@ namespace Dortevan.Display.Setup
 			}
 			catch( Exception e )
 			{
+				Log( "ERROR TryoutStart Failed: " + e.Message );
+				ctlBufMgr.SetUIMode( (short)BufMgrUIMode.Normal );
+				_datumGrid.EditStep( _selectedStep );
+				UpdateState();
 				return false;
 			}
 		}
@@ -1368,6 +1373,9 @@ namespace Dortevan.Display.Setup
                     {
                         Log("ERROR LiveVideoStart Failed");
                         cmdLive.Checked = false;
+                        _inLive = false;
+                        ShowWaitForTrig(false);
+                        this._tryout.TriggerEnable(true);
                     }
                 }
                 else
