@@ -434,8 +434,8 @@ namespace Dortevan.Display.Setup
             {
                 tree.SelectedNode = nd;
             }
-
-            this.ctlDatumGrid.ShowDatumsForStep(null);
+            else
+                this.ctlDatumGrid.ShowDatumsForStep(null);
         }
 
 		/// <summary>
