@@ -1608,6 +1608,16 @@ namespace Dortevan.Devices {
         }
 
         public void Dispose() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (_IVsDeviceEvents_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             // Keeps the garbage collector from running a finalizer for this object once it is disposed.
             System.GC.SuppressFinalize(this);
         }

@@ -1369,6 +1369,19 @@ m_wkConnectionPointContainer = new WeakReference((IConnectionPointContainer) par
 
 public void Dispose()
 {
+    lock (this)
+    {
+        if (m_ConnectionPoint != null)
+        {
+            foreach (_DGTTreeEvents_SinkHelper sinkHelper in m_aEventSinkHelpers)
+            {
+                m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+            }
+            Marshal.ReleaseComObject(m_ConnectionPoint);
+            m_ConnectionPoint = null;
+            m_aEventSinkHelpers = null;
+        }
+    }
 GC.SuppressFinalize(this);
 }
 }

@@ -867,6 +867,16 @@ namespace Dortevan.Internals {
         /// IDisposable implementation.
         /// </summary>
         public void Dispose() {
+            lock (this) {
+                if (m_ConnectionPoint != null) {
+                    foreach (__StepTreeView_SinkHelper sinkHelper in m_aEventSinkHelpers) {
+                        m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    }
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    m_ConnectionPoint = null;
+                    m_aEventSinkHelpers = null;
+                }
+            }
             System.GC.SuppressFinalize(this);
         } // Dispose
     } // class __StepTreeView_EventProvider
