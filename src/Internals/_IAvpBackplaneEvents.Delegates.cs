@@ -1,0 +1,7 @@
+using System.Runtime.InteropServices;
+
+namespace Dortevan.Internals
+{
+	[ComVisible(false)]
+	public delegate void _IAvpBackplaneEvents_OnBackplaneChangeEventHandler();
+}
