@@ -28,10 +28,10 @@ namespace Dortevan.Communications
          _report.Stats.Passed = StepHelper.Passed(inspStep);
          // Each row of ResToUpld holds a datum's handle (column 0) and whether it is uploaded
          // (column 2); the report takes the datums that are.
-         object dummyVariable = inspStep.get_Datum("ResToUpld").Value;
-         if (dummyVariable.GetType().IsArray)
+         object resultsToUploadValue = inspStep.get_Datum("ResToUpld").Value;
+         if (resultsToUploadValue.GetType().IsArray)
          {
-            var resultsToUpload = (Array) dummyVariable;
+            var resultsToUpload = (Array) resultsToUploadValue;
             for (int ii = resultsToUpload.GetLowerBound(0); ii <= resultsToUpload.GetUpperBound(0); ++ii)
             {
                var uploadTheResult = (Boolean?) resultsToUpload.GetValue(ii, 2);
