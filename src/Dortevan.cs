@@ -467,27 +467,17 @@ namespace Dortevan
 
             public void Dispose()
             {
-                bool lockTaken = false;
-                try
+                lock (this)
                 {
-                    Monitor.Enter(this, ref lockTaken);
                     if (this.m_ConnectionPoint != null)
                     {
-                        for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                        foreach (_IAvpComponentEvents_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                         {
-                            _IAvpComponentEvents_SinkHelper helper = (_IAvpComponentEvents_SinkHelper)this.m_aEventSinkHelpers[i];
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
                         this.m_ConnectionPoint = null;
                         this.m_aEventSinkHelpers = null;
-                    }
-                }
-                finally
-                {
-                    if (lockTaken)
-                    {
-                        Monitor.Exit(this);
                     }
                 }
                 GC.SuppressFinalize(this);
@@ -1151,27 +1141,17 @@ namespace Dortevan
 
             public void Dispose()
             {
-                bool lockTaken = false;
-                try
+                lock (this)
                 {
-                    Monitor.Enter(this, ref lockTaken);
                     if (this.m_ConnectionPoint != null)
                     {
-                        for (int i = 0; i < this.m_aEventSinkHelpers.Count; i++)
+                        foreach (__CTimer_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                         {
-                            __CTimer_SinkHelper helper = (__CTimer_SinkHelper)this.m_aEventSinkHelpers[i];
-                            this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                            this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
                         }
                         Marshal.ReleaseComObject(this.m_ConnectionPoint);
                         this.m_ConnectionPoint = null;
                         this.m_aEventSinkHelpers = null;
-                    }
-                }
-                finally
-                {
-                    if (lockTaken)
-                    {
-                        Monitor.Exit(this);
                     }
                 }
                 GC.SuppressFinalize(this);
