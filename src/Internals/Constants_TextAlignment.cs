@@ -16,6 +16,6 @@ namespace Dortevan.Internals
         public const short gtTextAlignmentCenterTop = 6;
         public const short gtTextAlignmentCenterMiddle = 7;
         public const short gtTextAlignmentCenterBottom = 8;
-        public const short gtTextAlignmentUseDefault = 8;
+        public const short gtTextAlignmentUseDefault = 9;
     }
 }
