@@ -509,6 +509,8 @@ namespace Dortevan.Steps
 					{
 						int iLastFS = camDefName.IndexOf(gigeInfo.ModelName);
 						int iNextSpace = camDefName.IndexOf(' ', iLastFS + strModelName.Length);
+						if (iNextSpace < 0)
+							iNextSpace = camDefName.Length;
 
 						string name = camDefName.Substring(iLastFS, iNextSpace - iLastFS);
 						if (name == gigeInfo.ModelName)

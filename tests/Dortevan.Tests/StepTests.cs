@@ -109,6 +109,8 @@ namespace Dortevan.Tests
             Assert.Equal(CamDefCompareResult.WRONG_RESOLUTION, gige.ConflictType);
             CamDefConflictDescriptor digitizer = Assert.Single(cdu.VerifyCamdefsAgainstDevice(cam1));
             Assert.Equal(new[] { "Smart sensor 640" }, digitizer.AvailableCameras);
+            Engine.Cameras.Insert(0, new Engine.Camera { Name = "Basler acA640", Digitizer = 5, Width = 640, Height = 480 });
+            Assert.Equal("Basler acA640", cdu.SelectCamdefForCamera(0, cam2.GetChannelInfo(0)));
         }
 
         [Fact]
